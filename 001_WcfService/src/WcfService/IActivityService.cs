@@ -156,7 +156,7 @@ namespace WcfService
         [ServiceKnownType(typeof(List<Client>))]
         [ServiceKnownType(typeof(Client))]
         [ServiceKnownType(typeof(ServerVersion))]
-        [ServiceKnownType(typeof(SessionMode))]
+        [ServiceKnownType(typeof(WcfService.SessionsManagement.SessionMode))]
         [ServiceKnownType(typeof(SessionStatus))]
         [ServiceKnownType(typeof(List<SessionInfo>))]
         [ServiceKnownType(typeof(SessionInfo))]

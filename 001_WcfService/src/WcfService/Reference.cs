@@ -680,19 +680,4 @@ namespace WcfService {
         }
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="CurrentSearchResults", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
-    public partial class CurrentSearchResultsRequest {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public WcfService.InstallationManagement.SearchType type;
-        
-        public CurrentSearchResultsRequest() {
-        }
-        
-        public CurrentSearchResultsRequest(WcfService.InstallationManagement.SearchType type) {
-            this.type = type;
-        }
-    }
 }

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace TelroRia.Models.AuditLogManagement {
+namespace SharpDatabase.Models.AuditLogManagement {
     using System.Runtime.Serialization;
     
     
@@ -9,20 +9,20 @@ namespace TelroRia.Models.AuditLogManagement {
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="AuditLog", Namespace="http://schemas.datacontract.org/2004/07/TelroRia.Models.AuditLogManagement", IsReference=true)]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AuditLog", Namespace="http://schemas.datacontract.org/2004/07/SharpDatabase.Models.AuditLogManagement", IsReference=true)]
     public class AuditLog : object, System.Runtime.Serialization.IExtensibleDataObject {
         
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
-        private TelroRia.Models.AuditLogManagement.Type.ActionType ActionField;
+        private SharpDatabase.Models.AuditLogManagement.Type.ActionType ActionField;
         
-        private TelroRia.Models.AuditLogManagement.Type.CategoryType CategoryField;
+        private SharpDatabase.Models.AuditLogManagement.Type.CategoryType CategoryField;
         
         private System.DateTime DateField;
         
-        private TelroRia.Models.AuditLogManagement.Detail DetailField;
+        private SharpDatabase.Models.AuditLogManagement.Detail DetailField;
         
-        private TelroRia.Models.AuditLogManagement.Type.EventType EventField;
+        private SharpDatabase.Models.AuditLogManagement.Type.EventType EventField;
         
         private string HashField;
         
@@ -30,7 +30,7 @@ namespace TelroRia.Models.AuditLogManagement {
         
         private string ObjectField;
         
-        private TelroRia.Models.AuditLogManagement.LogName UserField;
+        private SharpDatabase.Models.AuditLogManagement.LogName UserField;
         
         private string UserGroupsField;
         
@@ -50,7 +50,7 @@ namespace TelroRia.Models.AuditLogManagement {
         /// </summary>
         [System.ComponentModel.DataAnnotations.Display(Name = "AuditLogAction", ResourceType = typeof(WebResources.Resources))]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public TelroRia.Models.AuditLogManagement.Type.ActionType Action {
+        public SharpDatabase.Models.AuditLogManagement.Type.ActionType Action {
             get {
                 return this.ActionField;
             }
@@ -64,7 +64,7 @@ namespace TelroRia.Models.AuditLogManagement {
         /// </summary>
         [System.ComponentModel.DataAnnotations.Display(Name = "AuditLogCategory", ResourceType = typeof(WebResources.Resources))]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public TelroRia.Models.AuditLogManagement.Type.CategoryType Category {
+        public SharpDatabase.Models.AuditLogManagement.Type.CategoryType Category {
             get {
                 return this.CategoryField;
             }
@@ -92,7 +92,7 @@ namespace TelroRia.Models.AuditLogManagement {
         /// </summary>
         [System.ComponentModel.DataAnnotations.Display(Name = "AuditLogDetail", ResourceType = typeof(WebResources.Resources))]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public TelroRia.Models.AuditLogManagement.Detail Detail {
+        public SharpDatabase.Models.AuditLogManagement.Detail Detail {
             get {
                 return this.DetailField;
             }
@@ -106,7 +106,7 @@ namespace TelroRia.Models.AuditLogManagement {
         /// </summary>
         [System.ComponentModel.DataAnnotations.Display(Name = "AuditLogEvent", ResourceType = typeof(WebResources.Resources))]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public TelroRia.Models.AuditLogManagement.Type.EventType Event {
+        public SharpDatabase.Models.AuditLogManagement.Type.EventType Event {
             get {
                 return this.EventField;
             }
@@ -161,7 +161,7 @@ namespace TelroRia.Models.AuditLogManagement {
         /// </summary>
         [System.ComponentModel.DataAnnotations.Display(Name = "AuditLogUser", ResourceType = typeof(WebResources.Resources))]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public TelroRia.Models.AuditLogManagement.LogName User {
+        public SharpDatabase.Models.AuditLogManagement.LogName User {
             get {
                 return this.UserField;
             }
@@ -203,7 +203,7 @@ namespace TelroRia.Models.AuditLogManagement {
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="LogName", Namespace="http://schemas.datacontract.org/2004/07/TelroRia.Models.AuditLogManagement" +
+    [System.Runtime.Serialization.DataContractAttribute(Name="LogName", Namespace="http://schemas.datacontract.org/2004/07/SharpDatabase.Models.AuditLogManagement" +
         "", IsReference=true)]
     public class LogName : object, System.Runtime.Serialization.IExtensibleDataObject {
         

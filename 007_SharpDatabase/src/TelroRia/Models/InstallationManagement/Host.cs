@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace TelroRia.Models.InstallationManagement {
+namespace SharpDatabase.Models.InstallationManagement {
     using System.Runtime.Serialization;
     
     
@@ -10,13 +10,13 @@ namespace TelroRia.Models.InstallationManagement {
     [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Host", Namespace="http://schemas.datacontract.org/2004/07/TelroRia.Models.InstallationMana" +
+    [System.Runtime.Serialization.DataContractAttribute(Name="Host", Namespace="http://schemas.datacontract.org/2004/07/SharpDatabase.Models.InstallationMana" +
         "gement")]
     public class Host : object, System.Runtime.Serialization.IExtensibleDataObject {
         
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
-        private TelroRia.Models.UserManagement.User AddedByUserField;
+        private SharpDatabase.Models.UserManagement.User AddedByUserField;
         
         private string ComputerField;
         
@@ -44,7 +44,7 @@ namespace TelroRia.Models.InstallationManagement {
         /// </summary>
         [System.ComponentModel.DataAnnotations.Display(Name = "HostAddedByUser", ResourceType = typeof(WebResources.Resources))]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public TelroRia.Models.UserManagement.User AddedByUser {
+        public SharpDatabase.Models.UserManagement.User AddedByUser {
             get {
                 return this.AddedByUserField;
             }

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace TelroRia.Models.UserManagement {
+namespace SharpDatabase.Models.UserManagement {
     using System;
     using System.Linq;
     using System.Runtime.Serialization;
@@ -9,20 +9,20 @@ namespace TelroRia.Models.UserManagement {
     /// <summary>
     /// Пользователь
     /// </summary>
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(TelroRia.Models.UserManagement.InternalUser))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(TelroRia.Models.UserManagement.ADUser))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SharpDatabase.Models.UserManagement.InternalUser))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SharpDatabase.Models.UserManagement.ADUser))]
     [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute()]
-    [System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(TelroRia.Models.UserManagement.User.UserMetadata))]
+    [System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(SharpDatabase.Models.UserManagement.User.UserMetadata))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="User", Namespace="http://schemas.datacontract.org/2004/07/TelroRia.Models.UserManagement", IsReference=true)]
+    [System.Runtime.Serialization.DataContractAttribute(Name="User", Namespace="http://schemas.datacontract.org/2004/07/SharpDatabase.Models.UserManagement", IsReference=true)]
     public class User : object, System.Runtime.Serialization.IExtensibleDataObject {
         
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
-        private System.Collections.Generic.List<TelroRia.Models.UserManagement.AdminPermission> AdminPermissionsField;
+        private System.Collections.Generic.List<SharpDatabase.Models.UserManagement.AdminPermission> AdminPermissionsField;
         
-        private System.Collections.Generic.List<TelroRia.Models.UserManagement.ClientPermission> ClientPermissionsField;
+        private System.Collections.Generic.List<SharpDatabase.Models.UserManagement.ClientPermission> ClientPermissionsField;
         
         private short DefaultDashboardsField;
         
@@ -30,7 +30,7 @@ namespace TelroRia.Models.UserManagement {
         
         private string FirstNameField;
         
-        private System.Collections.Generic.List<TelroRia.Models.UserManagement.UserGroup> GroupsField;
+        private System.Collections.Generic.List<SharpDatabase.Models.UserManagement.UserGroup> GroupsField;
         
         private int IdField;
         
@@ -40,9 +40,9 @@ namespace TelroRia.Models.UserManagement {
         
         private string NameField;
         
-        private TelroRia.Models.UserManagement.UserRole RoleField;
+        private SharpDatabase.Models.UserManagement.UserRole RoleField;
         
-        private TelroRia.Models.UserManagement.UserType TypeField;
+        private SharpDatabase.Models.UserManagement.UserType TypeField;
         
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -57,7 +57,7 @@ namespace TelroRia.Models.UserManagement {
         /// Список разрешений для админинистрирования
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<TelroRia.Models.UserManagement.AdminPermission> AdminPermissions {
+        public System.Collections.Generic.List<SharpDatabase.Models.UserManagement.AdminPermission> AdminPermissions {
             get {
                 return this.AdminPermissionsField;
             }
@@ -70,7 +70,7 @@ namespace TelroRia.Models.UserManagement {
         /// Список разрешений для клиентов
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<TelroRia.Models.UserManagement.ClientPermission> ClientPermissions {
+        public System.Collections.Generic.List<SharpDatabase.Models.UserManagement.ClientPermission> ClientPermissions {
             get {
                 return this.ClientPermissionsField;
             }
@@ -125,7 +125,7 @@ namespace TelroRia.Models.UserManagement {
         /// Группы в которые входит пользователь
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<TelroRia.Models.UserManagement.UserGroup> Groups {
+        public System.Collections.Generic.List<SharpDatabase.Models.UserManagement.UserGroup> Groups {
             get {
                 return this.GroupsField;
             }
@@ -194,7 +194,7 @@ namespace TelroRia.Models.UserManagement {
         /// </summary>
         [System.ComponentModel.DataAnnotations.Display(Name = "UserRole", ResourceType = typeof(WebResources.Resources))]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public TelroRia.Models.UserManagement.UserRole Role {
+        public SharpDatabase.Models.UserManagement.UserRole Role {
             get {
                 return this.RoleField;
             }
@@ -208,7 +208,7 @@ namespace TelroRia.Models.UserManagement {
         /// </summary>
         [System.ComponentModel.DataAnnotations.Display(Name = "UserType", ResourceType = typeof(WebResources.Resources))]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public TelroRia.Models.UserManagement.UserType Type {
+        public SharpDatabase.Models.UserManagement.UserType Type {
             get {
                 return this.TypeField;
             }
@@ -240,7 +240,7 @@ namespace TelroRia.Models.UserManagement {
         /// <summary>
         /// Клиентские разрешения пользователя вместе с унаследованными от групп
         /// </summary>
-        public System.Collections.Generic.List<TelroRia.Models.UserManagement.ClientPermission> ClientPermissionsInherited {
+        public System.Collections.Generic.List<SharpDatabase.Models.UserManagement.ClientPermission> ClientPermissionsInherited {
             get {
                 if (this.Groups == null) {
                     return ClientPermissionsExt.Merge(this.ClientPermissions, this.ClientPermissions);
@@ -252,22 +252,22 @@ namespace TelroRia.Models.UserManagement {
         /// <summary>
         /// Только унаследованные от групп клиентские разрешения
         /// </summary>
-        public System.Collections.Generic.List<TelroRia.Models.UserManagement.ClientPermission> ClientPermissionsOnlyInherited {
+        public System.Collections.Generic.List<SharpDatabase.Models.UserManagement.ClientPermission> ClientPermissionsOnlyInherited {
             get {
                 if (this.Groups == null) {
-                    return new System.Collections.Generic.List<TelroRia.Models.UserManagement.ClientPermission>();
+                    return new System.Collections.Generic.List<SharpDatabase.Models.UserManagement.ClientPermission>();
                 }
-                return ClientPermissionsExt.Merge(new System.Collections.Generic.List<TelroRia.Models.UserManagement.ClientPermission>(), this.Groups.SelectMany(x => x.ClientPermissions).ToList());
+                return ClientPermissionsExt.Merge(new System.Collections.Generic.List<SharpDatabase.Models.UserManagement.ClientPermission>(), this.Groups.SelectMany(x => x.ClientPermissions).ToList());
             }
         }
 
         /// <summary>
         /// Только унаследованные от групп администраторские разрешения
         /// </summary>
-        public System.Collections.Generic.List<TelroRia.Models.UserManagement.AdminPermission> AdminPermissionsOnlyInherited {
+        public System.Collections.Generic.List<SharpDatabase.Models.UserManagement.AdminPermission> AdminPermissionsOnlyInherited {
             get {
                 if (this.Groups == null) {
-                    return new System.Collections.Generic.List<TelroRia.Models.UserManagement.AdminPermission>();
+                    return new System.Collections.Generic.List<SharpDatabase.Models.UserManagement.AdminPermission>();
                 }
                 return this.Groups.SelectMany(x => x.AdminPermissions).Distinct().ToList();
             }
@@ -276,7 +276,7 @@ namespace TelroRia.Models.UserManagement {
         /// <summary>
         /// Администраторские разрешения пользователя вместе с унаследованными от групп
         /// </summary>
-        public System.Collections.Generic.List<TelroRia.Models.UserManagement.AdminPermission> AdminPermissionsAndInherited {
+        public System.Collections.Generic.List<SharpDatabase.Models.UserManagement.AdminPermission> AdminPermissionsAndInherited {
             get {
                 if (this.Groups == null) {
                     return this.AdminPermissions.Distinct().ToList();
@@ -318,25 +318,25 @@ namespace TelroRia.Models.UserManagement {
             }
 
             [System.ComponentModel.DataAnnotations.Display(Name = "UserFieldType", ResourceType = typeof(WebResources.Resources))]
-            public TelroRia.Models.UserManagement.UserType Type {
+            public SharpDatabase.Models.UserManagement.UserType Type {
                 get;
                 set;
             }
 
             [System.ComponentModel.DataAnnotations.Display(Name = "UserFieldGroups", ResourceType = typeof(WebResources.Resources))]
-            public System.Collections.Generic.List<TelroRia.Models.UserManagement.UserGroup> Groups {
+            public System.Collections.Generic.List<SharpDatabase.Models.UserManagement.UserGroup> Groups {
                 get;
                 set;
             }
 
             [System.ComponentModel.DataAnnotations.Display(Name = "UserFieldAdminPermissions", ResourceType = typeof(WebResources.Resources))]
-            public System.Collections.Generic.List<TelroRia.Models.UserManagement.AdminPermission> AdminPermissions {
+            public System.Collections.Generic.List<SharpDatabase.Models.UserManagement.AdminPermission> AdminPermissions {
                 get;
                 set;
             }
 
             [System.ComponentModel.DataAnnotations.Display(Name = "UserFieldClientPermission", ResourceType = typeof(WebResources.Resources))]
-            public System.Collections.Generic.List<TelroRia.Models.UserManagement.ClientPermission> ClientPermissions {
+            public System.Collections.Generic.List<SharpDatabase.Models.UserManagement.ClientPermission> ClientPermissions {
                 get;
                 set;
             }
@@ -346,11 +346,11 @@ namespace TelroRia.Models.UserManagement {
     /// <summary>
     /// Пользователь active directory
     /// </summary>
-    [System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(TelroRia.Models.UserManagement.ADUser.ADUserMetadata))]
+    [System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(SharpDatabase.Models.UserManagement.ADUser.ADUserMetadata))]
     [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="ADUser", Namespace="http://schemas.datacontract.org/2004/07/TelroRia.Models.UserManagement" +
+    [System.Runtime.Serialization.DataContractAttribute(Name="ADUser", Namespace="http://schemas.datacontract.org/2004/07/SharpDatabase.Models.UserManagement" +
         "", IsReference=true)]
     public class ADUser : User {
 
@@ -398,11 +398,11 @@ namespace TelroRia.Models.UserManagement {
     /// <summary>
     /// Пользователь системы
     /// </summary>
-    [System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(TelroRia.Models.UserManagement.InternalUser.Metadata))]
+    [System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(SharpDatabase.Models.UserManagement.InternalUser.Metadata))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="InternalUser", Namespace="http://schemas.datacontract.org/2004/07/TelroRia.Models.UserManagement" +
+    [System.Runtime.Serialization.DataContractAttribute(Name="InternalUser", Namespace="http://schemas.datacontract.org/2004/07/SharpDatabase.Models.UserManagement" +
         "", IsReference=true)]
     public class InternalUser : User {
         
@@ -452,15 +452,15 @@ namespace TelroRia.Models.UserManagement {
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="ClientPermission", Namespace="http://schemas.datacontract.org/2004/07/TelroRia.Models.UserManagement" +
+    [System.Runtime.Serialization.DataContractAttribute(Name="ClientPermission", Namespace="http://schemas.datacontract.org/2004/07/SharpDatabase.Models.UserManagement" +
         "", IsReference=true)]
     public class ClientPermission : object, System.Runtime.Serialization.IExtensibleDataObject {
         
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
-        private TelroRia.Models.UserManagement.ApplyOperator ApplyField;
+        private SharpDatabase.Models.UserManagement.ApplyOperator ApplyField;
         
-        private TelroRia.Models.UserManagement.ClientPermissionName NameField;
+        private SharpDatabase.Models.UserManagement.ClientPermissionName NameField;
         
         private System.Collections.Generic.List<int> ValuesField;
         
@@ -478,7 +478,7 @@ namespace TelroRia.Models.UserManagement {
         /// </summary>
         [System.ComponentModel.DataAnnotations.Display(Name = "ClientPermissionApply", ResourceType = typeof(WebResources.Resources))]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public TelroRia.Models.UserManagement.ApplyOperator Apply {
+        public SharpDatabase.Models.UserManagement.ApplyOperator Apply {
             get {
                 return this.ApplyField;
             }
@@ -492,7 +492,7 @@ namespace TelroRia.Models.UserManagement {
         /// </summary>
         [System.ComponentModel.DataAnnotations.Display(Name = "ClientPermissionName", ResourceType = typeof(WebResources.Resources))]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public TelroRia.Models.UserManagement.ClientPermissionName Name {
+        public SharpDatabase.Models.UserManagement.ClientPermissionName Name {
             get {
                 return this.NameField;
             }
@@ -518,23 +518,23 @@ namespace TelroRia.Models.UserManagement {
     /// <summary>
     /// Группа пользователей
     /// </summary>
-    [System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(TelroRia.Models.UserManagement.UserGroup.UserGroupMetadata))]
+    [System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(SharpDatabase.Models.UserManagement.UserGroup.UserGroupMetadata))]
     [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="UserGroup", Namespace="http://schemas.datacontract.org/2004/07/TelroRia.Models.UserManagement" +
+    [System.Runtime.Serialization.DataContractAttribute(Name="UserGroup", Namespace="http://schemas.datacontract.org/2004/07/SharpDatabase.Models.UserManagement" +
         "", IsReference=true)]
     public class UserGroup : object, System.Runtime.Serialization.IExtensibleDataObject {
         
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
-        private System.Collections.Generic.List<TelroRia.Models.UserManagement.AdminPermission> AdminPermissionsField;
+        private System.Collections.Generic.List<SharpDatabase.Models.UserManagement.AdminPermission> AdminPermissionsField;
         
-        private System.Collections.Generic.List<TelroRia.Models.UserManagement.ClientPermission> ClientPermissionsField;
+        private System.Collections.Generic.List<SharpDatabase.Models.UserManagement.ClientPermission> ClientPermissionsField;
         
         private string DescriptionField;
         
-        private TelroRia.Models.UserManagement.UserGroupFlag FlagsField;
+        private SharpDatabase.Models.UserManagement.UserGroupFlag FlagsField;
         
         private int IdField;
         
@@ -542,7 +542,7 @@ namespace TelroRia.Models.UserManagement {
         
         private string NameField;
         
-        private System.Collections.Generic.List<TelroRia.Models.UserManagement.User> UsersField;
+        private System.Collections.Generic.List<SharpDatabase.Models.UserManagement.User> UsersField;
 
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -557,7 +557,7 @@ namespace TelroRia.Models.UserManagement {
         /// Администраторские разрешения
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<TelroRia.Models.UserManagement.AdminPermission> AdminPermissions {
+        public System.Collections.Generic.List<SharpDatabase.Models.UserManagement.AdminPermission> AdminPermissions {
             get {
                 return this.AdminPermissionsField;
             }
@@ -570,7 +570,7 @@ namespace TelroRia.Models.UserManagement {
         /// Клиентские разрешения
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<TelroRia.Models.UserManagement.ClientPermission> ClientPermissions {
+        public System.Collections.Generic.List<SharpDatabase.Models.UserManagement.ClientPermission> ClientPermissions {
             get {
                 return this.ClientPermissionsField;
             }
@@ -597,7 +597,7 @@ namespace TelroRia.Models.UserManagement {
         /// Флаги группы
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public TelroRia.Models.UserManagement.UserGroupFlag Flags {
+        public SharpDatabase.Models.UserManagement.UserGroupFlag Flags {
             get {
                 return this.FlagsField;
             }
@@ -651,7 +651,7 @@ namespace TelroRia.Models.UserManagement {
         /// Список пользователей в составе группы
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<TelroRia.Models.UserManagement.User> Users {
+        public System.Collections.Generic.List<SharpDatabase.Models.UserManagement.User> Users {
             get {
                 return this.UsersField;
             }
