@@ -1,0 +1,102 @@
+// Part of the STAND-IN application server (see Program.cs): IUserProvider, sign-in and the signed-in user.
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using SharpDatabase.Models.UserManagement;
+using WcfService;
+
+namespace AppServer
+{
+  public partial class AppServer : IUserProvider
+  {
+    public LoginResponse Login(LoginRequest request)
+    {
+      lock (store.Sync)
+      {
+        var user = store.UserByName(request.login?.UserName);
+        if (user == null || user.Password != request.login.Password)
+          return new LoginResponse(false, null, false);
+        var ticket = Guid.NewGuid().ToString("N");
+        store.Tickets[ticket] = user.Id;
+        return new LoginResponse(true, ticket, user.Role == UserRole.Demo);
+      }
+    }
+    public Task<LoginResponse> LoginAsync(LoginRequest request) => Task.FromResult(Login(request));
+    public List<AdminPermission> GetAdminPermissions() => CurrentUser().AdminPermissions;
+    public Task<List<AdminPermission>> GetAdminPermissionsAsync() => Task.FromResult(GetAdminPermissions());
+    public List<ClientPermission> GetClientPermissions() => CurrentUser().ClientPermissions;
+    public Task<List<ClientPermission>> GetClientPermissionsAsync() => Task.FromResult(GetClientPermissions());
+    public UserType GetUserType(string user)
+    {
+      lock (store.Sync)
+        return (store.UserByName(user) ?? throw Fault(GenericFaultStatus.Generic, "No user " + user + ".")).Type;
+    }
+    public Task<UserType> GetUserTypeAsync(string user) => Task.FromResult(GetUserType(user));
+    public bool ChangePassword(string oldpass, string newpass)
+    {
+      var user = CurrentUser();
+      lock (store.Sync)
+      {
+        if (user.Password != oldpass)
+          return false;
+        user.Password = newpass;
+        return true;
+      }
+    }
+    public Task<bool> ChangePasswordAsync(string oldpass, string newpass) => Task.FromResult(ChangePassword(oldpass, newpass));
+    public List<UserGroup> GetAllGroupsFilterByUser(string username) => throw NotHere();
+    public Task<List<UserGroup>> GetAllGroupsFilterByUserAsync(string username) => throw NotHere();
+    public List<UserGroup> GetAllGroupsFilterByGroup(string groupname) => throw NotHere();
+    public Task<List<UserGroup>> GetAllGroupsFilterByGroupAsync(string groupname) => throw NotHere();
+    public List<UserGroup> GetGroupsForUser(int userId) => throw NotHere();
+    public Task<List<UserGroup>> GetGroupsForUserAsync(int userId) => throw NotHere();
+    public User GetUser(int id) => throw NotHere();
+    public Task<User> GetUserAsync(int id) => throw NotHere();
+    public List<User> GetUsersByIds(List<int> ids) => throw NotHere();
+    public Task<List<User>> GetUsersByIdsAsync(List<int> ids) => throw NotHere();
+    public List<UserGroup> GetUserGroupssByIds(List<int> ids) => throw NotHere();
+    public Task<List<UserGroup>> GetUserGroupssByIdsAsync(List<int> ids) => throw NotHere();
+    public string GetDisplayNameFromTicket(string ticket)
+    {
+      lock (store.Sync)
+      {
+        var user = store.UserOfTicket(ticket) ?? throw Fault(GenericFaultStatus.Unauthorized, "Unknown ticket: sign in again.");
+        var name = (user.FirstName + " " + user.LastName).Trim();
+        return name.Length > 0 ? name : user.Name;
+      }
+    }
+    public Task<string> GetDisplayNameFromTicketAsync(string ticket) => Task.FromResult(GetDisplayNameFromTicket(ticket));
+    public void BindAdminPermissionsToUser(int userId, List<AdminPermission> newPermissions) => throw NotHere();
+    public Task BindAdminPermissionsToUserAsync(int userId, List<AdminPermission> newPermissions) => throw NotHere();
+    public void BindClientPermissionsToUser(int userId, List<ClientPermission> newPermissions) => throw NotHere();
+    public Task BindClientPermissionsToUserAsync(int userId, List<ClientPermission> newPermissions) => throw NotHere();
+    public int CreateGroup() => throw NotHere();
+    public Task<int> CreateGroupAsync() => throw NotHere();
+    public void EditGroup(int id, string name, string description) => throw NotHere();
+    public Task EditGroupAsync(int id, string name, string description) => throw NotHere();
+    public UserGroup GetGroup(int groupId) => throw NotHere();
+    public Task<UserGroup> GetGroupAsync(int groupId) => throw NotHere();
+    public void BindAdminPermissionsToGroup(int groupId, List<AdminPermission> newPermissions) => throw NotHere();
+    public Task BindAdminPermissionsToGroupAsync(int groupId, List<AdminPermission> newPermissions) => throw NotHere();
+    public void BindClientPermissionsToGroup(int groupId, List<ClientPermission> newPermissions) => throw NotHere();
+    public Task BindClientPermissionsToGroupAsync(int groupId, List<ClientPermission> newPermissions) => throw NotHere();
+    public int CreateUser(UserType userType) => throw NotHere();
+    public Task<int> CreateUserAsync(UserType userType) => throw NotHere();
+    public void EditInternalUser(int id, string username, string description, string password, string first, string last) => throw NotHere();
+    public Task EditInternalUserAsync(int id, string username, string description, string password, string first, string last) => throw NotHere();
+    public void EditADUser(int id, string names, string domain) => throw NotHere();
+    public Task EditADUserAsync(int id, string names, string domain) => throw NotHere();
+    public void DeleteUser(int id) => throw NotHere();
+    public Task DeleteUserAsync(int id) => throw NotHere();
+    public void DeleteGroup(int id) => throw NotHere();
+    public Task DeleteGroupAsync(int id) => throw NotHere();
+    public void SetClientPermissionsToUser(int userId, List<ClientPermissionName> permissions, ApplyOperator op, int valId) => throw NotHere();
+    public Task SetClientPermissionsToUserAsync(int userId, List<ClientPermissionName> permissions, ApplyOperator op, int valId) => throw NotHere();
+    public void SetClientPermissionsToGroup(int groupId, List<ClientPermissionName> permissions, ApplyOperator op, int valId) => throw NotHere();
+    public Task SetClientPermissionsToGroupAsync(int groupId, List<ClientPermissionName> permissions, ApplyOperator op, int valId) => throw NotHere();
+    public void BindGroupToUsers(int groupId, Dictionary<int, bool> userIds) => throw NotHere();
+    public Task BindGroupToUsersAsync(int groupId, Dictionary<int, bool> userIds) => throw NotHere();
+    public void BindUserToGroup(int userId, Dictionary<int, bool> groupIds) => throw NotHere();
+    public Task BindUserToGroupAsync(int userId, Dictionary<int, bool> groupIds) => throw NotHere();
+  }
+}

@@ -1,0 +1,93 @@
+// Part of the STAND-IN application server (see Program.cs): the host, the sign-in check and the console.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.ServiceModel;
+using SharpDatabase.Models.UserManagement;
+using WcfService;
+using WcfService.Alerts.Notification;
+
+namespace AppServer
+{
+  [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple,
+    IncludeExceptionDetailInFaults = true)]
+  public partial class AppServer
+  {
+    public const string Usage = "Type: alert <alert name>; <computer>; <user>   (a monitored computer raises an alert), or quit";
+
+    static readonly Type[] Contracts =
+    {
+      typeof(IUserProvider), typeof(IServerProvider), typeof(IUserAuditLogProvider), typeof(INotificationService),
+      typeof(ILicenseManagementService)
+    };
+
+    readonly Store store;
+    readonly string webConsoleUrl;
+
+    public AppServer(Store store, string webConsoleUrl)
+    {
+      this.store = store;
+      this.webConsoleUrl = webConsoleUrl;
+    }
+
+    /// <summary>
+    /// Serves each contract at net.tcp://address:port/Name (the contract's name without the leading I).
+    /// Mono listens once per port only when every endpoint shares one binding object.
+    /// </summary>
+    public ServiceHost Open(string address, int port)
+    {
+      var host = new ServiceHost(this, new Uri("net.tcp://" + address + ":" + port + "/"));
+      var binding = new NetTcpBinding(SecurityMode.None) { MaxReceivedMessageSize = int.MaxValue, SendTimeout = TimeSpan.FromSeconds(10) };
+      foreach (var contract in Contracts)
+      {
+        var endpoint = host.AddServiceEndpoint(contract, binding, contract.Name.Substring(1));
+        if (endpoint.Contract.CallbackContractType != null)
+          endpoint.EndpointBehaviors.Add(new CallbackReplySink());
+      }
+      host.Open();
+      return host;
+    }
+
+    /// <summary>
+    /// The user whose ticket the call carries in the header named by WcfBehaviorLib.
+    /// </summary>
+    InternalUser CurrentUser()
+    {
+      var headers = OperationContext.Current.IncomingMessageHeaders;
+      var index = headers.FindHeader(WcfBehaviorLib.Common.HeaderName, WcfBehaviorLib.Common.HeaderNamespace);
+      lock (store.Sync)
+        return store.UserOfTicket(index < 0 ? null : headers.GetHeader<string>(index))
+          ?? throw Fault(GenericFaultStatus.Unauthorized, "Not signed in, or the sign-in has expired: sign in again.");
+    }
+
+    static FaultException<GenericFault> Fault(GenericFaultStatus status, string message) =>
+      new FaultException<GenericFault>(new GenericFault { Status = status, Message = message }, message);
+
+    static Exception NotHere([CallerMemberName] string operation = null) =>
+      Fault(GenericFaultStatus.InvalidOperationException, operation + " is not in the stand-in server.");
+
+    /// <summary>
+    /// A console line "alert NAME; COMPUTER; USER" pushes that alert to every subscribed tray.
+    /// </summary>
+    public string Command(string line)
+    {
+      line = line.Trim();
+      if (!line.StartsWith("alert ", StringComparison.OrdinalIgnoreCase))
+        return Usage;
+      var parts = line.Substring(6).Split(';').Select(p => p.Trim()).ToArray();
+      if (parts.Length != 3 || parts.Any(string.IsNullOrEmpty))
+        return Usage;
+
+      var item = new TrayActivityItem
+      {
+        AlertName = parts[0],
+        ClientName = parts[1],
+        UserName = parts[2],
+        ActivityTime = DateTime.Now,
+        URL = webConsoleUrl
+      };
+      return "alert sent to " + Push(new List<TrayActivityItem> { item }) + " subscriber(s)";
+    }
+  }
+}

@@ -1,0 +1,33 @@
+// STAND-IN for the application server of the monitoring system, which is not in the tree. It hosts
+// the WCF contracts that the web console and the tray call, over NetTcpBinding without security (Mono's
+// WCF has no transport security or reliable sessions), and keeps its data in memory, seeded from
+// seed.json. It holds no licence and reaches no licence server. A line typed on its console stands for a
+// monitored computer raising an alert (see Command).
+using System;
+using System.Configuration;
+using System.IO;
+using System.Threading;
+
+namespace AppServer
+{
+  public static class Program
+  {
+    public static void Main()
+    {
+      var settings = ConfigurationManager.AppSettings;
+      var seed = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, settings["SeedFile"]);
+      var server = new AppServer(Store.Load(seed), settings["WebConsoleUrl"]);
+      var host = server.Open(settings["Address"], int.Parse(settings["Port"]));
+      foreach (var endpoint in host.Description.Endpoints)
+        Console.WriteLine("serving " + endpoint.Address);
+      Console.WriteLine(AppServer.Usage);
+
+      string line;
+      while ((line = Console.ReadLine()) != null && line.Trim() != "quit")
+        Console.WriteLine(server.Command(line));
+      if (line == null)
+        Thread.Sleep(Timeout.Infinite); // no console: serve until killed
+      host.Close();
+    }
+  }
+}

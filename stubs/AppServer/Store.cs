@@ -1,0 +1,70 @@
+// Part of the STAND-IN application server (see Program.cs): its in-memory data.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using SharpDatabase.Models.AuditLogManagement;
+using SharpDatabase.Models.UserManagement;
+using UtilsLib;
+using WcfService;
+using WcfService.License.Management;
+
+namespace AppServer
+{
+  public class Store
+  {
+    public class Seed
+    {
+      public List<SeedUser> Users { get; set; }
+    }
+
+    public class SeedUser
+    {
+      public int Id { get; set; }
+      public string Name { get; set; }
+      public string Password { get; set; }
+      public string FirstName { get; set; }
+      public string LastName { get; set; }
+      public List<AdminPermission> AdminPermissions { get; set; }
+      public List<ClientPermission> ClientPermissions { get; set; }
+    }
+
+    public readonly object Sync = new object();
+    public readonly List<InternalUser> Users = new List<InternalUser>();
+    public readonly Dictionary<string, int> Tickets = new Dictionary<string, int>();
+    public readonly List<AuditLog> AuditLogs = new List<AuditLog>();
+    public readonly List<INotificationServiceCallback> Subscribers = new List<INotificationServiceCallback>();
+    public readonly LicenseState License = new LicenseState
+    {
+      Keys = new List<LicenseKey>(),
+      LicenseCounters = new List<LicenseCounter>()
+    };
+
+    public static Store Load(string path)
+    {
+      var store = new Store();
+      foreach (var user in JsonSerialize.Deserialize<Seed>(File.ReadAllText(path)).Users)
+        store.Users.Add(new InternalUser
+        {
+          Id = user.Id,
+          Name = user.Name,
+          Password = user.Password,
+          FirstName = user.FirstName,
+          LastName = user.LastName,
+          Type = UserType.Internal,
+          Role = UserRole.Administrator,
+          Initialized = true,
+          AdminPermissions = user.AdminPermissions,
+          ClientPermissions = user.ClientPermissions,
+          Groups = new List<UserGroup>()
+        });
+      return store;
+    }
+
+    public InternalUser UserByName(string name) =>
+      Users.FirstOrDefault(u => string.Equals(u.Name, name, StringComparison.OrdinalIgnoreCase));
+
+    public InternalUser UserOfTicket(string ticket) =>
+      ticket != null && Tickets.TryGetValue(ticket, out var id) ? Users.FirstOrDefault(u => u.Id == id) : null;
+  }
+}
