@@ -7,6 +7,11 @@ using System.ServiceModel.Channels;
 
 namespace Tests
 {
+  [Xunit.CollectionDefinition("AppServer")]
+  public class AppServerCollection : Xunit.ICollectionFixture<AppServerProcess>
+  {
+  }
+
   /// <summary>
   /// Starts the stand-in application server (built beside the tests) as the README does, and stops it.
   /// </summary>
@@ -15,11 +20,15 @@ namespace Tests
     public readonly Process Process;
     readonly string baseAddress;
 
+    /// <summary>The server as a user types it: host:port.</summary>
+    public readonly string Server;
+
     public AppServerProcess()
     {
       var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppServer.exe");
       var settings = ConfigurationManager.OpenExeConfiguration(exe).AppSettings.Settings;
-      baseAddress = "net.tcp://" + settings["Address"].Value + ":" + settings["Port"].Value + "/";
+      Server = settings["Address"].Value + ":" + settings["Port"].Value;
+      baseAddress = "net.tcp://" + Server + "/";
       Process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\"")
       {
         UseShellExecute = false,

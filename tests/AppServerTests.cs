@@ -10,7 +10,8 @@ using Xunit;
 
 namespace Tests
 {
-  public class AppServerTests : IClassFixture<AppServerProcess>
+  [Collection("AppServer")]
+  public class AppServerTests
   {
     readonly AppServerProcess server;
 

@@ -78,9 +78,9 @@ namespace NotificationsTray
             {
                 using (loginForm = new LoginForm(model))
                 {
-                    // With tryAutoLogin, the dialog is skipped when LoginInBackground returns
-                    // DialogResult.None; without it the dialog always opens.
-                    if (!tryAutoLogin || loginForm.LoginInBackground() != System.Windows.Forms.DialogResult.None)
+                    // With tryAutoLogin, the dialog is skipped when LoginInBackground signs in;
+                    // without it the dialog always opens.
+                    if (!tryAutoLogin || loginForm.LoginInBackground() != LoginStatus.OK)
                     {
                         loginForm.ShowDialog();
                     }

@@ -97,7 +97,12 @@ namespace NotificationsTray.Forms
                 if (Uri.TryCreate(url, UriKind.Absolute, out uri)
                     && (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps))
                 {
-                    System.Diagnostics.Process.Start(uri.AbsoluteUri);
+                    // Mono (6.8) never hands a URL to the desktop's opener: its shell execute gives
+                    // up before trying xdg-open, so on Unix the opener is started directly.
+                    if (Environment.OSVersion.Platform == PlatformID.Unix)
+                        System.Diagnostics.Process.Start("xdg-open", uri.AbsoluteUri);
+                    else
+                        System.Diagnostics.Process.Start(uri.AbsoluteUri);
                 }
                 else
                 {

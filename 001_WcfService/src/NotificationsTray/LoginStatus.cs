@@ -1,0 +1,9 @@
+namespace NotificationsTray
+{
+    public enum LoginStatus
+    {
+        OK,
+        WrongPassword,
+        UnableToConnect
+    }
+}
