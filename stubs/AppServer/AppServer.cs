@@ -19,7 +19,7 @@ namespace AppServer
     static readonly Type[] Contracts =
     {
       typeof(IUserProvider), typeof(IServerProvider), typeof(IUserAuditLogProvider), typeof(INotificationService),
-      typeof(ILicenseManagementService)
+      typeof(ILicenseManagementService), typeof(IClientProvider)
     };
 
     readonly Store store;

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using SharpDatabase.Models.AuditLogManagement;
+using SharpDatabase.Models.ClientManagement;
 using SharpDatabase.Models.UserManagement;
 using UtilsLib;
 using WcfService;
@@ -16,6 +17,7 @@ namespace AppServer
     public class Seed
     {
       public List<SeedUser> Users { get; set; }
+      public List<Client> Clients { get; set; }
     }
 
     public class SeedUser
@@ -32,6 +34,7 @@ namespace AppServer
     public readonly object Sync = new object();
     public readonly List<InternalUser> Users = new List<InternalUser>();
     public readonly Dictionary<string, int> Tickets = new Dictionary<string, int>();
+    public readonly List<Client> Clients = new List<Client>();
     public readonly List<AuditLog> AuditLogs = new List<AuditLog>();
     public readonly List<INotificationServiceCallback> Subscribers = new List<INotificationServiceCallback>();
     public readonly LicenseState License = new LicenseState
@@ -43,7 +46,9 @@ namespace AppServer
     public static Store Load(string path)
     {
       var store = new Store();
-      foreach (var user in JsonSerialize.Deserialize<Seed>(File.ReadAllText(path)).Users)
+      var seed = JsonSerialize.Deserialize<Seed>(File.ReadAllText(path));
+      store.Clients.AddRange(seed.Clients ?? new List<Client>());
+      foreach (var user in seed.Users)
         store.Users.Add(new InternalUser
         {
           Id = user.Id,

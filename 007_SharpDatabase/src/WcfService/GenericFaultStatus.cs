@@ -55,6 +55,10 @@ namespace WcfService
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         [Display(Description = "GenericFaultStatusDuplicate", ResourceType = typeof(Resources))]
-        Duplicate = 11
+        Duplicate = 11,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        [Display(Description = "GenericFaultStatusPermissionUnassignObjectNotFound", ResourceType = typeof(Resources))]
+        PermissionUnassignObjectNotFound = 12
     }
 }

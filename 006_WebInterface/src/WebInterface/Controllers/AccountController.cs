@@ -8,12 +8,10 @@ using WebInterface.Models;
 using SharpDatabase.Models.AuditLogManagement;
 using UtilsLib;
 using WebInterface.Providers;
-using DevExpress.Web.Mvc;
 using WebInterfaceLib.Utils;
 using WebInterface.Models.Reports;
 using WebInterface.Models.Clients.ViewModel;
 using Microsoft.AspNet.SignalR;
-using WebInterfaceLib.Hubs;
 using WcfService;
 using WcfService.UserManagement;
 using WcfService.ServerManagement;
@@ -69,9 +67,9 @@ namespace WebInterface.Controllers
                     SaveAuditLog(
                         new AuditLog()
                         {
-                            Event = Type.EventType.Login,
-                            Category = Type.CategoryType.Undefined,
-                            Action = Type.ActionType.Undefined
+                            Event = Type.EventType.UserLogInToMT,
+                            Category = Type.CategoryType.LogInOff,
+                            Action = Type.ActionType.LogIn
                         });
 
                     if (returnUrl != null)
@@ -93,9 +91,9 @@ namespace WebInterface.Controllers
                     SaveAuditLogNoUser(
                         new AuditLog()
                         {
-                            Event = Type.EventType.LoginFailed,
-                            Category = Type.CategoryType.Undefined,
-                            Action = Type.ActionType.LoginFailed,
+                            Event = Type.EventType.UserLogInToMTUnsuccessful,
+                            Category = Type.CategoryType.LogInOff,
+                            Action = Type.ActionType.FailedLogin,
                             User = new LogName() { Name = result.UserName }
                         });
 
@@ -151,6 +149,10 @@ namespace WebInterface.Controllers
                     httpCookie.Domain = FormsAuthentication.CookieDomain;
 
                 HttpContext.Response.Cookies.Add(httpCookie);
+                // Also on the current request, so that the calls made later in this same request
+                // (the audit log below) carry the new ticket: Mono's response cookies do not reach
+                // the request by themselves.
+                HttpContext.Request.Cookies.Add(httpCookie);
 
                 var demoModeCookie = new HttpCookie(Configurations.DemoModeCookieName, demoMode.ToString());
                 HttpContext.Response.Cookies.Add(demoModeCookie);
@@ -231,9 +233,9 @@ namespace WebInterface.Controllers
             SaveAuditLog(
                 new AuditLog()
                 {
-                    Event = Type.EventType.Logout,
-                    Category = Type.CategoryType.Undefined,
-                    Action = Type.ActionType.Logout
+                    Event = Type.EventType.UserLogOffFormMT,
+                    Category = Type.CategoryType.LogInOff,
+                    Action = Type.ActionType.LogOff
                 });
             return RedirectToAction("LogOn", new { errorMessage = errorMessage });
         }

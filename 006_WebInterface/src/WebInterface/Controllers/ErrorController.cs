@@ -4,7 +4,6 @@ using System.ServiceModel;
 using System.Text;
 using System.Web.Mvc;
 using WcfService;
-using WebInterface.Extensions;
 using WebInterface.Models;
 using WebResources;
 using log4net;
@@ -61,8 +60,7 @@ namespace WebInterface.Controllers
                     var ex = (FaultException<GenericFault>)fe;
                     switch (ex.Detail.Status)
                     {
-                        case GenericFaultStatus.AuthenticationRequired:
-                        case GenericFaultStatus.AuthenticationFailed:
+                        case GenericFaultStatus.Unauthorized:
                             // Authentication faults return a bare 401 instead of the error page.
                             filterContext.Result = new HttpStatusCodeResult(HttpStatusCode.Unauthorized);
                             break;
@@ -72,16 +70,16 @@ namespace WebInterface.Controllers
                         case GenericFaultStatus.NoConnection:
                             filterContext.Result = RedirectToError(HttpStatusCode.BadGateway, Resources.NoConnectionError);
                             break;
-                        case GenericFaultStatus.AssignWorkstationLicenseVioalition:
+                        case GenericFaultStatus.AssignWorkstationLicToServer:
                             filterContext.Result = RedirectToError(HttpStatusCode.BadRequest, Resources.AssignWorkstationLicToServerError);
                             break;
-                        case GenericFaultStatus.AssignLinuxLicenseVioalition:
+                        case GenericFaultStatus.AssignLinuxLicToNonLinux:
                             filterContext.Result = RedirectToError(HttpStatusCode.BadRequest, Resources.AssignLinuxLicToNonLinuxError);
                             break;
-                        case GenericFaultStatus.AssignWindowsLicesnseVioalition:
+                        case GenericFaultStatus.AssignWindowsLicToLinux:
                             filterContext.Result = RedirectToError(HttpStatusCode.BadRequest, Resources.AssignWindowsLicToLinuxError);
                             break;
-                        case GenericFaultStatus.LicenseLimitsViolation:
+                        case GenericFaultStatus.LicenseOverused:
                             filterContext.Result = RedirectToError(HttpStatusCode.BadRequest, Resources.OverusedLicenseError);
                             break;
                         case GenericFaultStatus.PermissionUnassignObjectNotFound:

@@ -28,17 +28,17 @@ namespace WebInterface.Controllers
             var installedClients = clientProvider.GetInstalledClientsCount();
 
             int workstationLicensesAllowed = licenseState.LicenseCounters
-                .Where(x => x.Type == SharpDatabase.Models.ClientManagement.LicenseType.Workstation)
+                .Where(x => x.Type == SharpDatabase.Models.ClientManagement.LicenseType.AgentLicenseWorkstation)
                 .Select(x => x.AllowedLicenses).FirstOrDefault();
 
             int serverLicensesAllowed = licenseState.LicenseCounters
-                .Where(x => x.Type == SharpDatabase.Models.ClientManagement.LicenseType.Server)
+                .Where(x => x.Type == SharpDatabase.Models.ClientManagement.LicenseType.AgentLicenseServer)
                 .Select(x => x.AllowedLicenses).FirstOrDefault();
 
             int allowedLicensesTotal = workstationLicensesAllowed + serverLicensesAllowed;
 
             bool needWelcome =
-                !licenseState.Keys.Any(x => x.State == KeyState.Activated || x.State == KeyState.Decommissioned) &&
+                !licenseState.Keys.Any(x => x.State == KeyState.Activated || x.State == KeyState.Deactivated) &&
 #if EMBEDDED_TRIAL_KEY
                 false &&
 #endif
@@ -50,17 +50,17 @@ namespace WebInterface.Controllers
             {
                 WorkstationLicensesAllowed = workstationLicensesAllowed,
                 WorkstationLicensesUsed = licenseState.LicenseCounters
-                    .Where(x => x.Type == SharpDatabase.Models.ClientManagement.LicenseType.Workstation)
+                    .Where(x => x.Type == SharpDatabase.Models.ClientManagement.LicenseType.AgentLicenseWorkstation)
                     .Select(x => x.UsedLicenses).FirstOrDefault(),
                 ServerLicensesAllowed = serverLicensesAllowed,
                 ServerLicensesUsed = licenseState.LicenseCounters
-                    .Where(x => x.Type == SharpDatabase.Models.ClientManagement.LicenseType.Server)
+                    .Where(x => x.Type == SharpDatabase.Models.ClientManagement.LicenseType.AgentLicenseServer)
                     .Select(x => x.UsedLicenses).FirstOrDefault(),
                 LinuxLicensesAllowed = licenseState.LicenseCounters
-                    .Where(x => x.Type == SharpDatabase.Models.ClientManagement.LicenseType.Linux)
+                    .Where(x => x.Type == SharpDatabase.Models.ClientManagement.LicenseType.AgentLicenseLinux)
                     .Select(x => x.AllowedLicenses).FirstOrDefault(),
                 LinuxLicensesUsed = licenseState.LicenseCounters
-                    .Where(x => x.Type == SharpDatabase.Models.ClientManagement.LicenseType.Linux)
+                    .Where(x => x.Type == SharpDatabase.Models.ClientManagement.LicenseType.AgentLicenseLinux)
                     .Select(x => x.UsedLicenses).FirstOrDefault(),
                 SubscriptionEnd = licenseState.SubscriptionEnd,
                 InstalledClients = installedClients,

@@ -1,4 +1,3 @@
-using SharpDatabase.Interfaces.Common;
 using SharpDatabase.Models.ClientManagement;
 
 namespace WebInterface.Helpers {

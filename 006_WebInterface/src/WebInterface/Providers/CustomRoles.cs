@@ -35,7 +35,7 @@ namespace WebInterface.Providers
                 return true;
             }
             // A None grant for a name allows every request for that name, whatever its operator.
-            if (allPermission.Where(x => x.Apply == ApplyOperator.None).Any(x => permission.Name == x.Name))
+            if (allPermission.Where(x => x.Apply == ApplyOperator.Empty).Any(x => permission.Name == x.Name))
             {
                 return true;
             }

@@ -14,7 +14,7 @@ namespace WebInterface.Providers
         /// <param name="userName">Name of the user.</param>
         public static bool IsLocalAccount(IUserProvider userProvider, string userName)
         {
-            return userProvider.GetUserType(userName) == UserType.Local;
+            return userProvider.GetUserType(userName) == UserType.Internal;
         }
 
         /// <summary>

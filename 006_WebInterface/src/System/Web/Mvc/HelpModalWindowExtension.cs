@@ -9,7 +9,6 @@ using System.Web.Hosting;
 using System.Web.Mvc;
 using System.Web.Mvc.Html;
 
-using ChameleonForms.Enums;
 
 using WebInterface.Models;
 

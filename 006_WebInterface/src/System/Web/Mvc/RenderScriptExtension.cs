@@ -5,8 +5,6 @@ using System.Linq;
 using System.Diagnostics.CodeAnalysis;
 using System.Web;
 using System.Web.Optimization;
-using DevExpress.Utils;
-using DevExpress.Web.Mvc;
 
 namespace System.Web.Mvc
 {

@@ -21,5 +21,11 @@ namespace SharpDatabase.Models.ClientManagement
         [EnumMember]
         [Display(Description = "LicenseTypeAgentLicenseLinux", ResourceType = typeof(Resources))]
         AgentLicenseLinux = 0x3,
+        [EnumMember]
+        [Display(Description = "LicenseTypePrimary", ResourceType = typeof(Resources))]
+        Primary = 0x4,
+        [EnumMember]
+        [Display(Description = "LicenseTypeConcurent", ResourceType = typeof(Resources))]
+        Concurent = 0x5,
     }
 }

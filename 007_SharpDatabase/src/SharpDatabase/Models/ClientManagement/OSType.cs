@@ -17,5 +17,8 @@ namespace SharpDatabase.Models.ClientManagement
         [Display(Description = "OSTypeLinux", ResourceType = typeof(Resources))]
         [EnumMember]
         Linux = 2,
+        [Display(Description = "OSTypeService", ResourceType = typeof(Resources))]
+        [EnumMember]
+        Service = 3,
     }
 }

@@ -30,6 +30,14 @@ namespace SharpDatabase.Models.UserManagement
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         [Display(Description = "ApplyOperatorAny", ResourceType = typeof(Resources))]
-        Any = 4
+        Any = 4,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        [Display(Description = "ApplyOperatorIn", ResourceType = typeof(Resources))]
+        In = 5,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        [Display(Description = "ApplyOperatorNotIn", ResourceType = typeof(Resources))]
+        NotIn = 6
     }
 }

@@ -34,6 +34,9 @@ namespace SharpDatabase.Models.UserManagement
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         [Display(Description = "ClientPermissionNameSecondaryAuthentication", ResourceType = typeof(Resources))]
-        SecondaryAuthentication = 5
+        SecondaryAuthentication = 5,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        [Display(Description = "ClientPermissionNameInstallNewVersion", ResourceType = typeof(Resources))]
+        InstallNewVersion = 6
     }
 }

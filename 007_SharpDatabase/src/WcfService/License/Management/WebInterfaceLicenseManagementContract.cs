@@ -47,7 +47,11 @@ namespace WcfService.License.Management
 
         [EnumMember]
         [Display(ResourceType = typeof(WebResources.Resources), Description = "KeyStateTemporaryDeactivated")]
-        TemporaryDeactivated = 3
+        TemporaryDeactivated = 3,
+
+        [EnumMember]
+        [Display(ResourceType = typeof(WebResources.Resources), Description = "KeyStateActivatedByStun")]
+        ActivatedByStun = 4
     }
 
     [System.CodeDom.Compiler.GeneratedCode("System.Runtime.Serialization", "4.0.0.0")]

@@ -37,7 +37,7 @@ namespace WebInterface.Models.Clients.ViewModel
         {
             get
             {
-                return Results.Where(x => x.Status == UninstallationStatus.MasterKeyFailure).Count();
+                return Results.Where(x => x.Status == UninstallationStatus.Failed).Count();
             }
         }
 

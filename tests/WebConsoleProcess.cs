@@ -1,0 +1,92 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Http;
+using System.Text.RegularExpressions;
+using System.Threading;
+
+namespace Tests
+{
+  /// <summary>
+  /// Serves the built web console as the README does (006_WebInterface/serve), on its own ports.
+  /// </summary>
+  public class WebConsoleProcess : IDisposable
+  {
+    public const int Port = 8181;
+    readonly Process process;
+
+    public WebConsoleProcess()
+    {
+      var root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
+      var start = new ProcessStartInfo("bash", "\"" + Path.Combine(root, "006_WebInterface/serve") + "\"") { UseShellExecute = false };
+      start.EnvironmentVariables["PORT"] = Port.ToString();
+      start.EnvironmentVariables["FASTCGI_PORT"] = (Port + 1).ToString();
+      process = Process.Start(start);
+      for (var i = 0; i < 120; i++)
+      {
+        try
+        {
+          using (var client = NewClient())
+            if (client.GetAsync("Account/LogOn").Result.StatusCode == HttpStatusCode.OK)
+              return;
+        }
+        catch (AggregateException)
+        {
+        }
+        Thread.Sleep(1000);
+      }
+      throw new InvalidOperationException("the web console did not start");
+    }
+
+    /// <summary>A browser of its own: cookies kept, redirects not followed.</summary>
+    public HttpClient NewClient() =>
+      new HttpClient(new Browser { InnerHandler = new HttpClientHandler { UseCookies = false, AllowAutoRedirect = false } })
+      {
+        BaseAddress = new Uri("http://127.0.0.1:" + Port + "/"),
+        Timeout = TimeSpan.FromMinutes(2)
+      };
+
+    /// <summary>
+    /// Keeps cookies as a browser does: Mono's forms cookie carries an empty "domain=", which the
+    /// framework's CookieContainer refuses and browsers ignore.
+    /// </summary>
+    class Browser : DelegatingHandler
+    {
+      readonly Dictionary<string, string> cookies = new Dictionary<string, string>();
+
+      protected override async Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellation)
+      {
+        if (cookies.Count > 0)
+          request.Headers.Add("Cookie", string.Join("; ", cookies.Select(c => c.Key + "=" + c.Value)));
+        var response = await base.SendAsync(request, cancellation);
+        IEnumerable<string> setCookies;
+        if (response.Headers.TryGetValues("Set-Cookie", out setCookies))
+          foreach (var cookie in setCookies)
+          {
+            var parts = cookie.Split(';');
+            var pair = parts[0].Split(new[] { '=' }, 2);
+            var expires = parts.Select(p => p.Trim()).FirstOrDefault(p => p.StartsWith("expires=", StringComparison.OrdinalIgnoreCase));
+            if (pair[1].Length == 0 || (expires != null && DateTime.Parse(expires.Substring(8)) < DateTime.Now))
+              cookies.Remove(pair[0]);
+            else
+              cookies[pair[0]] = pair[1];
+          }
+        return response;
+      }
+    }
+
+    public static string Token(string page) =>
+      Regex.Match(page, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]*)\"").Groups[1].Value;
+
+    public void Dispose()
+    {
+      // The script stops nginx and the FastCGI server on TERM.
+      Process.Start("kill", "-TERM " + process.Id).WaitForExit();
+      process.WaitForExit(10000);
+    }
+  }
+}
