@@ -47,7 +47,7 @@ namespace WebInterface
     /// </summary>
     public static class DecoratorExtensions
     {
-        public static DisableEditCheckedDecorator<T> ToDisableEditChecked<T>(this T model, bool @checked, bool disableEdit)
+        public static DisableEditCheckedDecorator<T> ToDisableEditChecked<T>(this T model, bool @checked = false, bool disableEdit = false)
         {
             return new DisableEditCheckedDecorator<T>(model, @checked, disableEdit);
         }

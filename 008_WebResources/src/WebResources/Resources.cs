@@ -647,12 +647,6 @@ namespace WebResources {
             }
         }
 
-        public static string ApplyOperatorIn {
-            get {
-                return ResourceManager.GetString("ApplyOperatorIn", resourceCulture);
-            }
-        }
-
         public static string ApplyOperatorNotIn {
             get {
                 return ResourceManager.GetString("ApplyOperatorNotIn", resourceCulture);
@@ -5225,6 +5219,12 @@ namespace WebResources {
             }
         }
 
+        public static string StatusTypeActiveProcessed {
+            get {
+                return ResourceManager.GetString("StatusTypeActiveProcessed", resourceCulture);
+            }
+        }
+
         public static string StatusTypeOffline {
             get {
                 return ResourceManager.GetString("StatusTypeOffline", resourceCulture);
@@ -5234,6 +5234,12 @@ namespace WebResources {
         public static string StatusTypeOnline {
             get {
                 return ResourceManager.GetString("StatusTypeOnline", resourceCulture);
+            }
+        }
+
+        public static string StatusTypeWaitForUninstall {
+            get {
+                return ResourceManager.GetString("StatusTypeWaitForUninstall", resourceCulture);
             }
         }
 
@@ -5606,6 +5612,12 @@ namespace WebResources {
         public static string UninstallationStatusFailed {
             get {
                 return ResourceManager.GetString("UninstallationStatusFailed", resourceCulture);
+            }
+        }
+
+        public static string UninstallationStatusStarted {
+            get {
+                return ResourceManager.GetString("UninstallationStatusStarted", resourceCulture);
             }
         }
 

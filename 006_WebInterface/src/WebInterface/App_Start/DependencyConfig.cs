@@ -23,6 +23,7 @@ namespace WebInterface
                 .As(t => t.GetInterfaces().Where(i => i.Namespace == "WcfService" && i.IsDefined(typeof(ServiceContractAttribute), false)))
                 .InstancePerRequest()
                 .OnRelease(Abort);
+            builder.RegisterType<Providers.UserProvider2>().As<IUserProvider2>().InstancePerRequest().OnRelease(Abort);
             DependencyResolver.SetResolver(new AutofacDependencyResolver(builder.Build()));
         }
 

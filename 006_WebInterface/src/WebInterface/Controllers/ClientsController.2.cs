@@ -25,9 +25,9 @@ namespace WebInterface.Controllers
             {
                 SaveAuditLog(new AuditLog
                 {
-                    Event = EventType.ChangeLicenseKey,
-                    Category = CategoryType.ClientManagement,
-                    Action = ActionType.ChangeClientDescription,
+                    Event = EventType.ClientDescriptionChanged,
+                    Category = CategoryType.ClientEditing,
+                    Action = ActionType.EditingDescription,
                     Object = client.Name,
                     Detail = new Detail
                     {
@@ -38,13 +38,13 @@ namespace WebInterface.Controllers
             }
             // A licence change produces exactly one of two entries. A new licence other than None
             // is logged as an assignment here, and a change to None is logged as a clearing below.
-            if (Extentions.IsEntityChanged(client, newClient, s => s.License) && newClient.License != LicenseType.None)
+            if (Extentions.IsEntityChanged(client, newClient, s => s.License) && newClient.License != LicenseType.AgentLicenseAbsent)
             {
                 SaveAuditLog(new AuditLog
                 {
-                    Event = EventType.AssignLicense,
-                    Category = CategoryType.ClientManagement,
-                    Action = ActionType.ChangeClientLicense,
+                    Event = EventType.LicenseAsignedToClient,
+                    Category = CategoryType.ClientEditing,
+                    Action = ActionType.AssigningLicense,
                     Object = client.Name,
                     Detail = new Detail
                     {
@@ -54,13 +54,13 @@ namespace WebInterface.Controllers
             }
             // The counterpart to the check above: a change whose new licence is None is recorded
             // as a licence clearing.
-            if (Extentions.IsEntityChanged(client, newClient, s => s.License) && newClient.License == LicenseType.None)
+            if (Extentions.IsEntityChanged(client, newClient, s => s.License) && newClient.License == LicenseType.AgentLicenseAbsent)
             {
                 SaveAuditLog(new AuditLog
                 {
-                    Event = EventType.RegetLicense,
-                    Category = CategoryType.ClientManagement,
-                    Action = ActionType.ClearClientLicense,
+                    Event = EventType.LicenseUnasignedFromClient,
+                    Category = CategoryType.ClientEditing,
+                    Action = ActionType.UnasigningLicense,
                     Object = client.Name,
                     Detail = new Detail
                     {
@@ -76,9 +76,9 @@ namespace WebInterface.Controllers
                 {
                     SaveAuditLog(new AuditLog
                     {
-                        Event = EventType.EnableSafeMode,
-                        Category = CategoryType.ClientManagement,
-                        Action = ActionType.ChangeClientSettings,
+                        Event = EventType.ProtectModeIsChanged,
+                        Category = CategoryType.ClientEditing,
+                        Action = ActionType.EditingClientConfiguration,
                         Object = client.Name,
                         Detail = new Detail
                         {
@@ -108,25 +108,25 @@ namespace WebInterface.Controllers
                             (Extentions.IsEntityChanged(client, newClient,
                                 s => s.Configuration.EnableTimer,
                                 s => s.Configuration.Timer)
-                                ? EventType.ChangeScreenCaptureTimer
+                                ? EventType.CaptureScreenPeriodically
                                 : EventType.None) |
                             (Extentions.IsEntityChanged(client, newClient, s => s.Configuration.EnableActivities)
-                                ? EventType.EnableScreenCaptureOnActive
+                                ? EventType.CaptureScreenOnActiveWindowSwitching
                                 : EventType.None) |
                             (Extentions.IsEntityChanged(client, newClient, s => s.Configuration.EnableWndNmChanges)
-                                ? EventType.EnableScreenCaptureOnWindowNameChanging
+                                ? EventType.CaptureScreenCheckChangingOfWindowTitles
                                 : EventType.None) |
                             (Extentions.IsEntityChanged(client, newClient, s => s.Configuration.EnableKBandMouse)
-                                ? EventType.EnableScreenCaptureOnClickAndKeyDown
+                                ? EventType.CaptureScreenOnClickAndKeyPress
                                 : EventType.None) |
                             (Extentions.IsEntityChanged(client, newClient, s => s.Configuration.SmoothMode)
-                                ? EventType.EnableScreenCaptureOnEachEvent
+                                ? EventType.CaptureScreenOnEachEventWithoutTimeout
                                 : EventType.None) |
                             (Extentions.IsEntityChanged(client, newClient, s => s.Configuration.ColorDepth)
-                                ? EventType.ChangeScreenShotQuality
+                                ? EventType.CaptureScreenQuality
                                 : EventType.None),
-                        Category = CategoryType.ClientManagement,
-                        Action = ActionType.ChangeClientSettings,
+                        Category = CategoryType.ClientEditing,
+                        Action = ActionType.EditingClientConfiguration,
                         Object = client.Name,
                         Detail = new Detail
                         {
@@ -144,9 +144,9 @@ namespace WebInterface.Controllers
                 {
                     SaveAuditLog(new AuditLog
                     {
-                        Event = EventType.EnableKeyLogging,
-                        Category = CategoryType.ClientManagement,
-                        Action = ActionType.ChangeClientSettings,
+                        Event = EventType.KeyStrokeLoginState,
+                        Category = CategoryType.ClientEditing,
+                        Action = ActionType.EditingClientConfiguration,
                         Object = client.Name,
                         Detail = new Detail
                         {
@@ -160,9 +160,9 @@ namespace WebInterface.Controllers
                 {
                     SaveAuditLog(new AuditLog
                     {
-                        Event = EventType.EnableUrlMonitoring,
-                        Category = CategoryType.ClientManagement,
-                        Action = ActionType.ChangeUrlMonitoring,
+                        Event = EventType.UrlMonitoringOptionsChanged,
+                        Category = CategoryType.ClientEditing,
+                        Action = ActionType.EditingMonitoringOptions,
                         Object = client.Name,
                         Detail = new Detail
                                 {
@@ -177,9 +177,9 @@ namespace WebInterface.Controllers
                 {
                     SaveAuditLog(new AuditLog
                     {
-                        Event = EventType.PathToLogFile,
-                        Category = CategoryType.ClientManagement,
-                        Action = ActionType.ChangeClientSettings,
+                        Event = EventType.LogFilesOptionsChanged,
+                        Category = CategoryType.ClientEditing,
+                        Action = ActionType.EditingClientConfiguration,
                         Object = client.Name,
                         Detail = new Detail
                         {
@@ -194,9 +194,9 @@ namespace WebInterface.Controllers
                 {
                     SaveAuditLog(new AuditLog
                     {
-                        Event = EventType.ChangeApplicationFilteringData,
-                        Category = CategoryType.ClientManagement,
-                        Action = ActionType.ChangeClientApplicationSettings,
+                        Event = EventType.ApplicationFilteringChnage,
+                        Category = CategoryType.ClientEditing,
+                        Action = ActionType.EditingApplicationFilteringOptions,
                         Object = client.Name,
                         Detail = new Detail
                         {
@@ -212,9 +212,9 @@ namespace WebInterface.Controllers
                 {
                     SaveAuditLog(new AuditLog
                     {
-                        Event = EventType.ChangeUserFilteringData,
-                        Category = CategoryType.ClientManagement,
-                        Action = ActionType.ChangeClientSettings,
+                        Event = EventType.UserFilteringChnage,
+                        Category = CategoryType.ClientEditing,
+                        Action = ActionType.EditingClientConfiguration,
                         Object = client.Name,
                         Detail = new Detail
                         {
@@ -229,9 +229,9 @@ namespace WebInterface.Controllers
                 {
                     SaveAuditLog(new AuditLog
                     {
-                        Event = EventType.EnableAdditionalMessage,
-                        Category = CategoryType.ClientManagement,
-                        Action = ActionType.ChangeClientSettings,
+                        Event = EventType.DisplaingAddtiioanlMessageChange,
+                        Category = CategoryType.ClientEditing,
+                        Action = ActionType.EditingClientConfiguration,
                         Object = client.Name,
                         Detail = new Detail
                                 {
@@ -244,9 +244,9 @@ namespace WebInterface.Controllers
                 {
                     SaveAuditLog(new AuditLog
                     {
-                        Event = EventType.EnableForcedAuth,
-                        Category = CategoryType.ClientManagement,
-                        Action = ActionType.ChangeClientSecAuthState,
+                        Event = EventType.SecondaryAuthModeChange,
+                        Category = CategoryType.ClientEditing,
+                        Action = ActionType.EditingAuthenticationOptions,
                         Object = client.Name,
                         Detail = new Detail
                                 {
@@ -259,9 +259,9 @@ namespace WebInterface.Controllers
                 {
                     SaveAuditLog(new AuditLog
                     {
-                        Event = EventType.EnableTrayIcon,
-                        Category = CategoryType.ClientManagement,
-                        Action = ActionType.ChangeClientSettings,
+                        Event = EventType.TrayIconDisplayChanged,
+                        Category = CategoryType.ClientEditing,
+                        Action = ActionType.EditingClientConfiguration,
                         Object = client.Name,
                         Detail = new Detail
                                 {
@@ -324,7 +324,7 @@ namespace WebInterface.Controllers
             // here.
             List<ClientGroupModel> selectedGroups = allGroups.Select(x => new ClientGroupModel(x, groupIds.Contains(x.Id))
                                                      {
-                                                         DisableEdit = x.Flags.HasFlag(ClientGroupFlag.DefaultGroup)
+                                                         DisableEdit = x.Flags.HasFlag(ClientGroupFlag.AllClientsGroup)
                                                      }).ToList();
 
             return View(new ChangeClientGroupsModel(client, selectedGroups));

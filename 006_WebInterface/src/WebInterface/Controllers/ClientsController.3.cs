@@ -2,28 +2,21 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using WebInterface.Models.Clients.ViewModel;
-using WebInterface.Models.Clients.ClientModels;
 using SharpDatabase.Models.ClientManagement;
 using log4net;
 using WebInterface.Models;
 using WebInterface.Models.Clients;
 using WebInterface.Models.Shared.ViewModel;
 using Microsoft.Owin;
-using WebInterface.Models.AuditLogs;
-using WebInterface.Models.UserClients.ClientModels;
 using WebInterface.Providers;
-using WebInterface.Models.UserClients.ViewModel;
 using WebInterface.Helpers;
-using Humanizer;
 using System.Web.UI;
 using System.IO;
 using System.Web.Routing;
-using DevExpress.Web.Mvc;
 using SharpDatabase.Models.UserManagement;
 using SharpDatabase.Models.AuditLogManagement;
 using WcfService.ClientManagement;
 using WcfService.Models;
-using WCFServiceExtentions;
 using System.Web.Mvc;
 using Type = SharpDatabase.Models.AuditLogManagement.Type;
 
@@ -38,8 +31,8 @@ namespace WebInterface.Controllers
             var editableGroupProperties = CustomRoles.IsUserInRole(userProvider,
                 new ClientPermission
                     {
-                        Name = ClientPermissionName.ClientGroup,
-                        Apply = ApplyOperator.Allow,
+                        Name = ClientPermissionName.ResultsView,
+                        Apply = ApplyOperator.ClientGroup,
                         Values = id.Yield().ToList()
                     }) && groupHaveClient;
             ViewBag.ClientGroupId = id;
@@ -78,7 +71,7 @@ namespace WebInterface.Controllers
             {
                 LogManager.GetLogger(GetType()).Error(ex.Message, ex);
             }
-            if (result.ClientGroup.Flags != ClientGroupFlag.DefaultClientGroup)
+            if (result.ClientGroup.Flags != ClientGroupFlag.AllClientsGroup)
             {
                 clientProvider.EditClientGroup(result.ClientGroup.Id, result.ClientGroup.Name, result.ClientGroup.Description);
                 AddClientGroupAuditLog(currentGroup, result.ClientGroup);
@@ -95,9 +88,9 @@ namespace WebInterface.Controllers
             {
                 SaveAuditLog(new AuditLog
                 {
-                    Event = Type.EventType.CreateClientGroup,
-                    Category = Type.CategoryType.ClientManagement,
-                    Action = Type.ActionType.Create,
+                    Event = Type.EventType.ClientGroupCreate,
+                    Category = Type.CategoryType.ClientEditing,
+                    Action = Type.ActionType.Adding,
                     Object = newGroup.Name,
                     Detail = new Detail
                     {
@@ -111,9 +104,9 @@ namespace WebInterface.Controllers
                 {
                     SaveAuditLog(new AuditLog
                     {
-                        Event = Type.EventType.ChangeClientGroupName,
-                        Category = Type.CategoryType.ClientManagement,
-                        Action = Type.ActionType.Change,
+                        Event = Type.EventType.ClientGroupChange,
+                        Category = Type.CategoryType.ClientEditing,
+                        Action = Type.ActionType.EditingName,
                         Object = currentGroup.Name,
                         Detail = new Detail
                         {
@@ -125,9 +118,9 @@ namespace WebInterface.Controllers
                 {
                     SaveAuditLog(new AuditLog
                     {
-                        Event = Type.EventType.ChangeClientGroupDescription,
-                        Category = Type.CategoryType.ClientManagement,
-                        Action = Type.ActionType.Add,
+                        Event = Type.EventType.ClientGroupDescriptionChange,
+                        Category = Type.CategoryType.ClientEditing,
+                        Action = Type.ActionType.EditingDescription,
                         Object = currentGroup.Name,
                         Detail = new Detail
                         {
@@ -145,9 +138,9 @@ namespace WebInterface.Controllers
                         return;
                     SaveAuditLog(new AuditLog
                     {
-                        Event = Type.EventType.ChangeClientsInGroup,
-                        Category = Type.CategoryType.ClientManagement,
-                        Action = Type.ActionType.ChangeClientsInGroup,
+                        Event = Type.EventType.ClientsAddRemoveFromClientGroup,
+                        Category = Type.CategoryType.ClientEditing,
+                        Action = Type.ActionType.AddingRemovingClients,
                         Object = currentGroup.Name,
                         Detail = new Detail
                         {
@@ -166,11 +159,11 @@ namespace WebInterface.Controllers
             var editableGroupProperties = CustomRoles.IsUserInRole(userProvider,
                 new ClientPermission
                 {
-                    Name = ClientPermissionName.ClientGroup,
-                    Apply = ApplyOperator.Allow,
+                    Name = ClientPermissionName.ResultsView,
+                    Apply = ApplyOperator.ClientGroup,
                     Values = id.Yield().ToList()
                 });
-            var editableClient = CustomRoles.IsUserInRole(userProvider, AdminPermission.Client);
+            var editableClient = CustomRoles.IsUserInRole(userProvider, AdminPermission.ClientManagement);
             var users = (addFilterUsers ?? string.Empty)
                 .Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries)
                 .Where(x => !config.UserFilter.UserNames.Contains(x, StringComparer.InvariantCultureIgnoreCase));
@@ -242,7 +235,7 @@ namespace WebInterface.Controllers
             var filteredClients = clients.DistinctBy(x => x.Id).ToList();
             var group = clientGroups.First();
             model.Items =  
-                filteredClients.Select(x => x.ToDisableEditChecked(group.Clients.Select(x1 => x1.Id).Contains(x.Id), group.Flags.HasFlag(ClientGroupFlag.DefaultClientGroup))).ToList();
+                filteredClients.Select(x => x.ToDisableEditChecked(group.Clients.Select(x1 => x1.Id).Contains(x.Id), group.Flags.HasFlag(ClientGroupFlag.AllClientsGroup))).ToList();
             model.Group = group;
             var clientCount = clientProvider.GetClientsCountByCondition(
                 new ClientFilter()
@@ -323,7 +316,7 @@ namespace WebInterface.Controllers
                         }
                     });
                 var group = clientGroups.First();
-                model.Items = clients.Select(x => x.ToDisableEditChecked(group.Clients.Select(x1 => x1.Id).Contains(x.Id), group.Flags.HasFlag(ClientGroupFlag.DefaultClientGroup))).ToList();
+                model.Items = clients.Select(x => x.ToDisableEditChecked(group.Clients.Select(x1 => x1.Id).Contains(x.Id), group.Flags.HasFlag(ClientGroupFlag.AllClientsGroup))).ToList();
                 model.Group = group;
                 model.Paging.Count = clientCount;
                 ViewBag.PrevFilter = filterName;

@@ -20,7 +20,6 @@ using CommonManaged;
 using System.IO.Compression;
 using System.IO;
 using SharpDatabase.Models.AuditLogManagement;
-using SharpDatabase.Models.RemoteInstallationManagement;
 using System.Text;
 using SharpDatabase.Models.InstallationManagement;
 using UtilsLib;
@@ -113,9 +112,9 @@ namespace WebInterface.Controllers
             {
                 SaveAuditLog(new AuditLog()
                 {
-                    Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.DeleteGroup,
+                    Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.ClientGroupDeleted,
                     Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.UserManagement,
-                    Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.Delate,
+                    Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.Deleting,
                     Object = clientGroup.Name
                 });
             }
@@ -155,9 +154,9 @@ namespace WebInterface.Controllers
             {
                 SaveAuditLog(new AuditLog()
                 {
-                    Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.ChangeInstalationKey,
-                    Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.Configuration,
-                    Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.Change,
+                    Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.ClientUnInstalationKeyChanged,
+                    Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.ClientInstallationUnInstalation,
+                    Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.EditingUninstallationKey,
                     Detail =
                         new Detail()
                         {
@@ -184,7 +183,7 @@ namespace WebInterface.Controllers
 
             var request = new WcfService.RunningSearchesRequest()
             {
-                type = WcfService.InstallationManagement.SearchType.Network
+                type = WcfService.InstallationManagement.SearchType.ByNetwork
             };
 
             var response = installationProvider.RunningSearches(request);
@@ -193,14 +192,14 @@ namespace WebInterface.Controllers
 
             model.NetworkSearch = Tuple.Create(current, last);
 
-            request.type = WcfService.InstallationManagement.SearchType.IP;
+            request.type = WcfService.InstallationManagement.SearchType.ByIP;
             response = installationProvider.RunningSearches(request);
             last = response.last;
             current = response.current;
 
             model.IPSearch = Tuple.Create(current, last);
 
-            request.type = WcfService.InstallationManagement.SearchType.Computer;
+            request.type = WcfService.InstallationManagement.SearchType.ByName;
             response = installationProvider.RunningSearches(request);
             last = response.last;
             current = response.current;
@@ -353,9 +352,9 @@ namespace WebInterface.Controllers
                     {
                         SaveAuditLog(new AuditLog()
                         {
-                            Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.RemoteInstallationFailed,
-                            Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.Configuration,
-                            Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.Connection,
+                            Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.ClientInstalationFinished,
+                            Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.ClientInstallationUnInstalation,
+                            Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.Installing,
                             Object = configuration.Config.ServerName,
                             Detail =
                                 new Detail()
@@ -376,9 +375,9 @@ namespace WebInterface.Controllers
                 {
                     SaveAuditLog(new AuditLog()
                     {
-                        Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.RemoteInstallationFailed,
-                        Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.Configuration,
-                        Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.Connection,
+                        Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.ClientInstalationFinished,
+                        Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.ClientInstallationUnInstalation,
+                        Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.Installing,
                         Object = configuration.Config.ServerName,
                         Detail =
                             new Detail()
@@ -416,9 +415,9 @@ namespace WebInterface.Controllers
                     {
                         SaveAuditLog(new AuditLog()
                         {
-                            Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.RemoteInstallationFailed,
-                            Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.Configuration,
-                            Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.Connection,
+                            Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.ClientInstalationFinished,
+                            Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.ClientInstallationUnInstalation,
+                            Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.Installing,
                             Object = el.Computer,
                             Detail =
                                 new Detail()
@@ -534,9 +533,9 @@ namespace WebInterface.Controllers
 
                 SaveAuditLog(new AuditLog()
                 {
-                    Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.LocalInstallationCreate,
-                    Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.Configuration,
-                    Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.Create,
+                    Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.ClientInstalationFileDownloaded,
+                    Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.ClientInstallationUnInstalation,
+                    Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.Adding,
                     Detail = new
                         Detail()
                     {
@@ -583,10 +582,10 @@ namespace WebInterface.Controllers
             string lastPath;
             switch (config)
             {
-                case OSConfiguration.Linux32:
+                case OSConfiguration.x86:
                     lastPath = Common.ProductPathName.Replace(" ", string.Empty) + "LinuxClientx86";
                     break;
-                case OSConfiguration.Linux64:
+                case OSConfiguration.x64:
                     lastPath = Common.ProductPathName.Replace(" ", string.Empty) + "LinuxClientx64";
                     break;
                 default:
@@ -605,9 +604,9 @@ namespace WebInterface.Controllers
 
             SaveAuditLog(new AuditLog()
             {
-                Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.LocalInstallationCreate,
-                Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.Configuration,
-                Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.Create,
+                Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.ClientInstalationFileDownloaded,
+                Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.ClientInstallationUnInstalation,
+                Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.Adding,
                 Detail = new
                     Detail()
                 {
@@ -631,9 +630,9 @@ namespace WebInterface.Controllers
 
                 SaveAuditLog(new AuditLog()
                 {
-                    Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.LocalInstallationCreate,
-                    Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.Configuration,
-                    Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.Create,
+                    Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.ClientInstalationFileDownloaded,
+                    Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.ClientInstallationUnInstalation,
+                    Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.Adding,
                     Detail = new
                         Detail()
                     {
@@ -705,9 +704,9 @@ namespace WebInterface.Controllers
             {
                 SaveAuditLog(new AuditLog()
                 {
-                    Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.UninstallHost,
-                    Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.Configuration,
-                    Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.Unstall,
+                    Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.ClientUnInstalationFinished,
+                    Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.ClientInstallationUnInstalation,
+                    Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.Uninstalling,
                     Object = host.Computer,
                     Detail = new Detail() { Status = state }
                 });

@@ -46,7 +46,7 @@ namespace WebInterface.Controllers
         Checked = false,
         Description = x.Description,
         Name = x.Name,
-        RecommendedLicense = x.OperatingSystem == OSType.Linux ? LicenseType.Linux : x.IsServerOS ? LicenseType.Server : LicenseType.Workstation
+        RecommendedLicense = x.OperatingSystem == OSType.Linux ? LicenseType.AgentLicenseLinux : x.IsServerOS ? LicenseType.AgentLicenseServer : LicenseType.AgentLicenseWorkstation
       }).ToList();
 
       model.Clients = allClientModel;
@@ -74,10 +74,10 @@ namespace WebInterface.Controllers
       switch (command)
       {
         case AssignLicenseButton.Workstation:
-          licType = LicenseType.Workstation;
+          licType = LicenseType.AgentLicenseWorkstation;
           break;
         case AssignLicenseButton.Server:
-          licType = LicenseType.Server;
+          licType = LicenseType.AgentLicenseServer;
           break;
         case AssignLicenseButton.Recommended:
           // Null means the licence is not named here; ChangeLicense receives null and the audit
@@ -85,10 +85,10 @@ namespace WebInterface.Controllers
           licType = null;
           break;
         case AssignLicenseButton.Linux:
-          licType = LicenseType.Linux;
+          licType = LicenseType.AgentLicenseLinux;
           break;
         case AssignLicenseButton.Unassign:
-          licType = LicenseType.Unassign;
+          licType = LicenseType.AgentLicenseAbsent;
           break;
 
 
@@ -114,20 +114,20 @@ namespace WebInterface.Controllers
       }
       if (clList != null)
       {
-        if (licType.HasValue && licType.Value == LicenseType.Unassign)
+        if (licType.HasValue && licType.Value == LicenseType.AgentLicenseAbsent)
         {
           // The clients are queried again here rather than reusing clList, so each audit branch
           // makes a second service call.
           foreach (var client in this.clientProvider.GetClientsByIds(clIds))
           {
-            this.SaveAuditLog(new AuditLog { Event = Event.ClientLicenceUnassigned, Category = Category.Client, Action = Type.ActionType.Unassign, Object = client.Name, Detail = new Detail { LicenseType = licType.Value.GetResourceName() } });
+            this.SaveAuditLog(new AuditLog { Event = Event.LicenseUnasignedFromClient, Category = Category.ClientEditing, Action = Type.ActionType.UnasigningLicense, Object = client.Name, Detail = new Detail { LicenseType = licType.Value.GetResourceName() } });
           }
         }
         else
         {
           foreach (var client in this.clientProvider.GetClientsByIds(clIds))
           {
-            this.SaveAuditLog(new AuditLog { Event = Event.ClientLicenceAssigned, Category = Category.Client, Action = Type.ActionType.Assign, Object = client.Name, Detail = new Detail { LicenseType = licType.HasValue ? licType.Value.GetResourceName() : string.Empty } });
+            this.SaveAuditLog(new AuditLog { Event = Event.LicenseAsignedToClient, Category = Category.ClientEditing, Action = Type.ActionType.AssigningLicense, Object = client.Name, Detail = new Detail { LicenseType = licType.HasValue ? licType.Value.GetResourceName() : string.Empty } });
           }
         }
       }
@@ -184,7 +184,7 @@ namespace WebInterface.Controllers
         List<Host> hosts = null;
         if (model.SearchType == SearchKind.Current)
         {
-          var response = this.installationProvider.CurrentSearchResults(new CurrentSearchResultsRequest { type = SearchType.Scan_Local_Dinamiclly });
+          var response = this.installationProvider.CurrentSearchResults(new CurrentSearchResultsRequest { type = SearchType.ByNetwork });
           
           hosts = response.CurrentSearchResultsResult;
           // Only a Current search reports progress; a Last search is always treated as complete.
@@ -192,7 +192,7 @@ namespace WebInterface.Controllers
         }
         else if (model.SearchType == SearchKind.Last)
         {
-          hosts = this.installationProvider.LastSearchResults(SearchType.Scan_Local_Dinamiclly);
+          hosts = this.installationProvider.LastSearchResults(SearchType.ByNetwork);
         }
 
         model.Hosts = hosts.Select(x => x.ToDisableEditChecked(false)).ToList();

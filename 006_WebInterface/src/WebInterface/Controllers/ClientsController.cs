@@ -3,15 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using SharpDatabase.Models.ClientManagement;
 using System.Web.Mvc;
-using WebInterface.Models.Clients.JsonModel;
 using WebInterface.Models.Clients.ViewModel;
 using WcfService;
 using WcfService.Models;
 using WcfService.ClientManagement;
 
-using SharpDatabase.Templates;
 using WebInterface.Models;
-using WzdProject.FilterTextParser;
 using SharpDatabase.Models.UserManagement;
 using SharpDatabase.Models.InstallationManagement;
 using WebInterface.Providers;
@@ -19,13 +16,6 @@ using System.ServiceModel;
 using WbResources = WebResources.Resources;
 using System.IO.Compression;
 using System.Web;
-using DevExpress.XtraReports.UI;
-using DevExpress.XtraPrinting;
-using WebInterface.Reports.ReportConfigurationController;
-using WebInterface.Reports.ReportConfiguration.otchet;
-using WebInterface.Reports.ReportConfigurationVersion2;
-using WebInterface.Reports.ReportConfigurationVersion2.ClientsReports;
-using WebInterface.Reports.ReportConfiguration;
 using WebInterfaceLib.Utils;
 using System.ComponentModel.DataAnnotations;
 
@@ -217,10 +207,10 @@ namespace WebInterface.Controllers
             }
             ViewBag.ClientId = id;
 
-            var hasPermition = CustomRoles.IsUserInRole(userProvider, new SharpDatabase.Models.UserManagement.ClientPermission { Name = SharpDatabase.Models.UserManagement.ClientPermissionName.Remove, Apply = ApplyOperator.In, Values = id.Yield().ToList() });
-            bool canRemoveClient = CustomRoles.IsUserInRole(userProvider, SharpDatabase.Models.UserManagement.AdminPermission.canclientremove);
-            bool canEditClient = CustomRoles.IsUserInRole(userProvider, new SharpDatabase.Models.UserManagement.ClientPermission { Name = SharpDatabase.Models.UserManagement.ClientPermissionName.Edit, Apply = ApplyOperator.In, Values = id.Yield().ToList() });
-            bool canEditFilter = CustomRoles.IsUserInRole(userProvider, SharpDatabase.Models.UserManagement.AdminPermission.canclienteditfilter);
+            var hasPermition = CustomRoles.IsUserInRole(userProvider, new SharpDatabase.Models.UserManagement.ClientPermission { Name = SharpDatabase.Models.UserManagement.ClientPermissionName.ClientUninstallation, Apply = ApplyOperator.Client, Values = id.Yield().ToList() });
+            bool canRemoveClient = CustomRoles.IsUserInRole(userProvider, SharpDatabase.Models.UserManagement.AdminPermission.ClientManagement);
+            bool canEditClient = CustomRoles.IsUserInRole(userProvider, new SharpDatabase.Models.UserManagement.ClientPermission { Name = SharpDatabase.Models.UserManagement.ClientPermissionName.ClientMonitoringSettings, Apply = ApplyOperator.Client, Values = id.Yield().ToList() });
+            bool canEditFilter = CustomRoles.IsUserInRole(userProvider, SharpDatabase.Models.UserManagement.AdminPermission.ClientManagement);
 
             //если зашёл на добавление пользователя
             var addedUsers = (addFilterUsers ?? string.Empty).Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries)
@@ -249,7 +239,7 @@ namespace WebInterface.Controllers
                     break;
             }
 
-            var hasPermition = CustomRoles.IsUserInRole(userProvider, new SharpDatabase.Models.UserManagement.ClientPermission { Name = SharpDatabase.Models.UserManagement.ClientPermissionName.Remove, Apply = ApplyOperator.In, Values = result.Client.Id.Yield().ToList() });
+            var hasPermition = CustomRoles.IsUserInRole(userProvider, new SharpDatabase.Models.UserManagement.ClientPermission { Name = SharpDatabase.Models.UserManagement.ClientPermissionName.ClientUninstallation, Apply = ApplyOperator.Client, Values = result.Client.Id.Yield().ToList() });
             // The permission check above already reads result.Client.Id, so a null result or
             // Client fails there before this guard is reached. Configuration is required only when
             // the user may apply it, since it is read only inside the hasPermition block.
@@ -260,7 +250,7 @@ namespace WebInterface.Controllers
 
             // A client posted with an unknown operating system is treated as Windows before
             // saving.
-            if (result.Client.OperatingSystem == OSType.Unknown)
+            if (result.Client.OperatingSystem == OSType.None)
             {
                 result.Client.OperatingSystem = OSType.Windows;
             }

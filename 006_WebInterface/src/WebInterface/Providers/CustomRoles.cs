@@ -39,9 +39,9 @@ namespace WebInterface.Providers
             {
                 return true;
             }
-            if (permission.Apply == ApplyOperator.In)
+            if (permission.Apply == ApplyOperator.Client)
             {
-                var applholdPer = allPermission.Where(x => x.Apply == ApplyOperator.In && permission.Name == x.Name)
+                var applholdPer = allPermission.Where(x => x.Apply == ApplyOperator.Client && permission.Name == x.Name)
                     .SelectMany(x => x.Values).ToList();
                 if (applholdPer.Intersect(permission.Values).Any())
                 {

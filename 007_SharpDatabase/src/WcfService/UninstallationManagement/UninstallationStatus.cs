@@ -14,6 +14,10 @@ namespace WcfService.UninstallationManagement
 
         [EnumMember]
         [Display(ResourceType = typeof(WebResources.Resources), Description = "UninstallationStatusFailed")]
-        Failed
+        Failed,
+
+        [EnumMember]
+        [Display(ResourceType = typeof(WebResources.Resources), Description = "UninstallationStatusStarted")]
+        Started
     }
 }

@@ -142,9 +142,9 @@ namespace WebInterface.Controllers.Clients
             {
                 SaveAuditLog(new SharpDatabase.Models.AuditLogManagement.AuditLog
                 {
-                    Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.ManagementEvent,
-                    Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.ClientManagement,
-                    Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.DeleteManage,
+                    Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.DataBaseClientDeleted,
+                    Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.ClientEditing,
+                    Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.Deleting,
                     Object = client.Name,
                     Detail = new Detail
                     {

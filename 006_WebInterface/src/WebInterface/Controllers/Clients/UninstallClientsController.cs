@@ -7,7 +7,6 @@ using WebInterface.Providers;
 using WebInterfaceLib.Utils;
 using WcfService;
 using WcfService.ClientManagement;
-using WcfService.FileManagement;
 using SharpDatabase.Models.ClientManagement;
 using SharpDatabase.Models.UserManagement;
 using SharpDatabase.Models.AuditLogManagement;
@@ -98,7 +97,7 @@ namespace WebInterface.Controllers.Clients
         /// </summary>
         private bool IsClientVisible(int id)
         {
-            return CustomRoles.IsUserInRole(userProvider, new ClientPermission { Name = ClientPermissionName.GroupName, Apply = ApplyOperator.Visitor, Values = id.Yield().ToList() });
+            return CustomRoles.IsUserInRole(userProvider, new ClientPermission { Name = ClientPermissionName.ResultsView, Apply = ApplyOperator.Client, Values = id.Yield().ToList() });
         }
 
         private void SaveUinstaledClientAuditLog(Client client, bool state)
@@ -107,9 +106,9 @@ namespace WebInterface.Controllers.Clients
             {
                 SaveAuditLog(new AuditLog
                 {
-                    Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.UpdateCategory,
-                    Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.Computer,
-                    Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.Uninstall,
+                    Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.ClientUnInstalationFinished,
+                    Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.ClientInstallationUnInstalation,
+                    Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.Uninstalling,
                     Object = client.Name,
                     Detail = new Detail
                     {
@@ -143,7 +142,7 @@ namespace WebInterface.Controllers.Clients
                 // requeue filter, so such computers are queued again while online.
                 model.Results.Where(x => x.Client.Status != StatusType.WaitForUninstall).ForEach(x =>
                 {
-                    x.Status = WcfService.UninstallationManagement.UninstallationStatus.InternalError;
+                    x.Status = WcfService.UninstallationManagement.UninstallationStatus.Failed;
                     x.ErrorDescription = "Unknown error";
                 });
 
@@ -177,7 +176,7 @@ namespace WebInterface.Controllers.Clients
                 .SelectMany(x => x.Clients)
                 .DistinctBy(x => x.Id)
                 .Where(x => x.Status == StatusType.Online)
-                .Where(x => CustomRoles.IsUserInRole(userProvider, new ClientPermission { Name = ClientPermissionName.GroupName, Apply = ApplyOperator.Visitor, Values = x.Id.Yield().ToList() }))
+                .Where(x => CustomRoles.IsUserInRole(userProvider, new ClientPermission { Name = ClientPermissionName.ResultsView, Apply = ApplyOperator.Client, Values = x.Id.Yield().ToList() }))
                 .Select(x => x.ToDisableEditChecked(false, false))
                 .ToList();
 

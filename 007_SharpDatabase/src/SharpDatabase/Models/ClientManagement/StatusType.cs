@@ -13,6 +13,12 @@ namespace SharpDatabase.Models.ClientManagement
         Online = 0,
         [EnumMember]
         [Display(Description = "StatusTypeOffline", ResourceType = typeof(Resources))]
-        Offline = 1,    
+        Offline = 1,
+        [EnumMember]
+        [Display(Description = "StatusTypeActiveProcessed", ResourceType = typeof(Resources))]
+        ActiveProcessed = 2,
+        [EnumMember]
+        [Display(Description = "StatusTypeWaitForUninstall", ResourceType = typeof(Resources))]
+        WaitForUninstall = 3,
     }
 }

@@ -33,11 +33,7 @@ namespace SharpDatabase.Models.UserManagement
         Any = 4,
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        [Display(Description = "ApplyOperatorIn", ResourceType = typeof(Resources))]
-        In = 5,
-
-        [System.Runtime.Serialization.EnumMemberAttribute()]
         [Display(Description = "ApplyOperatorNotIn", ResourceType = typeof(Resources))]
-        NotIn = 6
+        NotIn = 5
     }
 }
