@@ -16,7 +16,9 @@ namespace AppServer
     {
       var settings = ConfigurationManager.AppSettings;
       var seed = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, settings["SeedFile"]);
-      var server = new AppServer(Store.Load(seed), settings["WebConsoleUrl"]);
+      var store = Store.Load(seed);
+      store.ServerName = settings["Address"];
+      var server = new AppServer(store, settings["WebConsoleUrl"]);
       var host = server.Open(settings["Address"], int.Parse(settings["Port"]));
       foreach (var endpoint in host.Description.Endpoints)
         Console.WriteLine("serving " + endpoint.Address);

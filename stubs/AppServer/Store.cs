@@ -18,6 +18,16 @@ namespace AppServer
     {
       public List<SeedUser> Users { get; set; }
       public List<Client> Clients { get; set; }
+      public List<SeedGroup> ClientGroups { get; set; }
+    }
+
+    public class SeedGroup
+    {
+      public int Id { get; set; }
+      public string Name { get; set; }
+      public string Description { get; set; }
+      public ClientGroupFlag Flags { get; set; }
+      public List<int> ClientIds { get; set; }
     }
 
     public class SeedUser
@@ -35,6 +45,15 @@ namespace AppServer
     public readonly List<InternalUser> Users = new List<InternalUser>();
     public readonly Dictionary<string, int> Tickets = new Dictionary<string, int>();
     public readonly List<Client> Clients = new List<Client>();
+    public readonly List<ClientGroup> ClientGroups = new List<ClientGroup>();
+    /// <summary>The clients bound to each group (by group id); the group of all clients needs none.</summary>
+    public readonly Dictionary<int, HashSet<int>> Members = new Dictionary<int, HashSet<int>>();
+    public readonly Dictionary<int, Configuration> Configurations = new Dictionary<int, Configuration>();
+    /// <summary>What the stand-in was asked to do to monitored computers (uninstall, delete...).</summary>
+    public readonly List<string> Requests = new List<string>();
+    public string UninstallKey = string.Empty;
+    /// <summary>The server's name as the agents know it.</summary>
+    public string ServerName;
     public readonly List<AuditLog> AuditLogs = new List<AuditLog>();
     public readonly List<INotificationServiceCallback> Subscribers = new List<INotificationServiceCallback>();
     public readonly LicenseState License = new LicenseState
@@ -48,6 +67,11 @@ namespace AppServer
       var store = new Store();
       var seed = JsonSerialize.Deserialize<Seed>(File.ReadAllText(path));
       store.Clients.AddRange(seed.Clients ?? new List<Client>());
+      foreach (var group in seed.ClientGroups ?? new List<SeedGroup>())
+      {
+        store.ClientGroups.Add(new ClientGroup { Id = group.Id, Name = group.Name, Description = group.Description, Flags = group.Flags, Initialized = true });
+        store.Members[group.Id] = new HashSet<int>(group.ClientIds ?? new List<int>());
+      }
       foreach (var user in seed.Users)
         store.Users.Add(new InternalUser
         {
@@ -64,6 +88,14 @@ namespace AppServer
           Groups = new List<UserGroup>()
         });
       return store;
+    }
+
+    /// <summary>The client's agent configuration; a client that has none yet gets the default one.</summary>
+    public Configuration Configuration(int clientId)
+    {
+      if (!Configurations.TryGetValue(clientId, out var configuration))
+        Configurations[clientId] = configuration = new Configuration(ServerName);
+      return configuration;
     }
 
     public InternalUser UserByName(string name) =>
