@@ -73,7 +73,7 @@ namespace AppServer
     {
       Id = c.Id, Name = c.Name, Description = c.Description, Domain = c.Domain, Guid = c.Guid, IP4 = c.IP4, IP6 = c.IP6,
       IsServerOS = c.IsServerOS, IsUninstalled = c.IsUninstalled, License = c.License, OperatingSystem = c.OperatingSystem,
-      Status = c.Status, Version = c.Version,
+      Status = c.Status, Version = c.Version, Configuration = store.Configuration(c.Id),
       Groups = store.ClientGroups.Where(g => ClientsIn(g).Contains(c)).Select(g => GroupCopy(g, new List<Client>())).ToList()
     };
 

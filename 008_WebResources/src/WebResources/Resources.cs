@@ -329,6 +329,12 @@ namespace WebResources {
             }
         }
 
+        public static string AddUsers {
+            get {
+                return ResourceManager.GetString("AddUsers", resourceCulture);
+            }
+        }
+
         public static string AdminPermissionClientManagement {
             get {
                 return ResourceManager.GetString("AdminPermissionClientManagement", resourceCulture);
@@ -647,6 +653,12 @@ namespace WebResources {
             }
         }
 
+        public static string ApplicationFiltering {
+            get {
+                return ResourceManager.GetString("ApplicationFiltering", resourceCulture);
+            }
+        }
+
         public static string ApplyOperatorNotIn {
             get {
                 return ResourceManager.GetString("ApplyOperatorNotIn", resourceCulture);
@@ -761,6 +773,12 @@ namespace WebResources {
             }
         }
 
+        public static string Back {
+            get {
+                return ResourceManager.GetString("Back", resourceCulture);
+            }
+        }
+
         public static string BlackItemValue {
             get {
                 return ResourceManager.GetString("BlackItemValue", resourceCulture);
@@ -794,6 +812,12 @@ namespace WebResources {
         public static string BlockedUserInfoWindowsUserName {
             get {
                 return ResourceManager.GetString("BlockedUserInfoWindowsUserName", resourceCulture);
+            }
+        }
+
+        public static string BlockedUsers {
+            get {
+                return ResourceManager.GetString("BlockedUsers", resourceCulture);
             }
         }
 
@@ -905,6 +929,12 @@ namespace WebResources {
             }
         }
 
+        public static string ChangeUninstallKey {
+            get {
+                return ResourceManager.GetString("ChangeUninstallKey", resourceCulture);
+            }
+        }
+
         public static string CleanupTypeInProgress {
             get {
                 return ResourceManager.GetString("CleanupTypeInProgress", resourceCulture);
@@ -1007,6 +1037,12 @@ namespace WebResources {
             }
         }
 
+        public static string ClientGroup {
+            get {
+                return ResourceManager.GetString("ClientGroup", resourceCulture);
+            }
+        }
+
         public static string ClientGroupDescription {
             get {
                 return ResourceManager.GetString("ClientGroupDescription", resourceCulture);
@@ -1040,6 +1076,12 @@ namespace WebResources {
         public static string ClientGroupName {
             get {
                 return ResourceManager.GetString("ClientGroupName", resourceCulture);
+            }
+        }
+
+        public static string ClientGroups {
+            get {
+                return ResourceManager.GetString("ClientGroups", resourceCulture);
             }
         }
 
@@ -1154,6 +1196,12 @@ namespace WebResources {
         public static string ClientVersion {
             get {
                 return ResourceManager.GetString("ClientVersion", resourceCulture);
+            }
+        }
+
+        public static string Clients {
+            get {
+                return ResourceManager.GetString("Clients", resourceCulture);
             }
         }
 
@@ -1808,6 +1856,18 @@ namespace WebResources {
         public static string DeleteClientMessage {
             get {
                 return ResourceManager.GetString("DeleteClientMessage", resourceCulture);
+            }
+        }
+
+        public static string DeleteClients {
+            get {
+                return ResourceManager.GetString("DeleteClients", resourceCulture);
+            }
+        }
+
+        public static string Description {
+            get {
+                return ResourceManager.GetString("Description", resourceCulture);
             }
         }
 
@@ -2492,6 +2552,12 @@ namespace WebResources {
         public static string Domain {
             get {
                 return ResourceManager.GetString("Domain", resourceCulture);
+            }
+        }
+
+        public static string Edit {
+            get {
+                return ResourceManager.GetString("Edit", resourceCulture);
             }
         }
 
@@ -3911,6 +3977,18 @@ namespace WebResources {
             }
         }
 
+        public static string License {
+            get {
+                return ResourceManager.GetString("License", resourceCulture);
+            }
+        }
+
+        public static string LicenseAssign {
+            get {
+                return ResourceManager.GetString("LicenseAssign", resourceCulture);
+            }
+        }
+
         public static string LicenseCounterAllowedLicenses {
             get {
                 return ResourceManager.GetString("LicenseCounterAllowedLicenses", resourceCulture);
@@ -4127,6 +4205,12 @@ namespace WebResources {
             }
         }
 
+        public static string Monitoring {
+            get {
+                return ResourceManager.GetString("Monitoring", resourceCulture);
+            }
+        }
+
         public static string MonitoringLogOptionsLogPath {
             get {
                 return ResourceManager.GetString("MonitoringLogOptionsLogPath", resourceCulture);
@@ -4247,9 +4331,21 @@ namespace WebResources {
             }
         }
 
+        public static string OperatingSystem {
+            get {
+                return ResourceManager.GetString("OperatingSystem", resourceCulture);
+            }
+        }
+
         public static string OverusedLicenseError {
             get {
                 return ResourceManager.GetString("OverusedLicenseError", resourceCulture);
+            }
+        }
+
+        public static string Page {
+            get {
+                return ResourceManager.GetString("Page", resourceCulture);
             }
         }
 
@@ -4286,6 +4382,12 @@ namespace WebResources {
         public static string PasswordChangedError {
             get {
                 return ResourceManager.GetString("PasswordChangedError", resourceCulture);
+            }
+        }
+
+        public static string Permissions {
+            get {
+                return ResourceManager.GetString("Permissions", resourceCulture);
             }
         }
 
@@ -4745,6 +4847,12 @@ namespace WebResources {
             }
         }
 
+        public static string Save {
+            get {
+                return ResourceManager.GetString("Save", resourceCulture);
+            }
+        }
+
         public static string ScheduleEntryAnyUser {
             get {
                 return ResourceManager.GetString("ScheduleEntryAnyUser", resourceCulture);
@@ -4856,6 +4964,12 @@ namespace WebResources {
         public static string ScheduleFilterFilter {
             get {
                 return ResourceManager.GetString("ScheduleFilterFilter", resourceCulture);
+            }
+        }
+
+        public static string ScreenCapture {
+            get {
+                return ResourceManager.GetString("ScreenCapture", resourceCulture);
             }
         }
 
@@ -5087,6 +5201,12 @@ namespace WebResources {
             }
         }
 
+        public static string Settings {
+            get {
+                return ResourceManager.GetString("Settings", resourceCulture);
+            }
+        }
+
         public static string SlideModelAlertName {
             get {
                 return ResourceManager.GetString("SlideModelAlertName", resourceCulture);
@@ -5216,6 +5336,12 @@ namespace WebResources {
         public static string SortItemFieldName {
             get {
                 return ResourceManager.GetString("SortItemFieldName", resourceCulture);
+            }
+        }
+
+        public static string Status {
+            get {
+                return ResourceManager.GetString("Status", resourceCulture);
             }
         }
 
@@ -5591,6 +5717,18 @@ namespace WebResources {
             }
         }
 
+        public static string TrayAndMessages {
+            get {
+                return ResourceManager.GetString("TrayAndMessages", resourceCulture);
+            }
+        }
+
+        public static string UninstallClients {
+            get {
+                return ResourceManager.GetString("UninstallClients", resourceCulture);
+            }
+        }
+
         public static string UninstallKeyLength {
             get {
                 return ResourceManager.GetString("UninstallKeyLength", resourceCulture);
@@ -5636,6 +5774,12 @@ namespace WebResources {
         public static string UserDescription {
             get {
                 return ResourceManager.GetString("UserDescription", resourceCulture);
+            }
+        }
+
+        public static string UserFiltering {
+            get {
+                return ResourceManager.GetString("UserFiltering", resourceCulture);
             }
         }
 

@@ -19,6 +19,7 @@ namespace SharpDatabase.Models.ClientManagement
         public Configuration(string serverName)
         {
             ServerName = serverName;
+            ColorDepth = ColorQuality.Bits8;
             Filter = new FilterOptions();
             UserFilter = new UserFilterOptions();
             BlockedUserFilter = new BlockedUserFilterOptions();
