@@ -1,5 +1,7 @@
 // Part of the STAND-IN application server (see Program.cs): IServerProvider.
 using System.IO;
+using System.Linq;
+using SharpDatabase.Models.ClientManagement;
 using System.Threading.Tasks;
 using SharpDatabase.Settings;
 using WcfService;
@@ -9,8 +11,23 @@ namespace AppServer
 {
   public partial class AppServer : IServerProvider
   {
-    public Subscription GetSubscription() => throw NotHere();
-    public Task<Subscription> GetSubscriptionAsync() => throw NotHere();
+    /// <summary>
+    /// The licences in use by platform, counted from the clients; the stand-in holds none, so every
+    /// total is 0.
+    /// </summary>
+    public Subscription GetSubscription()
+    {
+      CurrentUser();
+      lock (store.Sync)
+        return new Subscription
+        {
+          WorkstationUsed = store.Clients.Count(c => c.License == LicenseType.AgentLicenseWorkstation),
+          ServerUsed = store.Clients.Count(c => c.License == LicenseType.AgentLicenseServer),
+          LinuxUsed = store.Clients.Count(c => c.License == LicenseType.AgentLicenseLinux),
+          NotLicensedClients = store.Clients.Count(c => c.License == LicenseType.AgentLicenseAbsent)
+        };
+    }
+    public Task<Subscription> GetSubscriptionAsync() => Task.FromResult(GetSubscription());
     public ServerVersion GetVersion()
     {
       var version = CommonManaged.ProductVersion.Version;

@@ -1,6 +1,7 @@
 // Part of the STAND-IN application server (see Program.cs): IUserProvider, sign-in and the signed-in user.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using SharpDatabase.Models.UserManagement;
 using WcfService;
@@ -9,6 +10,12 @@ namespace AppServer
 {
   public partial class AppServer : IUserProvider
   {
+    InternalUser FindUser(int id) =>
+      store.Users.FirstOrDefault(u => u.Id == id) ?? throw Fault(GenericFaultStatus.InvalidOperationException, "No user " + id + ".");
+
+    UserGroup FindUserGroup(int id) =>
+      store.UserGroups.FirstOrDefault(g => g.Id == id) ?? throw Fault(GenericFaultStatus.InvalidOperationException, "No user group " + id + ".");
+
     public LoginResponse Login(LoginRequest request)
     {
       lock (store.Sync)
@@ -44,14 +51,29 @@ namespace AppServer
       }
     }
     public Task<bool> ChangePasswordAsync(string oldpass, string newpass) => Task.FromResult(ChangePassword(oldpass, newpass));
-    public List<UserGroup> GetAllGroupsFilterByUser(string username) => throw NotHere();
-    public Task<List<UserGroup>> GetAllGroupsFilterByUserAsync(string username) => throw NotHere();
+    /// <summary>
+    /// Every console user group, each with its users; a name keeps the groups with a user of that name.
+    /// </summary>
+    public List<UserGroup> GetAllGroupsFilterByUser(string username)
+    {
+      CurrentUser();
+      lock (store.Sync)
+        return store.UserGroups
+          .Where(g => string.IsNullOrEmpty(username) || store.UsersOf(g).Any(u => u.Name.IndexOf(username, StringComparison.OrdinalIgnoreCase) >= 0))
+          .Select(g => store.GroupCopy(g, true)).ToList();
+    }
+    public Task<List<UserGroup>> GetAllGroupsFilterByUserAsync(string username) => Task.FromResult(GetAllGroupsFilterByUser(username));
     public List<UserGroup> GetAllGroupsFilterByGroup(string groupname) => throw NotHere();
     public Task<List<UserGroup>> GetAllGroupsFilterByGroupAsync(string groupname) => throw NotHere();
     public List<UserGroup> GetGroupsForUser(int userId) => throw NotHere();
     public Task<List<UserGroup>> GetGroupsForUserAsync(int userId) => throw NotHere();
-    public User GetUser(int id) => throw NotHere();
-    public Task<User> GetUserAsync(int id) => throw NotHere();
+    public User GetUser(int id)
+    {
+      CurrentUser();
+      lock (store.Sync)
+        return store.UserCopy(FindUser(id), true);
+    }
+    public Task<User> GetUserAsync(int id) => Task.FromResult(GetUser(id));
     public List<User> GetUsersByIds(List<int> ids) => throw NotHere();
     public Task<List<User>> GetUsersByIdsAsync(List<int> ids) => throw NotHere();
     public List<UserGroup> GetUserGroupssByIds(List<int> ids) => throw NotHere();
@@ -68,18 +90,33 @@ namespace AppServer
     public Task<string> GetDisplayNameFromTicketAsync(string ticket) => Task.FromResult(GetDisplayNameFromTicket(ticket));
     public void BindAdminPermissionsToUser(int userId, List<AdminPermission> newPermissions) => throw NotHere();
     public Task BindAdminPermissionsToUserAsync(int userId, List<AdminPermission> newPermissions) => throw NotHere();
-    public void BindClientPermissionsToUser(int userId, List<ClientPermission> newPermissions) => throw NotHere();
-    public Task BindClientPermissionsToUserAsync(int userId, List<ClientPermission> newPermissions) => throw NotHere();
+    public void BindClientPermissionsToUser(int userId, List<ClientPermission> newPermissions)
+    {
+      CurrentUser();
+      lock (store.Sync)
+        FindUser(userId).ClientPermissions = newPermissions ?? new List<ClientPermission>();
+    }
+    public Task BindClientPermissionsToUserAsync(int userId, List<ClientPermission> newPermissions) { BindClientPermissionsToUser(userId, newPermissions); return Task.CompletedTask; }
     public int CreateGroup() => throw NotHere();
     public Task<int> CreateGroupAsync() => throw NotHere();
     public void EditGroup(int id, string name, string description) => throw NotHere();
     public Task EditGroupAsync(int id, string name, string description) => throw NotHere();
-    public UserGroup GetGroup(int groupId) => throw NotHere();
-    public Task<UserGroup> GetGroupAsync(int groupId) => throw NotHere();
+    public UserGroup GetGroup(int groupId)
+    {
+      CurrentUser();
+      lock (store.Sync)
+        return store.GroupCopy(FindUserGroup(groupId), true);
+    }
+    public Task<UserGroup> GetGroupAsync(int groupId) => Task.FromResult(GetGroup(groupId));
     public void BindAdminPermissionsToGroup(int groupId, List<AdminPermission> newPermissions) => throw NotHere();
     public Task BindAdminPermissionsToGroupAsync(int groupId, List<AdminPermission> newPermissions) => throw NotHere();
-    public void BindClientPermissionsToGroup(int groupId, List<ClientPermission> newPermissions) => throw NotHere();
-    public Task BindClientPermissionsToGroupAsync(int groupId, List<ClientPermission> newPermissions) => throw NotHere();
+    public void BindClientPermissionsToGroup(int groupId, List<ClientPermission> newPermissions)
+    {
+      CurrentUser();
+      lock (store.Sync)
+        FindUserGroup(groupId).ClientPermissions = newPermissions ?? new List<ClientPermission>();
+    }
+    public Task BindClientPermissionsToGroupAsync(int groupId, List<ClientPermission> newPermissions) { BindClientPermissionsToGroup(groupId, newPermissions); return Task.CompletedTask; }
     public int CreateUser(UserType userType) => throw NotHere();
     public Task<int> CreateUserAsync(UserType userType) => throw NotHere();
     public void EditInternalUser(int id, string username, string description, string password, string first, string last) => throw NotHere();

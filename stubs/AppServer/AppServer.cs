@@ -19,7 +19,8 @@ namespace AppServer
     static readonly Type[] Contracts =
     {
       typeof(IUserProvider), typeof(IServerProvider), typeof(IUserAuditLogProvider), typeof(INotificationService),
-      typeof(ILicenseManagementService), typeof(IClientProvider)
+      typeof(ILicenseManagementService), typeof(IClientProvider), typeof(IScheduleProvider),
+      typeof(IUserBlockingProvider)
     };
 
     readonly Store store;

@@ -9,6 +9,7 @@ using SharpDatabase.Models.UserManagement;
 using UtilsLib;
 using WcfService;
 using WcfService.License.Management;
+using WcfService.UserBlockingManagement;
 
 namespace AppServer
 {
@@ -19,6 +20,25 @@ namespace AppServer
       public List<SeedUser> Users { get; set; }
       public List<Client> Clients { get; set; }
       public List<SeedGroup> ClientGroups { get; set; }
+      public List<SeedUserGroup> UserGroups { get; set; }
+      public Dictionary<int, List<string>> ClientUsers { get; set; }
+      public List<SeedSession> Sessions { get; set; }
+    }
+
+    public class SeedUserGroup
+    {
+      public int Id { get; set; }
+      public string Name { get; set; }
+      public string Description { get; set; }
+      public List<int> UserIds { get; set; }
+    }
+
+    /// <summary>A recorded session: a user at a monitored computer.</summary>
+    public class SeedSession
+    {
+      public int Id { get; set; }
+      public int ClientId { get; set; }
+      public string UserName { get; set; }
     }
 
     public class SeedGroup
@@ -48,6 +68,13 @@ namespace AppServer
     public readonly List<ClientGroup> ClientGroups = new List<ClientGroup>();
     /// <summary>The clients bound to each group (by group id); the group of all clients needs none.</summary>
     public readonly Dictionary<int, HashSet<int>> Members = new Dictionary<int, HashSet<int>>();
+    public readonly List<UserGroup> UserGroups = new List<UserGroup>();
+    /// <summary>The console users in each user group (by group id).</summary>
+    public readonly Dictionary<int, HashSet<int>> UserMembers = new Dictionary<int, HashSet<int>>();
+    /// <summary>The user names seen on each monitored computer (by client id).</summary>
+    public Dictionary<int, List<string>> ClientUsers = new Dictionary<int, List<string>>();
+    public List<SeedSession> Sessions = new List<SeedSession>();
+    public readonly List<BlockedUserInfo> BlockedUsers = new List<BlockedUserInfo>();
     public readonly Dictionary<int, Configuration> Configurations = new Dictionary<int, Configuration>();
     /// <summary>What the stand-in was asked to do to monitored computers (uninstall, delete...).</summary>
     public readonly List<string> Requests = new List<string>();
@@ -71,6 +98,17 @@ namespace AppServer
       {
         store.ClientGroups.Add(new ClientGroup { Id = group.Id, Name = group.Name, Description = group.Description, Flags = group.Flags, Initialized = true });
         store.Members[group.Id] = new HashSet<int>(group.ClientIds ?? new List<int>());
+      }
+      store.ClientUsers = seed.ClientUsers ?? store.ClientUsers;
+      store.Sessions = seed.Sessions ?? store.Sessions;
+      foreach (var group in seed.UserGroups ?? new List<SeedUserGroup>())
+      {
+        store.UserGroups.Add(new UserGroup
+        {
+          Id = group.Id, Name = group.Name, Description = group.Description, Initialized = true,
+          AdminPermissions = new List<AdminPermission>(), ClientPermissions = new List<ClientPermission>()
+        });
+        store.UserMembers[group.Id] = new HashSet<int>(group.UserIds ?? new List<int>());
       }
       foreach (var user in seed.Users)
         store.Users.Add(new InternalUser
@@ -97,6 +135,23 @@ namespace AppServer
         Configurations[clientId] = configuration = new Configuration(ServerName);
       return configuration;
     }
+
+    public IEnumerable<InternalUser> UsersOf(UserGroup group) => Users.Where(u => UserMembers[group.Id].Contains(u.Id));
+
+    /// <summary>Copies keep the store's objects out of the messages and their loops (user, group).</summary>
+    public User UserCopy(InternalUser u, bool withGroups) => new InternalUser
+    {
+      Id = u.Id, Name = u.Name, FirstName = u.FirstName, LastName = u.LastName, Description = u.Description, Type = u.Type,
+      Role = u.Role, Initialized = u.Initialized, AdminPermissions = u.AdminPermissions, ClientPermissions = u.ClientPermissions,
+      Groups = withGroups ? UserGroups.Where(g => UserMembers[g.Id].Contains(u.Id)).Select(g => GroupCopy(g, false)).ToList() : new List<UserGroup>()
+    };
+
+    public UserGroup GroupCopy(UserGroup g, bool withUsers) => new UserGroup
+    {
+      Id = g.Id, Name = g.Name, Description = g.Description, Flags = g.Flags, Initialized = g.Initialized,
+      AdminPermissions = g.AdminPermissions, ClientPermissions = g.ClientPermissions,
+      Users = withUsers ? UsersOf(g).Select(u => UserCopy(u, false)).ToList() : new List<User>()
+    };
 
     public InternalUser UserByName(string name) =>
       Users.FirstOrDefault(u => string.Equals(u.Name, name, StringComparison.OrdinalIgnoreCase));

@@ -329,6 +329,12 @@ namespace WebResources {
             }
         }
 
+        public static string AddClients {
+            get {
+                return ResourceManager.GetString("AddClients", resourceCulture);
+            }
+        }
+
         public static string AddUsers {
             get {
                 return ResourceManager.GetString("AddUsers", resourceCulture);
@@ -818,6 +824,12 @@ namespace WebResources {
         public static string BlockedUsers {
             get {
                 return ResourceManager.GetString("BlockedUsers", resourceCulture);
+            }
+        }
+
+        public static string Cancel {
+            get {
+                return ResourceManager.GetString("Cancel", resourceCulture);
             }
         }
 
@@ -4439,6 +4451,12 @@ namespace WebResources {
             }
         }
 
+        public static string RecommendedLicense {
+            get {
+                return ResourceManager.GetString("RecommendedLicense", resourceCulture);
+            }
+        }
+
         public static string Refresh {
             get {
                 return ResourceManager.GetString("Refresh", resourceCulture);
@@ -4490,6 +4508,12 @@ namespace WebResources {
         public static string RemoteUninstallationResultStatus {
             get {
                 return ResourceManager.GetString("RemoteUninstallationResultStatus", resourceCulture);
+            }
+        }
+
+        public static string Remove {
+            get {
+                return ResourceManager.GetString("Remove", resourceCulture);
             }
         }
 
@@ -5720,6 +5744,12 @@ namespace WebResources {
         public static string TrayAndMessages {
             get {
                 return ResourceManager.GetString("TrayAndMessages", resourceCulture);
+            }
+        }
+
+        public static string Uninstall {
+            get {
+                return ResourceManager.GetString("Uninstall", resourceCulture);
             }
         }
 
