@@ -671,6 +671,12 @@ namespace WebResources {
             }
         }
 
+        public static string Assigned {
+            get {
+                return ResourceManager.GetString("Assigned", resourceCulture);
+            }
+        }
+
         public static string AuditLogEvent {
             get {
                 return ResourceManager.GetString("AuditLogEvent", resourceCulture);
@@ -3806,6 +3812,12 @@ namespace WebResources {
         public static string HowLike {
             get {
                 return ResourceManager.GetString("HowLike", resourceCulture);
+            }
+        }
+
+        public static string Inherited {
+            get {
+                return ResourceManager.GetString("Inherited", resourceCulture);
             }
         }
 
