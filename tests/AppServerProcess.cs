@@ -8,7 +8,7 @@ using System.ServiceModel.Channels;
 namespace Tests
 {
   [Xunit.CollectionDefinition("AppServer")]
-  public class AppServerCollection : Xunit.ICollectionFixture<AppServerProcess>
+  public class AppServerCollection : Xunit.ICollectionFixture<AppServerProcess>, Xunit.ICollectionFixture<WebConsoleProcess>
   {
   }
 

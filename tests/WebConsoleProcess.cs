@@ -31,7 +31,7 @@ namespace Tests
         try
         {
           using (var client = NewClient())
-            if (client.GetAsync("Account/LogOn").Result.StatusCode == HttpStatusCode.OK)
+            if (client.GetAsync("Content/site.css").Result.StatusCode == HttpStatusCode.OK)
               return;
         }
         catch (AggregateException)

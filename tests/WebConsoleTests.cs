@@ -24,7 +24,7 @@ namespace WebInterface.Controllers.Clients
 namespace Tests
 {
   [Collection("AppServer")]
-  public class WebConsoleTests : IClassFixture<WebConsoleProcess>
+  public class WebConsoleTests
   {
     readonly WebConsoleProcess site;
 
