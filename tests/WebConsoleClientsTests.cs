@@ -78,6 +78,8 @@ namespace Tests
 
         Post(browser, "Clients/EditClientGroupProperties", "ClientGroup.Id", labIndex[2].Value, "ClientGroup.Flags", "None", "ClientGroup.Name", "Lab 2", "navigation", "Finish");
         Assert.Contains("Lab 2 (1)", Text(browser.GetStringAsync("Clients/Index").Result));
+        Assert.Equal(HttpStatusCode.BadRequest, browser.GetAsync("Clients/DeleteClientGroup/" + labIndex[2].Value).Result.StatusCode);
+        Post(browser, "Clients/LoadEditClientGroup", "Group.Id", labIndex[2].Value, "Items[0].Model.Id", "2", "Items[0].Checked", "false");
         browser.GetAsync("Clients/DeleteClientGroup/" + labIndex[2].Value).Wait();
         Assert.DoesNotContain("Lab 2", Text(browser.GetStringAsync("Clients/Index").Result));
         Assert.Equal(HttpStatusCode.BadRequest, browser.GetAsync("Clients/DeleteClientGroup/1").Result.StatusCode);

@@ -290,8 +290,11 @@ namespace AppServer
       CurrentUser();
       lock (store.Sync)
       {
-        if (FindGroup(id).Flags.HasFlag(ClientGroupFlag.AllClientsGroup))
+        var group = FindGroup(id);
+        if (group.Flags.HasFlag(ClientGroupFlag.AllClientsGroup))
           throw Fault(GenericFaultStatus.InvalidOperationException, "The group of all clients stays.");
+        if (ClientsIn(group).Any())
+          throw Fault(GenericFaultStatus.InvalidOperationException, "The group still has clients: take them out first.");
         store.ClientGroups.RemoveAll(g => g.Id == id);
         store.Members.Remove(id);
       }
