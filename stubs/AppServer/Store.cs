@@ -10,6 +10,8 @@ using UtilsLib;
 using WcfService;
 using WcfService.License.Management;
 using WcfService.UserBlockingManagement;
+using WcfService.InstallationManagement;
+using SharpDatabase.Models.InstallationManagement;
 
 namespace AppServer
 {
@@ -75,6 +77,9 @@ namespace AppServer
     public Dictionary<int, List<string>> ClientUsers = new Dictionary<int, List<string>>();
     public List<SeedSession> Sessions = new List<SeedSession>();
     public readonly List<BlockedUserInfo> BlockedUsers = new List<BlockedUserInfo>();
+    public readonly List<Host> Hosts = new List<Host>();
+    public readonly Dictionary<SearchType, List<Host>> SearchResults = new Dictionary<SearchType, List<Host>>();
+    public readonly List<RemoteInstallationResult> InstallResults = new List<RemoteInstallationResult>();
     public readonly Dictionary<int, Configuration> Configurations = new Dictionary<int, Configuration>();
     /// <summary>What the stand-in was asked to do to monitored computers (uninstall, delete...).</summary>
     public readonly List<string> Requests = new List<string>();

@@ -7,7 +7,6 @@ using WcfService.InstallationManagement;
 using WebInterface.Models;
 using WebInterface.Models.Clients.ViewModel;
 using WebResources;
-using ChameleonForms.Enums;
 using SharpDatabase.Models.InstallationManagement;
 using System.Collections.Generic;
 
@@ -104,11 +103,11 @@ namespace WebInterface.Controllers.Clients
                         {
                             // Completed is false while the search still runs; those hosts are
                             // shown disabled.
-                            models = search.CurrentSearchResults(SearchType.Host, out completed);
+                            models = search.CurrentSearchResults(SearchType.ByIP, out completed);
                         }
                         else if (model.SearchType == SearchKind.Last)
                         {
-                            models = search.LastSearchResults(SearchType.Host);
+                            models = search.LastSearchResults(SearchType.ByIP);
                         }
                         model.Hosts = models
                             .Select(x => x.ToDisableEditChecked(false, !completed))

@@ -61,11 +61,11 @@ namespace WebInterface.Controllers.Clients
 						List<Host> hosts = null;
 						if (model.SearchType == SearchKind.Current)
 						{
-							hosts = installationProvider.CurrentSearchResults(SearchType.SearchByName, out completed);
+							hosts = installationProvider.CurrentSearchResults(SearchType.ByName, out completed);
 						}
 						else if (model.SearchType == SearchKind.Last)
 						{
-							hosts = installationProvider.LastSearchResults(SearchType.SearchByName);
+							hosts = installationProvider.LastSearchResults(SearchType.ByName);
 						}
 
 						model.Hosts = hosts.Select(x => x.ToDisableEditChecked(false, !completed)).ToList();
