@@ -329,9 +329,27 @@ namespace WebResources {
             }
         }
 
+        public static string AddByIP {
+            get {
+                return ResourceManager.GetString("AddByIP", resourceCulture);
+            }
+        }
+
+        public static string AddByName {
+            get {
+                return ResourceManager.GetString("AddByName", resourceCulture);
+            }
+        }
+
         public static string AddClients {
             get {
                 return ResourceManager.GetString("AddClients", resourceCulture);
+            }
+        }
+
+        public static string AddHosts {
+            get {
+                return ResourceManager.GetString("AddHosts", resourceCulture);
             }
         }
 
@@ -1403,6 +1421,12 @@ namespace WebResources {
             }
         }
 
+        public static string Configure {
+            get {
+                return ResourceManager.GetString("Configure", resourceCulture);
+            }
+        }
+
         public static string ConfirmPassword {
             get {
                 return ResourceManager.GetString("ConfirmPassword", resourceCulture);
@@ -1412,6 +1436,12 @@ namespace WebResources {
         public static string ConfirmUninstallKey {
             get {
                 return ResourceManager.GetString("ConfirmUninstallKey", resourceCulture);
+            }
+        }
+
+        public static string Credentials {
+            get {
+                return ResourceManager.GetString("Credentials", resourceCulture);
             }
         }
 
@@ -2570,6 +2600,18 @@ namespace WebResources {
         public static string Domain {
             get {
                 return ResourceManager.GetString("Domain", resourceCulture);
+            }
+        }
+
+        public static string Download {
+            get {
+                return ResourceManager.GetString("Download", resourceCulture);
+            }
+        }
+
+        public static string DownloadInstallation {
+            get {
+                return ResourceManager.GetString("DownloadInstallation", resourceCulture);
             }
         }
 
@@ -3827,6 +3869,24 @@ namespace WebResources {
             }
         }
 
+        public static string Install {
+            get {
+                return ResourceManager.GetString("Install", resourceCulture);
+            }
+        }
+
+        public static string Installation {
+            get {
+                return ResourceManager.GetString("Installation", resourceCulture);
+            }
+        }
+
+        public static string InstallationResult {
+            get {
+                return ResourceManager.GetString("InstallationResult", resourceCulture);
+            }
+        }
+
         public static string InternalDescription {
             get {
                 return ResourceManager.GetString("InternalDescription", resourceCulture);
@@ -4262,6 +4322,12 @@ namespace WebResources {
         public static string NewUninstallKey {
             get {
                 return ResourceManager.GetString("NewUninstallKey", resourceCulture);
+            }
+        }
+
+        public static string Next {
+            get {
+                return ResourceManager.GetString("Next", resourceCulture);
             }
         }
 
@@ -5006,6 +5072,30 @@ namespace WebResources {
         public static string ScreenCapture {
             get {
                 return ResourceManager.GetString("ScreenCapture", resourceCulture);
+            }
+        }
+
+        public static string Search {
+            get {
+                return ResourceManager.GetString("Search", resourceCulture);
+            }
+        }
+
+        public static string SearchByNetwork {
+            get {
+                return ResourceManager.GetString("SearchByNetwork", resourceCulture);
+            }
+        }
+
+        public static string SearchInProgress {
+            get {
+                return ResourceManager.GetString("SearchInProgress", resourceCulture);
+            }
+        }
+
+        public static string SearchResult {
+            get {
+                return ResourceManager.GetString("SearchResult", resourceCulture);
             }
         }
 
@@ -5804,6 +5894,12 @@ namespace WebResources {
         public static string UninstallationStatusSuccess {
             get {
                 return ResourceManager.GetString("UninstallationStatusSuccess", resourceCulture);
+            }
+        }
+
+        public static string UploadConfiguration {
+            get {
+                return ResourceManager.GetString("UploadConfiguration", resourceCulture);
             }
         }
 
