@@ -53,6 +53,7 @@ namespace Tests
         Assert.Contains("WS-78", browser.GetStringAsync("Clients/AddByName/Result?search=Current").Result);
         Post(browser, "Clients/AddByName/Result", "SearchType", "Current", "Completed", "true", "Hosts[0].Model.Computer", "WS-77",
           "Hosts[0].Checked", "true", "navigation", "Add");
+        Assert.Contains("PC-ACCOUNTING", browser.GetStringAsync("Clients/SearchByNetworkResult?search=New").Result);
         var hosts = browser.GetStringAsync("Clients/Installation").Result;
         Assert.Contains("10.9.0.2", hosts);
         Assert.Contains("WS-77", hosts);
