@@ -8,17 +8,12 @@ using SharpDatabase.Models.AuditLogManagement;
 using SharpDatabase.Models.UserManagement;
 using Type = SharpDatabase.Models.AuditLogManagement.Type;
 using WebInterface.Models;
-using WebInterface.Models.ModelFactory;
-using WebInterface.Models.ModelFactory.UsersFactory;
-using WebInterface.Models.ModelFactory.UsersFactory.UserFactory;
 using WebInterface.Models.Users.ViewModel;
-using WebInterface.Models.ModelFactory.UsersFactory.UserGroupsFactory;
 using WcfService;
-using DevExpressHelper;
 
 namespace WebInterface.Controllers
 {
-	public class UsersController : AudtiLogCollectorController
+	public partial class UsersController : AudtiLogCollectorController
 	{
 		IUserProvider2 _userProvider;
 		IClientProvider _clientProvider;

@@ -1,17 +1,10 @@
 using Autofac;
 using AutoMapper;
-using ChameleonForms.Component;
-using DevExpress.Data.Linq;
-using DevExpress.Data.Linq.Helpers;
-using DevExpress.Data.Selection;
-using DevExpress.XtraExport;
 using log4net;
 using SharpDatabase.Models.AuditLogManagement;
 using SharpDatabase.Models.AuditLogManagement.Type;
 using SharpDatabase.Models.ClientManagement;
 using SharpDatabase.Models.UserManagement;
-using SharpDatabase.Models.UserSettingsManagement;
-using SharpDatabase.Repositories.Abstract;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -19,23 +12,13 @@ using System.Linq.Expressions;
 using System.Web;
 using System.Web.Configuration;
 using System.Web.Mvc;
-using UtilsLib.Logging;
-using Utils;
-using WebInterface.Controllers.Base;
 using WebInterface.Helpers;
 using System.ServiceModel;
 using WcfService;
 using WcfService.ClientManagement;
-using WebInterface.Helpers.MiscExtensions;
 using WebInterface.Models.Users.ViewModel;
-using WebInterface.Models.Users.ViewModel.AD;
 using WebInterface.Models;
 using WebResources;
-using DevExpress.Web.ASPxGridView.Export;
-using WebInterface.Helpers.Attributes;
-using WebInterface.Services;
-using WebInterface.Services.PrintableReports;
-using WebInterface.Services.PrintableReports.Dto;
 
 namespace WebInterface.Controllers
 {

@@ -5,14 +5,11 @@ using System.ServiceModel;
 using System.Web.Mvc;
 using log4net;
 using SharpDatabase.Models.UserManagement;
-using SharpDatabaseCollector.Models;
 using UtilsLib;
 using WcfService;
 using WebInterface.Adapter;
 using WebInterface.Models;
 using WebInterface.Models.Users.ViewModel;
-using WebInterface.Utils;
-using WebInterface.Utils.UserManagement;
 
 namespace WebInterface.Controllers
 {
