@@ -20,6 +20,14 @@ namespace WebInterface
     public static class Extentions
     {
         /// <summary>
+        /// Reads an object of the given type from its JSON text.
+        /// </summary>
+        public static T Deserialize<T>(this string value)
+        {
+            return UtilsLib.JsonSerialize.Deserialize<T>(value);
+        }
+
+        /// <summary>
         /// округленное значение к целому большему
         /// </summary>
         /// <param name="value"></param>
@@ -426,15 +434,15 @@ namespace WebInterface
         /// </summary>
         /// <typeparam name="TObject"></typeparam>
         /// <param name="items">Левый список объектов</param>
-        /// <param name="newItems">Правый список объектов</param>
-        /// <param name="comaparer">Обрабтчик сравнения двух экземпляров объекта</param>
+        /// <param name="other">Правый список объектов</param>
+        /// <param name="comparer">Обрабтчик сравнения двух экземпляров объекта</param>
         /// <returns>Список разницы объектов между левым и правым списком, где присутствует только левый список</returns>
-        public static IEnumerable<TObject> LeftDifferent<TObject>(this IEnumerable<TObject> items, IEnumerable<TObject> newItems, IEqualityComparer<TObject> comaparer = null, Func<TObject, bool> condition = null)
+        public static IEnumerable<TObject> LeftDifferent<TObject>(this IEnumerable<TObject> items, IEnumerable<TObject> other, IEqualityComparer<TObject> comparer = null, Func<TObject, bool> condition = null)
         {
             // Returns the items found only on the left side. When a condition is given, both sides
             // are filtered first, so items that fail it are never returned.
             var leftItems = items;
-            var rightItems = newItems;
+            var rightItems = other;
 
             if (condition != null)
             {
@@ -442,11 +450,11 @@ namespace WebInterface
                 rightItems = rightItems.Where(condition);
             }
 
-            var intersect = leftItems.Intersect(rightItems, comaparer);
+            var intersect = leftItems.Intersect(rightItems, comparer);
 
             // Except also removes duplicates, so each distinct left-only item appears once. A null
             // comparer falls back to EqualityComparer<T>.Default.
-            return leftItems.Except(intersect, comaparer);
+            return leftItems.Except(intersect, comparer);
         }
 
         /// <summary>

@@ -96,7 +96,7 @@ namespace WebInterface.Controllers
 				SaveAuditLog(new AuditLog {
 					Event = Type.EventType.InternalUserAdd,
 					Category = Type.CategoryType.UserManagement,
-					Action = Type.ActionType.Add,
+					Action = Type.ActionType.Adding,
 					Object = newUser.Name,
 					Detail = new Detail
 					{
@@ -112,9 +112,9 @@ namespace WebInterface.Controllers
 				// password entry is only written when the name stayed the same.
 				if (user.IsEntityChanged(newUser, s => s.Name)) {
 					SaveAuditLog(new AuditLog {
-						Event = Type.EventType.InternalUserChangeLoginName,
+						Event = Type.EventType.InternalUserLoginDetailsChanged,
 						Category = Type.CategoryType.UserManagement,
-						Action = Type.ActionType.Set,
+						Action = Type.ActionType.EditingLoginDetails,
 						Object = user.Name,
 						Detail = new Detail {
 							LoginName = newUser.Name,
@@ -125,9 +125,9 @@ namespace WebInterface.Controllers
 				else
 					if (user.IsEntityChanged(newUser, s => s.Password)) {
 						SaveAuditLog(new AuditLog {
-							Event = Type.EventType.InternalUserChangePassword,
+							Event = Type.EventType.InternalUserLoginDetailsChanged,
 							Category = Type.CategoryType.UserManagement,
-							Action = Type.ActionType.Set,
+							Action = Type.ActionType.EditingLoginDetails,
 							Object = user.Name,
 						});
 					}
@@ -136,9 +136,9 @@ namespace WebInterface.Controllers
 				if (user.IsEntityChanged(newUser, new Expression<Func<InternalUser, object>>[] {s=>s.FirstName, s=>s.LastName})) {
 					SaveAuditLog(new AuditLog
 					{
-						Event = Type.EventType.InternalUserChangeName,
+						Event = Type.EventType.UserFirstLastNameChanged,
 						Category = Type.CategoryType.UserManagement,
-						Action = Type.ActionType.Change,
+						Action = Type.ActionType.EditingName,
 						Object = user.Name,
 						Detail = new Detail
 						{
@@ -152,9 +152,9 @@ namespace WebInterface.Controllers
 
 				if (user.IsEntityChanged(newUser, s => s.Description)) {
 					SaveAuditLog(new AuditLog {
-						Event = Type.EventType.InternalUserChangeDescription,
+						Event = Type.EventType.UserDescriptionChnaged,
 						Category = Type.CategoryType.UserManagement,
-						Action = Type.ActionType.EditDescription,
+						Action = Type.ActionType.EditingDescription,
 						Object = user.Name,
 						Detail = new Detail
 						{
@@ -174,7 +174,7 @@ namespace WebInterface.Controllers
 				SaveAuditLog(new AuditLog {
 					Event = Type.EventType.ADUserAdd,
 					Category = Type.CategoryType.UserManagement,
-					Action = Type.ActionType.Add,
+					Action = Type.ActionType.Adding,
 					Object = newUser.Name,
 					Detail = new Detail
 					{
@@ -188,9 +188,9 @@ namespace WebInterface.Controllers
 				// carrying the new values.
 				if (user.IsEntityChanged(newUser, s => s.Name, s=>s.Domain)) {
 					SaveAuditLog(new AuditLog {
-						Event = Type.EventType.ADUserChangeLoginName,
+						Event = Type.EventType.ADUserLoginDetailsChanged,
 						Category = Type.CategoryType.UserManagement,
-						Action = Type.ActionType.Set,
+						Action = Type.ActionType.EditingLoginDetails,
 						Object = user.Name,
 						Detail = new Detail {
 							LoginName = newUser.Name,

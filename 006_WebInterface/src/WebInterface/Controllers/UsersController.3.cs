@@ -107,9 +107,9 @@ namespace WebInterface.Controllers
                         // gets an exclusion entry, carrying the user name in Detail.UserNames.
                         SaveAuditLog(new AuditLog
                         {
-                            Event = EventType.SecurityGroupsMembershipWasChanged,
-                            Category = CategoryType.GroupManagement,
-                            Action = ActionType.ExcludedUserFromGroup,
+                            Event = EventType.UsersAddRemovedFromUserGroup,
+                            Category = CategoryType.UserGroupManagement,
+                            Action = ActionType.AddingRemovingUsers,
                             Object = differentGroup.Name,
 
                             //Свойство Detail нужно для того, чтобы в дальнейшем чтобы прочитать запись в логах.
@@ -131,9 +131,9 @@ namespace WebInterface.Controllers
                         // entries use.
                         SaveAuditLog(new AuditLog
                         {
-                            Event = EventType.SecurityGroupsMembershipWasChanged,
-                            Category = CategoryType.GroupManagement,
-                            Action = ActionType.ExcludedUserFromGroup,
+                            Event = EventType.UsersAddRemovedFromUserGroup,
+                            Category = CategoryType.UserGroupManagement,
+                            Action = ActionType.AddingRemovingUsers,
                             Object = differentGroup.Name,
                             Detail = new Detail
                             {
@@ -223,17 +223,17 @@ namespace WebInterface.Controllers
                     // resulting state of the four flags, not only the ones that changed.
                     SaveAuditLog(new AuditLog
                     {
-                        Event = EventType.AdministrativeRolesForUserWasGranted,
+                        Event = EventType.UserAdministrativPerimissionsChnaged,
                         Category = CategoryType.UserManagement,
-                        Action = ActionType.UpdateRoleGrant,
+                        Action = ActionType.EditingPermissions,
                         Object = userBeforeChange.Name,
 
                         Detail = new Detail
                         {
                             //Свойство Detail нужно для того, чтобы в дальнейшем чтобы прочитать запись в логах.
                             UserManagement = result.Permissions.Contains(AdminPermission.UserManagement),
-                            ClientInstalationAndManagement = result.Permissions.Contains(AdminPermission.ClientInstalationAndManagement),
-                            SerialKeyManagement = result.Permissions.Contains(AdminPermission.SerialKeyManagement),
+                            ClientInstalationAndManagement = result.Permissions.Contains(AdminPermission.ClientManagement),
+                            SerialKeyManagement = result.Permissions.Contains(AdminPermission.LicenseManagement),
                             DatabaseManagement = result.Permissions.Contains(AdminPermission.DatabaseManagement)
                         },
                     });
@@ -329,7 +329,7 @@ namespace WebInterface.Controllers
                 returnModel.AddRange(groupItem.AssignedClientPermissions.Where(x => x.Checked).Select(x => x.Model)
                     .Select(x => new ClientPermission()
                     {
-                        Apply = ApplyOperator.AllInGroups,
+                        Apply = ApplyOperator.ClientGroup,
                         Name = x,
                         Values = groupItem.Model.Id.Yield().ToList()
                     }));
@@ -343,7 +343,7 @@ namespace WebInterface.Controllers
                 returnModel.AddRange(clientItem.AssignedClientPermissions.Where(x => x.Checked).Select(x => x.Model)
                     .Select(x => new ClientPermission()
                     {
-                        Apply = ApplyOperator.AllInClients,
+                        Apply = ApplyOperator.Client,
                         Name = x,
                         Values = clientItem.Model.Id.Yield().ToList()
                     }));

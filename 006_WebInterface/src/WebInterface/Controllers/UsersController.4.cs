@@ -15,6 +15,8 @@ namespace WebInterface.Controllers
 {
     public partial class UsersController : AudtiLogCollectorController
     {
+        private const string ExceptionFormat = "{0}/n{1}";
+
         #region method _actions
         /// <summary>
         /// Answers an AJAX post with a JSON AjaxResult; State true tells the client to go to the
@@ -49,7 +51,7 @@ namespace WebInterface.Controllers
 
                 // A service fault with status AlreadyExists still counts as success and sends the
                 // browser to the user list.
-                if (exc.Detail.Status == GenericFaultStatus.AlreadyExists)
+                if (exc.Detail.Status == GenericFaultStatus.Duplicate)
                 {
                     ajaxResult.State = true;
                     ajaxResult.Result = Url.Action("Index");
@@ -88,7 +90,7 @@ namespace WebInterface.Controllers
             {
                 ajaxResult.Message = string.Format(ExceptionFormat, ajaxResult.Message, exc.ToString());
 
-                if (exc.Detail.Status == GenericFaultStatus.AlreadyExists)
+                if (exc.Detail.Status == GenericFaultStatus.Duplicate)
                 {
                     ajaxResult.State = true;
                     ajaxResult.Result = Url.Action("Index");
@@ -134,7 +136,7 @@ namespace WebInterface.Controllers
                     .Select(x => x.Model)
                     .Select(x => new ClientPermission
                     {
-                        Apply = ApplyOperator.OR,
+                        Apply = ApplyOperator.ClientGroup,
                         Name = x,
                         Values = groupItem.Model.Id.Yield().ToList()
                     }));
@@ -147,7 +149,7 @@ namespace WebInterface.Controllers
                     .Select(x => x.Model)
                     .Select(x => new ClientPermission
                     {
-                        Apply = ApplyOperator.AND,
+                        Apply = ApplyOperator.Client,
                         Name = x,
                         Values = clientItem.Model.Id.Yield().ToList()
                     }));

@@ -18,6 +18,8 @@ using WebInterface.Models.Users.ViewModel;
 using log4net;
 using System.ServiceModel;
 using WebInterface.Helpers;
+using ClientGroupModel = WebInterface.Models.Users.ViewModel.ClientGroupModel;
+using ClientPermissionNameWithParents = WebInterface.Models.Users.ViewModel.ClientPermissionNameWithParents;
 using WebInterface.Models.Reports;
 using ClientPermission = SharpDatabase.Models.UserManagement.ClientPermission;
 using Event = SharpDatabase.Models.AuditLogManagement.Type.EventType;
@@ -47,9 +49,9 @@ namespace WebInterface.Controllers
             if (user != null)
                 SaveAuditLog(new AuditLog
                 {
-                    Event = Event.USER_DELETED,
-                    Category = Category.USER_MANAGEMENT,
-                    Action = Action.Delete,
+                    Event = Event.UserDeleted,
+                    Category = Category.UserManagement,
+                    Action = Action.Deleting,
                     Object = user.Name
                 });
 
@@ -114,9 +116,9 @@ namespace WebInterface.Controllers
             {
                 SaveAuditLog(new AuditLog
                 {
-                    Event = Event.USER_GROUP_ADDED,
-                    Category = Category.USER_GROUP_MANAGEMENT,
-                    Action = Action.Add,
+                    Event = Event.UserGroupCreated,
+                    Category = Category.UserGroupManagement,
+                    Action = Action.Adding,
                     Object = newUserGroup.Name,
                     Detail = new Detail
                     {
@@ -130,9 +132,9 @@ namespace WebInterface.Controllers
                 {
                     SaveAuditLog(new AuditLog
                     {
-                        Event = Event.USER_GROUP_RENAMED,
-                        Category = Category.USER_GROUP_MANAGEMENT,
-                        Action = Action.Edit,
+                        Event = Event.UserGroupNameChaged,
+                        Category = Category.UserGroupManagement,
+                        Action = Action.EditingName,
                         Object = userGroup.Name,
                         Detail = new Detail
                         {
@@ -145,9 +147,9 @@ namespace WebInterface.Controllers
                 {
                     SaveAuditLog(new AuditLog
                     {
-                        Event = Event.USER_GROUP_DESCRIPTION_CHANGED,
-                        Category = Category.USER_GROUP_MANAGEMENT,
-                        Action = Action.ChangingDescription,
+                        Event = Event.UserGroupDescriptionChaged,
+                        Category = Category.UserGroupManagement,
+                        Action = Action.EditingDescription,
                         Object = userGroup.Name,
                         Detail = new Detail
                         {
@@ -167,7 +169,7 @@ namespace WebInterface.Controllers
                     x =>
                         x.ToDisableEditChecked(
                             group.Users.Select(x1 => x1.Id).Contains(x.Id),
-                            group.Flags.HasFlag(UserGroupFlag.DBSYNC_USER_GROUP)))
+                            group.Flags.HasFlag(UserGroupFlag.AllUsers)))
                 .ToList();
 
             UsersInGroupItemsModel model = new UsersInGroupItemsModel(items, group);
@@ -219,9 +221,9 @@ namespace WebInterface.Controllers
 
                     SaveAuditLog(new AuditLog
                     {
-                        Event = Event.USERS_WERE_ASSIGNED_TO_USERGROUP,
-                        Category = Category.USER_GROUP_MANAGEMENT,
-                        Action = Action.BindGroupToMatchingUser,
+                        Event = Event.UsersAddRemovedFromUserGroup,
+                        Category = Category.UserGroupManagement,
+                        Action = Action.AddingRemovingUsers,
                         Object = userGroup.Name,
                         Detail = new Detail
                         {
@@ -279,16 +281,16 @@ namespace WebInterface.Controllers
             if (userGroup != null)
                 SaveAuditLog(new AuditLog
                 {
-                    Event = Event.SETTINGS_WERE_ASSIGNED_TO_USERGROUP,
-                    Category = Category.USER_GROUP_MANAGEMENT,
-                    Action = Action.BindGroupToAdminPermissions,
+                    Event = Event.AdministrativPermisionsChanged,
+                    Category = Category.UserGroupManagement,
+                    Action = Action.EditingPermissions,
                     Object = userGroup.Name,
                     Detail = new Detail
                     {
                         UserManagement = result.Permissions.Contains(AdminPermission.UserManagement),
                         ClientInstalationAndManagement =
-                            result.Permissions.Contains(AdminPermission.ClientInstalationAndManagement),
-                        SerialKeyManagement = result.Permissions.Contains(AdminPermission.SerialKeyManagement),
+                            result.Permissions.Contains(AdminPermission.ClientManagement),
+                        SerialKeyManagement = result.Permissions.Contains(AdminPermission.LicenseManagement),
                         DatabaseManagement = result.Permissions.Contains(AdminPermission.DatabaseManagement)
                     }
                 });

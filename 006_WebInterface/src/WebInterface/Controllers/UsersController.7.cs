@@ -44,21 +44,21 @@ namespace WebInterface.Controllers
                 var clInstAdd =
                 roles.LeftDifferent(
                             dbRoles,
-                            comparer, s => s.Apply == ApplyOperator.All && s.Name == ClientPermissionName.View);
+                            comparer, s => s.Apply == ApplyOperator.All && s.Name == ClientPermissionName.ResultsView);
                 // The four group-suffixed permission names follow the same All pattern, one per
                 // view right: scans, monitor results, sessions and keystrokes.
-                var clInstAddScansGroup = roles.LeftDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.All && s.Name == ClientPermissionName.ViewScansGroup);
-                var clInstAddMonitorResultsGroup = roles.LeftDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.All && s.Name == ClientPermissionName.ViewMonitorResultsGroup);
-                var clInstAddSessionsGroup = roles.LeftDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.All && s.Name == ClientPermissionName.ViewSessionsGroup);
-                var clInstAddKeystrokesGroup = roles.LeftDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.All && s.Name == ClientPermissionName.ViewKeystrokesGroup);
+                var clInstAddScansGroup = roles.LeftDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.All && s.Name == ClientPermissionName.ResultsView);
+                var clInstAddMonitorResultsGroup = roles.LeftDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.All && s.Name == ClientPermissionName.ResultsView);
+                var clInstAddSessionsGroup = roles.LeftDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.All && s.Name == ClientPermissionName.ResultsView);
+                var clInstAddKeystrokesGroup = roles.LeftDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.All && s.Name == ClientPermissionName.ViewingKeystrokes);
 
                 // The Any entries are resolved only against client groups, never against single
                 // clients. Their ids are therefore not part of the client lookup at line 100.
-                var clUninstAdd = roles.LeftDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.Any && s.Name == ClientPermissionName.View);
-                var clUninstAddScansGroup = roles.LeftDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.Any && s.Name == ClientPermissionName.ViewScansGroup);
-                var clUninstAddMonitorResultsGroup = roles.LeftDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.Any && s.Name == ClientPermissionName.ViewMonitorResultsGroup);
-                var clUninstAddSessionsGroup = roles.LeftDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.Any && s.Name == ClientPermissionName.ViewSessionsGroup);
-                var clUninstAddKeystrokesGroup = roles.LeftDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.Any && s.Name == ClientPermissionName.ViewKeystrokesGroup);
+                var clUninstAdd = roles.LeftDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.Any && s.Name == ClientPermissionName.ResultsView);
+                var clUninstAddScansGroup = roles.LeftDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.Any && s.Name == ClientPermissionName.ResultsView);
+                var clUninstAddMonitorResultsGroup = roles.LeftDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.Any && s.Name == ClientPermissionName.ResultsView);
+                var clUninstAddSessionsGroup = roles.LeftDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.Any && s.Name == ClientPermissionName.ResultsView);
+                var clUninstAddKeystrokesGroup = roles.LeftDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.Any && s.Name == ClientPermissionName.ViewingKeystrokes);
 
                 // The removal slices repeat the same ten filters with RightDifferent on the same
                 // receiver and argument. Only the direction of the difference changes, so a new
@@ -66,19 +66,19 @@ namespace WebInterface.Controllers
                 var clInstRem =
                 roles.RightDifferent(
                             dbRoles,
-                            comparer, s => s.Apply == ApplyOperator.All && s.Name == ClientPermissionName.View);
-                var clInstRemScansGroup = roles.RightDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.All && s.Name == ClientPermissionName.ViewScansGroup);
-                var clInstRemMonitorResultsGroup = roles.RightDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.All && s.Name == ClientPermissionName.ViewMonitorResultsGroup);
-                var clInstRemSessionsGroup = roles.RightDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.All && s.Name == ClientPermissionName.ViewSessionsGroup);
-                var clInstRemKeystrokesGroup = roles.RightDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.All && s.Name == ClientPermissionName.ViewKeystrokesGroup);
+                            comparer, s => s.Apply == ApplyOperator.All && s.Name == ClientPermissionName.ResultsView);
+                var clInstRemScansGroup = roles.RightDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.All && s.Name == ClientPermissionName.ResultsView);
+                var clInstRemMonitorResultsGroup = roles.RightDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.All && s.Name == ClientPermissionName.ResultsView);
+                var clInstRemSessionsGroup = roles.RightDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.All && s.Name == ClientPermissionName.ResultsView);
+                var clInstRemKeystrokesGroup = roles.RightDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.All && s.Name == ClientPermissionName.ViewingKeystrokes);
 
                 // These removed Any entries later fill the fields without the "New" prefix, such
                 // as UninstalationClientGroupNames.
-                var clUninstRem = roles.RightDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.Any && s.Name == ClientPermissionName.View);
-                var clUninstRemScansGroup = roles.RightDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.Any && s.Name == ClientPermissionName.ViewScansGroup);
-                var clUninstRemMonitorResultsGroup = roles.RightDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.Any && s.Name == ClientPermissionName.ViewMonitorResultsGroup);
-                var clUninstRemSessionsGroup = roles.RightDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.Any && s.Name == ClientPermissionName.ViewSessionsGroup);
-                var clUninstRemKeystrokesGroup = roles.RightDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.Any && s.Name == ClientPermissionName.ViewKeystrokesGroup);
+                var clUninstRem = roles.RightDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.Any && s.Name == ClientPermissionName.ResultsView);
+                var clUninstRemScansGroup = roles.RightDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.Any && s.Name == ClientPermissionName.ResultsView);
+                var clUninstRemMonitorResultsGroup = roles.RightDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.Any && s.Name == ClientPermissionName.ResultsView);
+                var clUninstRemSessionsGroup = roles.RightDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.Any && s.Name == ClientPermissionName.ResultsView);
+                var clUninstRemKeystrokesGroup = roles.RightDifferent(dbRoles, comparer, s => s.Apply == ApplyOperator.Any && s.Name == ClientPermissionName.ViewingKeystrokes);
 
                 // Values.First() takes the id from the first value of each permission and throws
                 // if a matching permission has an empty Values list. Union drops repeated ids, so
@@ -129,7 +129,7 @@ namespace WebInterface.Controllers
                         dbCls = _clientProvider.GetClientsByIds(deletedIds.Union(addedIds).ToList());
                         // All client groups are loaded, not just the changed ones, so the joins
                         // below can resolve any group id without a second query.
-                        dbClGroups = _clientProvider.GetClientGroupsNoClients();
+                        dbClGroups = _clientProvider.GetClientGroupsNoClients(null);
                     }
                     catch (Exception ex)
                     {
@@ -150,9 +150,9 @@ namespace WebInterface.Controllers
                         SaveAuditLog(
                                             new AuditLog()
                                             {
-                                                Event = EventType.PermisionToGroupApply,
-                                                Category = CategoryType.Groups,
-                                                Action = ActionType.UserGroupChange,
+                                                Event = EventType.ClientPermisionsChanged,
+                                                Category = CategoryType.UserGroupManagement,
+                                                Action = ActionType.EditingPermissions,
                                                 Object = @group.Name,
                                                 Detail = new Detail
                                                 {
@@ -304,6 +304,51 @@ namespace WebInterface.Controllers
                     }
                 }
 
+            }
+        }
+
+        /// <summary>
+        /// Writes the audit entry for a change of one user's client permissions: the names of the
+        /// clients and client groups that gained or lost a permission. As for a user group,
+        /// nothing is written when an argument is null or nothing changed.
+        /// </summary>
+        private void AddPermisionsToUserAuditLog(User user, IEnumerable<ClientPermission> dbRoles, IEnumerable<ClientPermission> roles)
+        {
+            if (user == null || dbRoles == null || roles == null)
+                return;
+            var comparer = new AuditLogClientPermissionEqualityComparer();
+            var added = roles.LeftDifferent(dbRoles, comparer, s => s.Values.Any()).ToList();
+            var removed = roles.RightDifferent(dbRoles, comparer, s => s.Values.Any()).ToList();
+            if (!added.Any() && !removed.Any())
+                return;
+            try
+            {
+                var clients = _clientProvider.GetClientsByIds(added.Concat(removed).Select(s => s.Values.First()).Distinct().ToList())
+                    .Select(c => new { c.Id, c.Name, Apply = ApplyOperator.Client });
+                var groups = _clientProvider.GetClientGroupsNoClients(null)
+                    .Select(g => new { g.Id, g.Name, Apply = ApplyOperator.ClientGroup });
+                Func<IEnumerable<ClientPermission>, ApplyOperator, string> names = (perms, apply) =>
+                    clients.Concat(groups).Where(x => x.Apply == apply)
+                        .Join(perms.Where(s => s.Apply == apply), x => x.Id, s => s.Values.First(), (x, s) => x.Name)
+                        .Distinct().GetText("; ");
+                SaveAuditLog(new AuditLog
+                {
+                    Event = EventType.ClientPermisionsChanged,
+                    Category = CategoryType.UserManagement,
+                    Action = ActionType.EditingPermissions,
+                    Object = user.Name,
+                    Detail = new Detail
+                    {
+                        NewClientNames = names(added, ApplyOperator.Client),
+                        ClientNames = names(removed, ApplyOperator.Client),
+                        NewClientGroupNames = names(added, ApplyOperator.ClientGroup),
+                        ClientGroupNames = names(removed, ApplyOperator.ClientGroup)
+                    }
+                });
+            }
+            catch (Exception ex)
+            {
+                LogManager.GetLogger(GetType()).Error(ex.Message, ex);
             }
         }
     }
