@@ -117,13 +117,49 @@ namespace AppServer
         FindUserGroup(groupId).ClientPermissions = newPermissions ?? new List<ClientPermission>();
     }
     public Task BindClientPermissionsToGroupAsync(int groupId, List<ClientPermission> newPermissions) { BindClientPermissionsToGroup(groupId, newPermissions); return Task.CompletedTask; }
-    public int CreateUser(UserType userType) => throw NotHere();
+    /// <summary>A new internal user with a made-up name and no password yet; the console edits it next.</summary>
+    public int CreateUser(UserType userType)
+    {
+      CurrentUser();
+      lock (store.Sync)
+      {
+        var id = store.Users.Select(u => u.Id).DefaultIfEmpty().Max() + 1;
+        store.Users.Add(new InternalUser
+        {
+          Id = id, Name = "user" + id, Type = userType, Role = UserRole.Administrator, Initialized = false,
+          AdminPermissions = new List<AdminPermission>(), ClientPermissions = new List<ClientPermission>(), Groups = new List<UserGroup>()
+        });
+        return id;
+      }
+    }
     public Task<int> CreateUserAsync(UserType userType) => throw NotHere();
-    public void EditInternalUser(int id, string username, string description, string password, string first, string last) => throw NotHere();
+    /// <summary>Stores the edited user; a null password keeps the old one.</summary>
+    public void EditInternalUser(int id, string username, string description, string password, string first, string last)
+    {
+      CurrentUser();
+      lock (store.Sync)
+      {
+        var user = FindUser(id);
+        if (store.Users.Any(u => u.Id != id && string.Equals(u.Name, username, StringComparison.OrdinalIgnoreCase)))
+          throw Fault(GenericFaultStatus.Duplicate, "User " + username + " already exists.");
+        user.Name = username;
+        user.Description = description;
+        user.FirstName = first;
+        user.LastName = last;
+        user.Password = password ?? user.Password;
+        user.Initialized = true;
+      }
+    }
     public Task EditInternalUserAsync(int id, string username, string description, string password, string first, string last) => throw NotHere();
     public void EditADUser(int id, string names, string domain) => throw NotHere();
     public Task EditADUserAsync(int id, string names, string domain) => throw NotHere();
-    public void DeleteUser(int id) => throw NotHere();
+    public void DeleteUser(int id)
+    {
+      if (CurrentUser().Id == id)
+        throw Fault(GenericFaultStatus.InvalidOperationException, "The signed-in user cannot be deleted.");
+      lock (store.Sync)
+        store.Users.Remove(FindUser(id));
+    }
     public Task DeleteUserAsync(int id) => throw NotHere();
     public void DeleteGroup(int id) => throw NotHere();
     public Task DeleteGroupAsync(int id) => throw NotHere();

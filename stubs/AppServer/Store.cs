@@ -32,6 +32,7 @@ namespace AppServer
       public int Id { get; set; }
       public string Name { get; set; }
       public string Description { get; set; }
+      public UserGroupFlag Flags { get; set; }
       public List<int> UserIds { get; set; }
     }
 
@@ -110,7 +111,7 @@ namespace AppServer
       {
         store.UserGroups.Add(new UserGroup
         {
-          Id = group.Id, Name = group.Name, Description = group.Description, Initialized = true,
+          Id = group.Id, Name = group.Name, Description = group.Description, Flags = group.Flags, Initialized = true,
           AdminPermissions = new List<AdminPermission>(), ClientPermissions = new List<ClientPermission>()
         });
         store.UserMembers[group.Id] = new HashSet<int>(group.UserIds ?? new List<int>());
@@ -141,14 +142,16 @@ namespace AppServer
       return configuration;
     }
 
-    public IEnumerable<InternalUser> UsersOf(UserGroup group) => Users.Where(u => UserMembers[group.Id].Contains(u.Id));
+    /// <summary>The group of all users holds every console user; the others hold their members.</summary>
+    public IEnumerable<InternalUser> UsersOf(UserGroup group) =>
+      Users.Where(u => group.Flags.HasFlag(UserGroupFlag.AllUsers) || UserMembers[group.Id].Contains(u.Id));
 
     /// <summary>Copies keep the store's objects out of the messages and their loops (user, group).</summary>
     public User UserCopy(InternalUser u, bool withGroups) => new InternalUser
     {
       Id = u.Id, Name = u.Name, FirstName = u.FirstName, LastName = u.LastName, Description = u.Description, Type = u.Type,
       Role = u.Role, Initialized = u.Initialized, AdminPermissions = u.AdminPermissions, ClientPermissions = u.ClientPermissions,
-      Groups = withGroups ? UserGroups.Where(g => UserMembers[g.Id].Contains(u.Id)).Select(g => GroupCopy(g, false)).ToList() : new List<UserGroup>()
+      Groups = withGroups ? UserGroups.Where(g => UsersOf(g).Contains(u)).Select(g => GroupCopy(g, false)).ToList() : new List<UserGroup>()
     };
 
     public UserGroup GroupCopy(UserGroup g, bool withUsers) => new UserGroup
