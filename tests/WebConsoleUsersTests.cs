@@ -55,5 +55,70 @@ namespace Tests
         Assert.DoesNotContain("<td>tester</td>", browser.GetStringAsync("Users/Index").Result);
       }
     }
+
+    /// <summary>Adds an internal user through the console and returns its id.</summary>
+    static string AddInternalUser(HttpClient browser, string name)
+    {
+      var id = Regex.Match(browser.GetAsync("Users/AddUserInternal").Result.Headers.Location.OriginalString, @"/(\d+)").Groups[1].Value;
+      Post(browser, "Users/EditUserInternal", "Id", id, "guid", "", "Name", name, "Password", "secret1", "ConfirmPassword", "secret1", "navigation", "Finish");
+      return id;
+    }
+
+    [Fact]
+    public void AnActiveDirectoryUserIsKeptAsDomainAndLogin()
+    {
+      using (var browser = SignedIn("admin", "admin123"))
+      {
+        var edit = browser.GetAsync("Users/AddUserAD").Result.Headers.Location.OriginalString;
+        var id = Regex.Match(edit, @"EditUserAD/(\d+)").Groups[1].Value;
+        Post(browser, "Users/EditUserAD", "Id", id, "Domain", "CORP", "UserName", "jdoe", "navigation", "Finish");
+        Assert.Contains("<td>CORP\\jdoe</td>", browser.GetStringAsync("Users/Index").Result);
+        Assert.Contains("value=\"jdoe\"", browser.GetStringAsync("Users/EditUserAD/" + id).Result);
+      }
+    }
+
+    [Fact]
+    public void AUsersGroupsAndPermissionsDecideWhatTheUserSees()
+    {
+      using (var browser = SignedIn("admin", "admin123"))
+      {
+        var id = AddInternalUser(browser, "viewer");
+        // The group gives an admin permission that the user page then shows as inherited from it.
+        Post(browser, "Users/ChangeUserGroups", "User.Id", id, "Items[0].Model.Id", "2", "Items[0].Model.Name", "Administrators", "Items[0].Checked", "true", "navigation", "Finish");
+        Post(browser, "Users/ChangeGroupAdminPermissions", "UserGroup.Id", "2", "UserGroup.Name", "Administrators", "Permissions", "LicenseManagement", "navigation", "Finish");
+        Assert.Matches(@"LicenseManagement</label>\s*<span>\(Administrators\)", browser.GetStringAsync("Users/ChangeUserAdminPermissions/" + id).Result);
+        Post(browser, "Users/ChangeUserGroups", "User.Id", id, "Items[0].Model.Id", "2", "Items[0].Model.Name", "Administrators", "Items[0].Checked", "false", "navigation", "Finish");
+        // A computer the administrator may uninstall is offered to the user only once the user may view its results.
+        var offered = Regex.Match(browser.GetStringAsync("Clients/UninstallClients/AddClientsUninstall").Result, @"Model.Id"" type=""hidden"" value=""(\d+)""[^\n]*/> ([^<]+)</p>");
+        Assert.True(offered.Success);
+        using (var viewer = SignedIn("viewer", "secret1"))
+          Assert.DoesNotContain(offered.Groups[2].Value, viewer.GetStringAsync("Clients/UninstallClients/AddClientsUninstall").Result);
+        Post(browser, "Users/ChangeUserClientPermissions", "User.Id", id, "Clients[0].Model.Id", offered.Groups[1].Value,
+          "Clients[0].AssignedClientPermissions[0].Model", "ResultsView", "Clients[0].AssignedClientPermissions[0].Checked", "true", "navigation", "Finish");
+        using (var viewer = SignedIn("viewer", "secret1"))
+          Assert.Contains(offered.Groups[2].Value, viewer.GetStringAsync("Clients/UninstallClients/AddClientsUninstall").Result);
+      }
+    }
+
+    [Fact]
+    public void AGroupIsCreatedNamedAndGivenUsersAndClientPermissions()
+    {
+      using (var browser = SignedIn("admin", "admin123"))
+      {
+        var user = AddInternalUser(browser, "member");
+        var id = Regex.Match(browser.GetAsync("Users/AddGroup").Result.Headers.Location.OriginalString, @"EditGroup/(\d+)").Groups[1].Value;
+        Post(browser, "Users/EditGroup", "Id", id, "Name", "Auditors", "Description", "Read only", "navigation", "Finish");
+        Post(browser, "Users/ChangeGroupUsers", "Group.Id", id, "Items[0].Model.Id", user, "Items[0].Checked", "true", "navigation", "Finish");
+        Post(browser, "Users/ChangeGroupClientPermissions", "UserGroup.Id", id, "UserGroup.Name", "Auditors", "ClientGroups[0].Model.Id", "2",
+          "ClientGroups[0].AssignedClientPermissions[0].Model", "ResultsView", "ClientGroups[0].AssignedClientPermissions[0].Checked", "true", "navigation", "Finish");
+        var list = browser.GetStringAsync("Users/Index").Result;
+        Assert.Matches(@"<h3>Auditors[\s\S]*?<td>member</td>", list);
+        Assert.Single(Regex.Matches(browser.GetStringAsync("Users/ChangeGroupClientPermissions/" + id).Result, "checked=\"checked\""));
+
+        // A second group of the same name is refused.
+        var other = Regex.Match(browser.GetAsync("Users/AddGroup").Result.Headers.Location.OriginalString, @"EditGroup/(\d+)").Groups[1].Value;
+        Assert.Equal(HttpStatusCode.BadRequest, Post(browser, "Users/EditGroup", "Id", other, "Name", "auditors", "navigation", "Finish").StatusCode);
+      }
+    }
   }
 }

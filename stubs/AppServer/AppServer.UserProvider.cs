@@ -29,9 +29,21 @@ namespace AppServer
       }
     }
     public Task<LoginResponse> LoginAsync(LoginRequest request) => Task.FromResult(Login(request));
-    public List<AdminPermission> GetAdminPermissions() => CurrentUser().AdminPermissions;
+    /// <summary>The signed-in user's own admin permissions with those of the user's groups.</summary>
+    public List<AdminPermission> GetAdminPermissions()
+    {
+      var user = CurrentUser();
+      lock (store.Sync)
+        return user.AdminPermissions.Concat(store.UserGroups.Where(g => store.UsersOf(g).Contains(user)).SelectMany(g => g.AdminPermissions)).Distinct().ToList();
+    }
     public Task<List<AdminPermission>> GetAdminPermissionsAsync() => Task.FromResult(GetAdminPermissions());
-    public List<ClientPermission> GetClientPermissions() => CurrentUser().ClientPermissions;
+    /// <summary>The signed-in user's own client permissions with those of the user's groups.</summary>
+    public List<ClientPermission> GetClientPermissions()
+    {
+      var user = CurrentUser();
+      lock (store.Sync)
+        return user.ClientPermissions.Concat(store.UserGroups.Where(g => store.UsersOf(g).Contains(user)).SelectMany(g => g.ClientPermissions)).ToList();
+    }
     public Task<List<ClientPermission>> GetClientPermissionsAsync() => Task.FromResult(GetClientPermissions());
     public UserType GetUserType(string user)
     {
@@ -63,9 +75,16 @@ namespace AppServer
           .Select(g => store.GroupCopy(g, true)).ToList();
     }
     public Task<List<UserGroup>> GetAllGroupsFilterByUserAsync(string username) => Task.FromResult(GetAllGroupsFilterByUser(username));
-    public List<UserGroup> GetAllGroupsFilterByGroup(string groupname) => throw NotHere();
+    /// <summary>The console user groups whose name holds the given text (all for none), without their users.</summary>
+    public List<UserGroup> GetAllGroupsFilterByGroup(string groupname)
+    {
+      CurrentUser();
+      lock (store.Sync)
+        return store.UserGroups.Where(g => string.IsNullOrEmpty(groupname) || g.Name.IndexOf(groupname, StringComparison.OrdinalIgnoreCase) >= 0)
+          .Select(g => store.GroupCopy(g, false)).ToList();
+    }
     public Task<List<UserGroup>> GetAllGroupsFilterByGroupAsync(string groupname) => throw NotHere();
-    public List<UserGroup> GetGroupsForUser(int userId) => throw NotHere();
+    public List<UserGroup> GetGroupsForUser(int userId) => GetUser(userId).Groups;
     public Task<List<UserGroup>> GetGroupsForUserAsync(int userId) => throw NotHere();
     public User GetUser(int id)
     {
@@ -74,9 +93,19 @@ namespace AppServer
         return store.UserCopy(FindUser(id), true);
     }
     public Task<User> GetUserAsync(int id) => Task.FromResult(GetUser(id));
-    public List<User> GetUsersByIds(List<int> ids) => throw NotHere();
+    public List<User> GetUsersByIds(List<int> ids)
+    {
+      CurrentUser();
+      lock (store.Sync)
+        return store.Users.Where(u => ids.Contains(u.Id)).Select(u => store.UserCopy(u, false)).ToList();
+    }
     public Task<List<User>> GetUsersByIdsAsync(List<int> ids) => throw NotHere();
-    public List<UserGroup> GetUserGroupssByIds(List<int> ids) => throw NotHere();
+    public List<UserGroup> GetUserGroupssByIds(List<int> ids)
+    {
+      CurrentUser();
+      lock (store.Sync)
+        return store.UserGroups.Where(g => ids.Contains(g.Id)).Select(g => store.GroupCopy(g, false)).ToList();
+    }
     public Task<List<UserGroup>> GetUserGroupssByIdsAsync(List<int> ids) => throw NotHere();
     public string GetDisplayNameFromTicket(string ticket)
     {
@@ -88,7 +117,12 @@ namespace AppServer
       }
     }
     public Task<string> GetDisplayNameFromTicketAsync(string ticket) => Task.FromResult(GetDisplayNameFromTicket(ticket));
-    public void BindAdminPermissionsToUser(int userId, List<AdminPermission> newPermissions) => throw NotHere();
+    public void BindAdminPermissionsToUser(int userId, List<AdminPermission> newPermissions)
+    {
+      CurrentUser();
+      lock (store.Sync)
+        FindUser(userId).AdminPermissions = newPermissions ?? new List<AdminPermission>();
+    }
     public Task BindAdminPermissionsToUserAsync(int userId, List<AdminPermission> newPermissions) => throw NotHere();
     public void BindClientPermissionsToUser(int userId, List<ClientPermission> newPermissions)
     {
@@ -97,9 +131,36 @@ namespace AppServer
         FindUser(userId).ClientPermissions = newPermissions ?? new List<ClientPermission>();
     }
     public Task BindClientPermissionsToUserAsync(int userId, List<ClientPermission> newPermissions) { BindClientPermissionsToUser(userId, newPermissions); return Task.CompletedTask; }
-    public int CreateGroup() => throw NotHere();
+    /// <summary>A new, empty console user group with a made-up name; the console edits it next.</summary>
+    public int CreateGroup()
+    {
+      CurrentUser();
+      lock (store.Sync)
+      {
+        var id = store.UserGroups.Select(g => g.Id).DefaultIfEmpty().Max() + 1;
+        store.UserGroups.Add(new UserGroup
+        {
+          Id = id, Name = "group" + id, Flags = UserGroupFlag.None, Initialized = false,
+          AdminPermissions = new List<AdminPermission>(), ClientPermissions = new List<ClientPermission>()
+        });
+        store.UserMembers[id] = new HashSet<int>();
+        return id;
+      }
+    }
     public Task<int> CreateGroupAsync() => throw NotHere();
-    public void EditGroup(int id, string name, string description) => throw NotHere();
+    public void EditGroup(int id, string name, string description)
+    {
+      CurrentUser();
+      lock (store.Sync)
+      {
+        var group = FindUserGroup(id);
+        if (store.UserGroups.Any(g => g.Id != id && string.Equals(g.Name, name, StringComparison.OrdinalIgnoreCase)))
+          throw Fault(GenericFaultStatus.Duplicate, "User group " + name + " already exists.");
+        group.Name = name;
+        group.Description = description;
+        group.Initialized = true;
+      }
+    }
     public Task EditGroupAsync(int id, string name, string description) => throw NotHere();
     public UserGroup GetGroup(int groupId)
     {
@@ -108,7 +169,12 @@ namespace AppServer
         return store.GroupCopy(FindUserGroup(groupId), true);
     }
     public Task<UserGroup> GetGroupAsync(int groupId) => Task.FromResult(GetGroup(groupId));
-    public void BindAdminPermissionsToGroup(int groupId, List<AdminPermission> newPermissions) => throw NotHere();
+    public void BindAdminPermissionsToGroup(int groupId, List<AdminPermission> newPermissions)
+    {
+      CurrentUser();
+      lock (store.Sync)
+        FindUserGroup(groupId).AdminPermissions = newPermissions ?? new List<AdminPermission>();
+    }
     public Task BindAdminPermissionsToGroupAsync(int groupId, List<AdminPermission> newPermissions) => throw NotHere();
     public void BindClientPermissionsToGroup(int groupId, List<ClientPermission> newPermissions)
     {
@@ -126,7 +192,7 @@ namespace AppServer
         var id = store.Users.Select(u => u.Id).DefaultIfEmpty().Max() + 1;
         store.Users.Add(new InternalUser
         {
-          Id = id, Name = "user" + id, Type = userType, Role = UserRole.Administrator, Initialized = false,
+          Id = id, Name = (userType == UserType.AD ? "\\user" : "user") + id, Type = userType, Role = UserRole.Administrator, Initialized = false,
           AdminPermissions = new List<AdminPermission>(), ClientPermissions = new List<ClientPermission>(), Groups = new List<UserGroup>()
         });
         return id;
@@ -151,7 +217,7 @@ namespace AppServer
       }
     }
     public Task EditInternalUserAsync(int id, string username, string description, string password, string first, string last) => throw NotHere();
-    public void EditADUser(int id, string names, string domain) => throw NotHere();
+    public void EditADUser(int id, string names, string domain) => EditInternalUser(id, domain + "\\" + names, null, null, null, null);
     public Task EditADUserAsync(int id, string names, string domain) => throw NotHere();
     public void DeleteUser(int id)
     {
@@ -167,9 +233,24 @@ namespace AppServer
     public Task SetClientPermissionsToUserAsync(int userId, List<ClientPermissionName> permissions, ApplyOperator op, int valId) => throw NotHere();
     public void SetClientPermissionsToGroup(int groupId, List<ClientPermissionName> permissions, ApplyOperator op, int valId) => throw NotHere();
     public Task SetClientPermissionsToGroupAsync(int groupId, List<ClientPermissionName> permissions, ApplyOperator op, int valId) => throw NotHere();
-    public void BindGroupToUsers(int groupId, Dictionary<int, bool> userIds) => throw NotHere();
+    /// <summary>Puts the users marked true into the group and takes those marked false out of it.</summary>
+    public void BindGroupToUsers(int groupId, Dictionary<int, bool> userIds)
+    {
+      CurrentUser();
+      lock (store.Sync)
+      {
+        FindUserGroup(groupId);
+        foreach (var pair in userIds)
+          if (pair.Value) store.UserMembers[groupId].Add(FindUser(pair.Key).Id);
+          else store.UserMembers[groupId].Remove(pair.Key);
+      }
+    }
     public Task BindGroupToUsersAsync(int groupId, Dictionary<int, bool> userIds) => throw NotHere();
-    public void BindUserToGroup(int userId, Dictionary<int, bool> groupIds) => throw NotHere();
+    public void BindUserToGroup(int userId, Dictionary<int, bool> groupIds)
+    {
+      foreach (var pair in groupIds)
+        BindGroupToUsers(pair.Key, new Dictionary<int, bool> { { userId, pair.Value } });
+    }
     public Task BindUserToGroupAsync(int userId, Dictionary<int, bool> groupIds) => throw NotHere();
   }
 }

@@ -147,12 +147,16 @@ namespace AppServer
       Users.Where(u => group.Flags.HasFlag(UserGroupFlag.AllUsers) || UserMembers[group.Id].Contains(u.Id));
 
     /// <summary>Copies keep the store's objects out of the messages and their loops (user, group).</summary>
-    public User UserCopy(InternalUser u, bool withGroups) => new InternalUser
+    public User UserCopy(InternalUser u, bool withGroups)
     {
-      Id = u.Id, Name = u.Name, FirstName = u.FirstName, LastName = u.LastName, Description = u.Description, Type = u.Type,
-      Role = u.Role, Initialized = u.Initialized, AdminPermissions = u.AdminPermissions, ClientPermissions = u.ClientPermissions,
-      Groups = withGroups ? UserGroups.Where(g => UsersOf(g).Contains(u)).Select(g => GroupCopy(g, false)).ToList() : new List<UserGroup>()
-    };
+      // There is no directory here: an Active Directory account is kept as given, as domain\login.
+      var copy = u.Type == UserType.AD ? (User)new ADUser() : new InternalUser();
+      copy.Id = u.Id; copy.Name = u.Name; copy.FirstName = u.FirstName; copy.LastName = u.LastName; copy.Description = u.Description;
+      copy.Type = u.Type; copy.Role = u.Role; copy.Initialized = u.Initialized; copy.AdminPermissions = u.AdminPermissions;
+      copy.ClientPermissions = u.ClientPermissions;
+      copy.Groups = withGroups ? UserGroups.Where(g => UsersOf(g).Contains(u)).Select(g => GroupCopy(g, false)).ToList() : new List<UserGroup>();
+      return copy;
+    }
 
     public UserGroup GroupCopy(UserGroup g, bool withUsers) => new UserGroup
     {

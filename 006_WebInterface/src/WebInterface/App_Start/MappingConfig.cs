@@ -9,6 +9,9 @@ namespace WebInterface
         {
             AutoMapper.Mapper.Initialize(config =>
             {
+                config.CreateMap<SharpDatabase.Models.ClientManagement.Client, Models.Users.ViewModel.ClientLite>();
+                config.CreateMap<SharpDatabase.Models.ClientManagement.ClientGroup, Models.Users.ViewModel.ClientGroupLite>();
+                config.CreateMap<SharpDatabase.Models.UserManagement.User, Models.Users.ViewModel.UserLite>();
             });
         }
     }
