@@ -34,11 +34,42 @@ namespace AppServer
       return new ServerVersion { Major = version.Major, Minor = version.Minor, Build = version.Build };
     }
     public Task<ServerVersion> GetVersionAsync() => Task.FromResult(GetVersion());
-    public EmailSettingsModel GetEmailSettings() => throw NotHere();
+    public EmailSettingsModel GetEmailSettings()
+    {
+      CurrentUser();
+      lock (store.Sync)
+      {
+        var e = store.EmailSettings;
+        return new EmailSettingsModel { Server = e.Server, Port = e.Port, Protocol = e.Protocol, NoAuthentication = e.NoAuthentication, User = e.User, Password = e.Password };
+      }
+    }
     public Task<EmailSettingsModel> GetEmailSettingsAsync() => throw NotHere();
-    public void SetEmailSettings(EmailSettingsModel settings) => throw NotHere();
+    /// <summary>Stores the settings; a null password keeps the stored one.</summary>
+    public void SetEmailSettings(EmailSettingsModel settings)
+    {
+      CurrentUser();
+      lock (store.Sync)
+      {
+        settings.Password = settings.Password ?? store.EmailSettings.Password;
+        settings.TestEmail = null;
+        store.EmailSettings = settings;
+      }
+    }
     public Task SetEmailSettingsAsync(EmailSettingsModel settings) => throw NotHere();
-    public void TestEmail(EmailSettingsModel settings, string subj, string htmlBody) => throw NotHere();
+    /// <summary>
+    /// There is no mail here: a test message is recorded in Store.Requests (and printed) instead of sent,
+    /// once the settings name a server and, unless no authentication is asked for, a user.
+    /// </summary>
+    public void TestEmail(EmailSettingsModel settings, string subj, string htmlBody)
+    {
+      CurrentUser();
+      if (string.IsNullOrWhiteSpace(settings.Server) || (!settings.NoAuthentication && string.IsNullOrWhiteSpace(settings.User)))
+        throw Fault(GenericFaultStatus.Generic, "The mail server and its user must be given.");
+      var line = "mail to " + settings.TestEmail + " via " + settings.Server + ":" + settings.Port + ": " + subj;
+      lock (store.Sync)
+        store.Requests.Add(line);
+      System.Console.WriteLine(line);
+    }
     public Task TestEmailAsync(EmailSettingsModel settings, string subj, string htmlBody) => throw NotHere();
     public Stream OpenLogFile() => throw NotHere();
     public Task<Stream> OpenLogFileAsync() => throw NotHere();

@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using SharpDatabase.Settings;
 using SharpDatabase.Models.AuditLogManagement;
 using SharpDatabase.Models.ClientManagement;
 using SharpDatabase.Models.UserManagement;
@@ -84,6 +85,8 @@ namespace AppServer
     public readonly Dictionary<int, Configuration> Configurations = new Dictionary<int, Configuration>();
     /// <summary>What the stand-in was asked to do to monitored computers (uninstall, delete...).</summary>
     public readonly List<string> Requests = new List<string>();
+    /// <summary>The console's mail settings (port 25, no server yet).</summary>
+    public EmailSettingsModel EmailSettings = new EmailSettingsModel { Port = 25, NoAuthentication = true };
     public string UninstallKey = string.Empty;
     /// <summary>The server's name as the agents know it.</summary>
     public string ServerName;

@@ -491,7 +491,7 @@ namespace WebInterface.Controllers
 
                 lastNavigationResult = RedirectToAction("GenerateInstallationPackage");
 
-                string name = Common.ProductPathName.Replace(" ", string.Empty) + "Client";
+                string name = CommonManaged.Common.ProductPathName.Replace(" ", string.Empty) + "Client";
                 MemoryStream writer = new MemoryStream();
                 using (var zipFile = new ZipArchive(writer, ZipArchiveMode.Create, true))
                 {
@@ -583,10 +583,10 @@ namespace WebInterface.Controllers
             switch (config)
             {
                 case OSConfiguration.x86:
-                    lastPath = Common.ProductPathName.Replace(" ", string.Empty) + "LinuxClientx86";
+                    lastPath = CommonManaged.Common.ProductPathName.Replace(" ", string.Empty) + "LinuxClientx86";
                     break;
                 case OSConfiguration.x64:
-                    lastPath = Common.ProductPathName.Replace(" ", string.Empty) + "LinuxClientx64";
+                    lastPath = CommonManaged.Common.ProductPathName.Replace(" ", string.Empty) + "LinuxClientx64";
                     break;
                 default:
                     throw new NotImplementedException("Undefined system configuration");
@@ -620,7 +620,7 @@ namespace WebInterface.Controllers
         [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
         public ActionResult GenerateInstallation()
         {
-            var name = Common.ProductPathName.Replace(" ", string.Empty) + "Client";
+            var name = CommonManaged.Common.ProductPathName.Replace(" ", string.Empty) + "Client";
             using (var client = new WcfService.InstallationProviderClient())
             {
                 lastNavigationResult = RedirectToAction("DownloadInstallation");

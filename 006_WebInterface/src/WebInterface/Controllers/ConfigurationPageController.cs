@@ -10,9 +10,6 @@ using WebInterface.Models;
 using System.Web.Mvc;
 using CommonManaged;
 using WebInterface.Attributes;
-using WebInterface.Models.Common;
-using WebInterface.Models.Management.ViewModel;
-using WebInterface.ViewModels;
 using WebResources;
 
 namespace WebInterface.Controllers
@@ -112,9 +109,9 @@ namespace WebInterface.Controllers
                     {
                         SaveAuditLog(new AuditLog
                             {
-                                Event = EventType.ChanageEmailSetting,
-                                Category = CategoryType.Configuration,
-                                Action = ActionType.Change,
+                                Event = EventType.EmailSendingSettingsChanged,
+                                Category = CategoryType.EmailSendingSettings,
+                                Action = ActionType.EditingSettigs,
                                 Detail = new Detail
                                 {
                                     MailServer = settings.Server,

@@ -10,9 +10,6 @@ using WcfService;
 using WebInterface.Models;
 using System.Web.Mvc;
 using WebInterface.Attributes;
-using WebInterface.Models.Common;
-using WebInterface.Models.Management.ViewModel;
-using WebInterface.ViewModels;
 using WebResources;
 
 namespace WebInterface.Controllers.Common
@@ -111,9 +108,9 @@ namespace WebInterface.Controllers.Common
 				    {
 				        SaveAuditLog(new AuditLog
 				            {
-                                Event = EventType.ChanageEmailSetting,
-                                Category = CategoryType.Configuration,
-                                Action = ActionType.Change,
+                                Event = EventType.EmailSendingSettingsChanged,
+                                Category = CategoryType.EmailSendingSettings,
+                                Action = ActionType.EditingSettigs,
 				                Detail = new Detail
 				                    {
                                         MailServer = settings.Server,

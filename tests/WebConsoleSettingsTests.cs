@@ -1,0 +1,50 @@
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests
+{
+  /// <summary>The console's settings pages, through the served console and the stand-in server.</summary>
+  [Collection("AppServer")]
+  public class WebConsoleSettingsTests
+  {
+    readonly WebConsoleProcess site;
+
+    public WebConsoleSettingsTests(AppServerProcess server, WebConsoleProcess site)
+    {
+      this.site = site;
+    }
+
+    static HttpResponseMessage Post(HttpClient browser, string url, params string[] pairs)
+    {
+      var values = new List<KeyValuePair<string, string>>();
+      for (var i = 0; i < pairs.Length; i += 2)
+        values.Add(new KeyValuePair<string, string>(pairs[i], pairs[i + 1]));
+      return browser.PostAsync(url, new FormUrlEncodedContent(values)).Result;
+    }
+
+    [Fact]
+    public void EmailSettingsAreSavedReadBackAndTestedWithTheirMistakesShown()
+    {
+      using (var browser = site.NewClient())
+      {
+        var token = WebConsoleProcess.Token(browser.GetStringAsync("Account/LogOn").Result);
+        Post(browser, "Account/LogOn", "__RequestVerificationToken", token, "UserName", "admin", "Password", "admin123");
+        var oldPass = Regex.Match(browser.GetStringAsync("ConfigurationPage/EmailSettings").Result, @"name=""oldPass"" type=""hidden"" value=""([^""]*)""").Groups[1].Value;
+        Post(browser, "ConfigurationPage/EmailSettings", "oldPass", oldPass, "Server", "mail.example.test", "Port", "587", "Protocol", "2",
+          "NoAuthentication", "false", "User", "mailer", "Password", "pw1", "navigation", "Finish");
+        var read = browser.GetStringAsync("Common/EmailSettings/Index").Result;
+        Assert.Contains("name=\"Server\" type=\"text\" value=\"mail.example.test\"", read);
+        Assert.Contains("name=\"Port\" type=\"text\" value=\"587\"", read);
+
+        var noUser = Post(browser, "ConfigurationPage/EmailSettings", "Server", "mail.example.test", "Port", "587", "Protocol", "2",
+          "NoAuthentication", "false", "User", "", "TestEmail", "ops@example.test", "navigation", "Next");
+        Assert.Contains("<p class=\"error\">", browser.GetStringAsync(noUser.Headers.Location.OriginalString.TrimStart('/')).Result);
+        var sent = Post(browser, "ConfigurationPage/EmailSettings", "Server", "mail.example.test", "Port", "587", "Protocol", "2",
+          "NoAuthentication", "false", "User", "mailer", "TestEmail", "ops@example.test", "navigation", "Next");
+        Assert.Contains(": OK", browser.GetStringAsync(sent.Headers.Location.OriginalString.TrimStart('/')).Result);
+      }
+    }
+  }
+}
