@@ -46,5 +46,21 @@ namespace Tests
         Assert.Contains(": OK", browser.GetStringAsync(sent.Headers.Location.OriginalString.TrimStart('/')).Result);
       }
     }
+
+    [Fact]
+    public void ThePlayerLinkIsSavedAndAnEmptyOneIsMadeFromTheServersTemplate()
+    {
+      using (var browser = site.NewClient())
+      {
+        var token = WebConsoleProcess.Token(browser.GetStringAsync("Account/LogOn").Result);
+        Post(browser, "Account/LogOn", "__RequestVerificationToken", token, "UserName", "admin", "Password", "admin123");
+        Post(browser, "ConfigurationPage/PlayerLink", "Interval", "5", "BatchInterval", "60", "SendMode", "Every",
+          "ManagementToolDomainName", "http://console.example.test/", "navigation", "Finish");
+        Assert.Contains("value=\"http://console.example.test/\"", browser.GetStringAsync("ConfigurationPage/PlayerLink").Result);
+        Post(browser, "ConfigurationPage/PlayerLink", "Interval", "5", "BatchInterval", "60", "SendMode", "Every",
+          "ManagementToolDomainName", "", "navigation", "Finish");
+        Assert.Contains("value=\"http://" + System.Environment.MachineName + "/ConfigurationPage\"", browser.GetStringAsync("ConfigurationPage/PlayerLink").Result);
+      }
+    }
   }
 }

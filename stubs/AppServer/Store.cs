@@ -87,6 +87,8 @@ namespace AppServer
     public readonly List<string> Requests = new List<string>();
     /// <summary>The console's mail settings (port 25, no server yet).</summary>
     public EmailSettingsModel EmailSettings = new EmailSettingsModel { Port = 25, NoAuthentication = true };
+    /// <summary>How alerts are mailed, and the web console's address that they link to (none set yet).</summary>
+    public AlertSettings AlertSettings = new AlertSettings { Interval = 5, BatchInterval = 60 };
     public string UninstallKey = string.Empty;
     /// <summary>The server's name as the agents know it.</summary>
     public string ServerName;
