@@ -76,6 +76,7 @@ namespace Tests
       Assert.True(notifications.IsAlive());
 
       Assert.StartsWith("Type:", server.Type("alert only a name"));
+      Assert.StartsWith("no enabled alert", server.Type("alert Game started; PC-7; bob"));
       Assert.Equal("alert sent to 1 subscriber(s)", server.Type("alert USB stick inserted; PC-7; bob"));
       Assert.True(tray.Items.TryTake(out var item, TimeSpan.FromSeconds(10)));
       Assert.Equal("USB stick inserted", item.AlertName);
@@ -83,7 +84,7 @@ namespace Tests
       Assert.Equal("bob", item.UserName);
       Assert.StartsWith("http://", item.URL);
       Assert.True(DateTime.Now - item.ActivityTime < TimeSpan.FromMinutes(1));
-      Assert.Equal("alert sent to 1 subscriber(s)", server.Type("alert Second; PC-8; eve"));
+      Assert.Equal("alert sent to 1 subscriber(s)", server.Type("alert Login out of hours; PC-8; eve"));
       Assert.True(tray.Items.TryTake(out item, TimeSpan.FromSeconds(10)));
       Assert.Equal("PC-8", item.ClientName);
       notifications.Abort();

@@ -1,4 +1,8 @@
-// Part of the STAND-IN application server (see Program.cs): IAlertProvider, the alert settings so far.
+// Part of the STAND-IN application server (see Program.cs): IAlertProvider.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using SharpDatabase.Models.AlertManagement;
 using SharpDatabase.Settings;
 using System.Threading.Tasks;
 using WcfService;
@@ -7,6 +11,18 @@ namespace AppServer
 {
   public partial class AppServer : IAlertProvider
   {
+    Alert FindAlert(int id) =>
+      store.Alerts.FirstOrDefault(a => a.Id == id) ?? throw Fault(GenericFaultStatus.InvalidOperationException, "No alert " + id + ".");
+
+    /// <summary>Copies keep the store's objects out of the messages; clients and groups are given by id and name.</summary>
+    static Alert AlertCopy(Alert a) => new Alert
+    {
+      Id = a.Id, Name = a.Name, Description = a.Description, Enabled = a.Enabled, Initialized = a.Initialized, SendTray = a.SendTray,
+      Emails = a.Emails.ToList(), Rules = a.Rules.ToList(),
+      AppliedClients = a.AppliedClients.Select(c => new SharpDatabase.Models.ClientManagement.Client { Id = c.Id, Name = c.Name }).ToList(),
+      AppliedClientGroups = a.AppliedClientGroups.Select(g => new SharpDatabase.Models.ClientManagement.ClientGroup { Id = g.Id, Name = g.Name }).ToList()
+    };
+
     public AlertSettings GetAlertSettings()
     {
       CurrentUser();
@@ -27,35 +43,113 @@ namespace AppServer
     /// <summary>The web console's address when none is set: "http://" + the machine's name + "/" + the site's first path segment.</summary>
     public string GetDomainNameTemplate() => "http://{0}/{1}";
     public Task<string> GetDomainNameTemplateAsync() => Task.FromResult(GetDomainNameTemplate());
-    public System.Collections.Generic.List<SharpDatabase.Models.AlertManagement.Alert> GetAlerts(string filterName) => throw NotHere();
+    /// <summary>The alerts whose name holds the given text (all for none).</summary>
+    public List<Alert> GetAlerts(string filterName)
+    {
+      CurrentUser();
+      lock (store.Sync)
+        return store.Alerts.Where(a => string.IsNullOrEmpty(filterName) || a.Name.IndexOf(filterName, StringComparison.OrdinalIgnoreCase) >= 0)
+          .Select(AlertCopy).ToList();
+    }
     public System.Threading.Tasks.Task<System.Collections.Generic.List<SharpDatabase.Models.AlertManagement.Alert>> GetAlertsAsync(string filterName) => throw NotHere();
     public System.Collections.Generic.List<SharpDatabase.Models.AlertManagement.AlertUsb> GetAlertsUsb(string filterName) => throw NotHere();
     public System.Threading.Tasks.Task<System.Collections.Generic.List<SharpDatabase.Models.AlertManagement.AlertUsb>> GetAlertsUsbAsync(string filterName) => throw NotHere();
-    public int CreateAlert() => throw NotHere();
+    /// <summary>A new, disabled alert with a made-up name and no rules; the console edits it next.</summary>
+    public int CreateAlert()
+    {
+      CurrentUser();
+      lock (store.Sync)
+      {
+        var id = store.Alerts.Select(a => a.Id).DefaultIfEmpty().Max() + 1;
+        store.Alerts.Add(new Alert
+        {
+          Id = id, Name = "alert" + id, Rules = new List<AlertRule>(), Emails = new List<string>(),
+          AppliedClients = new List<SharpDatabase.Models.ClientManagement.Client>(), AppliedClientGroups = new List<SharpDatabase.Models.ClientManagement.ClientGroup>()
+        });
+        return id;
+      }
+    }
     public System.Threading.Tasks.Task<int> CreateAlertAsync() => throw NotHere();
     public int CreateAlertUsb() => throw NotHere();
     public System.Threading.Tasks.Task<int> CreateAlertUsbAsync() => throw NotHere();
-    public SharpDatabase.Models.AlertManagement.Alert GetAlert(int id) => throw NotHere();
+    public Alert GetAlert(int id)
+    {
+      CurrentUser();
+      lock (store.Sync)
+        return AlertCopy(FindAlert(id));
+    }
     public System.Threading.Tasks.Task<SharpDatabase.Models.AlertManagement.Alert> GetAlertAsync(int id) => throw NotHere();
     public SharpDatabase.Models.AlertManagement.AlertUsb GetAlertUsb(int id) => throw NotHere();
     public System.Threading.Tasks.Task<SharpDatabase.Models.AlertManagement.AlertUsb> GetAlertUsbAsync(int id) => throw NotHere();
-    public void EditAlert(int id, string name, string description, bool enabled) => throw NotHere();
+    public void EditAlert(int id, string name, string description, bool enabled)
+    {
+      CurrentUser();
+      lock (store.Sync)
+      {
+        var alert = FindAlert(id);
+        if (string.IsNullOrWhiteSpace(name))
+          throw Fault(GenericFaultStatus.Generic, "An alert needs a name.");
+        if (store.Alerts.Any(a => a.Id != id && string.Equals(a.Name, name, StringComparison.OrdinalIgnoreCase)))
+          throw Fault(GenericFaultStatus.Duplicate, "Alert " + name + " already exists.");
+        alert.Name = name;
+        alert.Description = description;
+        alert.Enabled = enabled;
+        alert.Initialized = true;
+      }
+    }
     public System.Threading.Tasks.Task EditAlertAsync(int id, string name, string description, bool enabled) => throw NotHere();
-    public void SetAlertRules(int alertId, System.Collections.Generic.List<SharpDatabase.Models.AlertManagement.AlertRule> rules) => throw NotHere();
+    /// <summary>Keeps the rules that have a text to look for; a rule without one matches nothing.</summary>
+    public void SetAlertRules(int alertId, List<AlertRule> rules)
+    {
+      CurrentUser();
+      lock (store.Sync)
+        FindAlert(alertId).Rules = (rules ?? new List<AlertRule>()).Where(r => !string.IsNullOrWhiteSpace(r.SearchString)).ToList();
+    }
     public System.Threading.Tasks.Task SetAlertRulesAsync(int alertId, System.Collections.Generic.List<SharpDatabase.Models.AlertManagement.AlertRule> rules) => throw NotHere();
     public void SetAlertUsbBlackRules(int alertId, System.Collections.Generic.List<SharpDatabase.Models.AlertManagement.BlackItem> blackList) => throw NotHere();
     public System.Threading.Tasks.Task SetAlertUsbBlackRulesAsync(int alertId, System.Collections.Generic.List<SharpDatabase.Models.AlertManagement.BlackItem> blackList) => throw NotHere();
     public void SetAlertUsbExceptionRules(int alertId, System.Collections.Generic.List<SharpDatabase.Models.AlertManagement.ExceptionItem> exceptionList) => throw NotHere();
     public System.Threading.Tasks.Task SetAlertUsbExceptionRulesAsync(int alertId, System.Collections.Generic.List<SharpDatabase.Models.AlertManagement.ExceptionItem> exceptionList) => throw NotHere();
-    public void ChangeAlertClients(int alertId, System.Collections.Generic.Dictionary<int, bool> clientIds) => throw NotHere();
+    /// <summary>Gives the alert the clients marked true and takes away those marked false.</summary>
+    public void ChangeAlertClients(int alertId, Dictionary<int, bool> clientIds)
+    {
+      CurrentUser();
+      lock (store.Sync)
+      {
+        var alert = FindAlert(alertId);
+        alert.AppliedClients = store.Clients.Where(c => clientIds.TryGetValue(c.Id, out var on) ? on : alert.AppliedClients.Any(x => x.Id == c.Id)).ToList();
+      }
+    }
     public System.Threading.Tasks.Task ChangeAlertClientsAsync(int alertId, System.Collections.Generic.Dictionary<int, bool> clientIds) => throw NotHere();
-    public void ChangeAlertClientGroups(int alertId, System.Collections.Generic.Dictionary<int, bool> clientGroupIds) => throw NotHere();
+    public void ChangeAlertClientGroups(int alertId, Dictionary<int, bool> clientGroupIds)
+    {
+      CurrentUser();
+      lock (store.Sync)
+      {
+        var alert = FindAlert(alertId);
+        alert.AppliedClientGroups = store.ClientGroups.Where(g => clientGroupIds.TryGetValue(g.Id, out var on) ? on : alert.AppliedClientGroups.Any(x => x.Id == g.Id)).ToList();
+      }
+    }
     public System.Threading.Tasks.Task ChangeAlertClientGroupsAsync(int alertId, System.Collections.Generic.Dictionary<int, bool> clientGroupIds) => throw NotHere();
-    public void ChangeAlertOptions(int alertId, System.Collections.Generic.List<string> emails, bool sendTray) => throw NotHere();
+    public void ChangeAlertOptions(int alertId, List<string> emails, bool sendTray)
+    {
+      CurrentUser();
+      lock (store.Sync)
+      {
+        var alert = FindAlert(alertId);
+        alert.Emails = emails ?? new List<string>();
+        alert.SendTray = sendTray;
+      }
+    }
     public System.Threading.Tasks.Task ChangeAlertOptionsAsync(int alertId, System.Collections.Generic.List<string> emails, bool sendTray) => throw NotHere();
     public void ChangeAlertUsbAction(int alertId, System.Collections.Generic.List<string> emails, bool sendTray, bool needBlockDevice, bool useClientTrayMessage, string clientTrayMessage) => throw NotHere();
     public System.Threading.Tasks.Task ChangeAlertUsbActionAsync(int alertId, System.Collections.Generic.List<string> emails, bool sendTray, bool needBlockDevice, bool useClientTrayMessage, string clientTrayMessage) => throw NotHere();
-    public void DeleteAlert(int alertId) => throw NotHere();
+    public void DeleteAlert(int alertId)
+    {
+      CurrentUser();
+      lock (store.Sync)
+        store.Alerts.Remove(FindAlert(alertId));
+    }
     public System.Threading.Tasks.Task DeleteAlertAsync(int alertId) => throw NotHere();
   }
 }

@@ -166,7 +166,13 @@ namespace AppServer
     public Task<List<Client>> GetClientsByConditionAsync(ClientFilter filter) => Task.FromResult(GetClientsByCondition(filter));
     public List<Client> GetClientsForAlertsByCondition(ClientFilter filter) => throw NotHere();
     public Task<List<Client>> GetClientsForAlertsByConditionAsync(ClientFilter filter) => throw NotHere();
-    public List<Client> GetClientsForAlertByCondition(int alertId, ClientFilter filter) => throw NotHere();
+    /// <summary>The clients an alert can be given: those matching the filter, one page of them.</summary>
+    public List<Client> GetClientsForAlertByCondition(int alertId, ClientFilter filter)
+    {
+      CurrentUser();
+      lock (store.Sync)
+        return Page(Sorted(Matching(store.Clients, filter), filter.ClientSort), filter.ClientSkipCount, filter.ClientTakeCount).Select(ClientCopy).ToList();
+    }
     public Task<List<Client>> GetClientsForAlertByConditionAsync(int alertId, ClientFilter filter) => throw NotHere();
     public int GetClientsCountByCondition(ClientFilter filter)
     {

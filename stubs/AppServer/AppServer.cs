@@ -69,7 +69,8 @@ namespace AppServer
       Fault(GenericFaultStatus.InvalidOperationException, operation + " is not in the stand-in server.");
 
     /// <summary>
-    /// A console line "alert NAME; COMPUTER; USER" pushes that alert to every subscribed tray.
+    /// A console line "alert NAME; COMPUTER; USER" pushes that alert to every subscribed tray, when an
+    /// enabled alert of that name is set to notify the tray.
     /// </summary>
     public string Command(string line)
     {
@@ -80,13 +81,22 @@ namespace AppServer
       if (parts.Length != 3 || parts.Any(string.IsNullOrEmpty))
         return Usage;
 
+      string url;
+      lock (store.Sync)
+      {
+        // Only an enabled alert that is set to notify the tray reaches it; the link is the console's
+        // address from the alert settings, or from App.config while none is set there.
+        if (!store.Alerts.Any(a => a.Enabled && a.SendTray && string.Equals(a.Name, parts[0], StringComparison.OrdinalIgnoreCase)))
+          return "no enabled alert named " + parts[0] + " notifies the tray";
+        url = string.IsNullOrEmpty(store.AlertSettings.ManagementToolDomainName) ? webConsoleUrl : store.AlertSettings.ManagementToolDomainName;
+      }
       var item = new TrayActivityItem
       {
         AlertName = parts[0],
         ClientName = parts[1],
         UserName = parts[2],
         ActivityTime = DateTime.Now,
-        URL = webConsoleUrl
+        URL = url
       };
       return "alert sent to " + Push(new List<TrayActivityItem> { item }) + " subscriber(s)";
     }

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using SharpDatabase.Settings;
+using SharpDatabase.Models.AlertManagement;
 using SharpDatabase.Models.AuditLogManagement;
 using SharpDatabase.Models.ClientManagement;
 using SharpDatabase.Models.UserManagement;
@@ -24,8 +25,17 @@ namespace AppServer
       public List<Client> Clients { get; set; }
       public List<SeedGroup> ClientGroups { get; set; }
       public List<SeedUserGroup> UserGroups { get; set; }
+      public List<SeedAlert> Alerts { get; set; }
       public Dictionary<int, List<string>> ClientUsers { get; set; }
       public List<SeedSession> Sessions { get; set; }
+    }
+
+    public class SeedAlert
+    {
+      public int Id { get; set; }
+      public string Name { get; set; }
+      public string Description { get; set; }
+      public bool SendTray { get; set; }
     }
 
     public class SeedUserGroup
@@ -89,6 +99,7 @@ namespace AppServer
     public EmailSettingsModel EmailSettings = new EmailSettingsModel { Port = 25, NoAuthentication = true };
     /// <summary>How alerts are mailed, and the web console's address that they link to (none set yet).</summary>
     public AlertSettings AlertSettings = new AlertSettings { Interval = 5, BatchInterval = 60 };
+    public readonly List<Alert> Alerts = new List<Alert>();
     public string UninstallKey = string.Empty;
     /// <summary>The server's name as the agents know it.</summary>
     public string ServerName;
@@ -121,6 +132,13 @@ namespace AppServer
         });
         store.UserMembers[group.Id] = new HashSet<int>(group.UserIds ?? new List<int>());
       }
+      foreach (var alert in seed.Alerts ?? new List<SeedAlert>())
+        store.Alerts.Add(new Alert
+        {
+          Id = alert.Id, Name = alert.Name, Description = alert.Description, Enabled = true, SendTray = alert.SendTray, Initialized = true,
+          Rules = new List<AlertRule>(), Emails = new List<string>(),
+          AppliedClients = new List<Client>(), AppliedClientGroups = new List<ClientGroup>()
+        });
       foreach (var user in seed.Users)
         store.Users.Add(new InternalUser
         {

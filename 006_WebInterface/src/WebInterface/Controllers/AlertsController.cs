@@ -3,7 +3,6 @@ namespace WebInterface.Controllers
     using AutoMapper;
     using Helpers;
     using Models;
-    using Models.Alerts.Filters;
     using Models.Alerts.ViewModel;
     using SharpDatabase.Models.AuditLogManagement;
     using SharpDatabase.Models.ClientManagement;
@@ -22,6 +21,9 @@ namespace WebInterface.Controllers
 
     public class AlertsController : AudtiLogCollectorController
     {
+        /// <summary>One changed rule in the audit entry: what is searched, how, and the text.</summary>
+        private const string RulesChangedFormat = "{0} {1} {2}";
+
         private readonly IAlertProvider alertProvider;
         private readonly IClientProvider clientProvider;
         private readonly IUserProvider userProvider;
@@ -37,7 +39,7 @@ namespace WebInterface.Controllers
         {
             this.ViewBag.PrevFilter = filterName;
 
-            return this.View(new EditAlertListModel(alertProvider.GetAlerts(filterName), WebInterface.Providers.CustomRoles.IsUserInRole(userProvider, AdminPermission.CanManageAlert)));
+            return this.View(new EditAlertListModel(alertProvider.GetAlerts(filterName), WebInterface.Providers.CustomRoles.IsUserInRole(userProvider, AdminPermission.ClientManagement)));
         }
 
         public ActionResult Add()
@@ -51,7 +53,7 @@ namespace WebInterface.Controllers
         {
             var alert = alertProvider.GetAlert(id);
 
-            return this.View(new EditAlertModel(alert, WebInterface.Providers.CustomRoles.IsUserInRole(userProvider, AdminPermission.CanManageAlert)));
+            return this.View(new EditAlertModel(alert, WebInterface.Providers.CustomRoles.IsUserInRole(userProvider, AdminPermission.ClientManagement)));
         }
 
         [HttpPost]
@@ -109,9 +111,9 @@ namespace WebInterface.Controllers
 
             if (alert == null || (alert != null && string.IsNullOrEmpty(alert.Name))) {
                 SaveAuditLog(new AuditLog {
-                    Event = Type.EventType.AlertCreated,
-                    Category = Type.CategoryType.Alert,
-                    Action = Type.ActionType.Create,
+                    Event = Type.EventType.AlertAdded,
+                    Category = Type.CategoryType.AlertManagement,
+                    Action = Type.ActionType.Adding,
                     Object = newAlert.Name,
                     Detail = new Detail {
                         AlertState = newAlert.Enabled,
@@ -123,9 +125,9 @@ namespace WebInterface.Controllers
 
             if (Extentions.IsEntityChanged(alert, newAlert, s => s.Enabled))
                 this.SaveAuditLog(new AuditLog {
-                    Event = Type.EventType.AlertEnabled,
-                    Category = Type.CategoryType.Alert,
-                    Action = Type.ActionType.Update,
+                    Event = Type.EventType.AlertEnabledDisabled,
+                    Category = Type.CategoryType.AlertManagement,
+                    Action = Type.ActionType.EnablingDisabling,
                     Object = alert.Name,
                     Detail = new Detail {
                         AlertState = newAlert.Enabled,
@@ -134,9 +136,9 @@ namespace WebInterface.Controllers
 
             if (Extentions.IsEntityChanged(alert, newAlert, s => s.Name))
                 this.SaveAuditLog(new AuditLog {
-                    Event = Type.EventType.AlertRenamed,
-                    Category = Type.CategoryType.Alert,
-                    Action = Type.ActionType.Rename,
+                    Event = Type.EventType.AlertNameEdited,
+                    Category = Type.CategoryType.AlertManagement,
+                    Action = Type.ActionType.EditingName,
                     Object = alert.Name,
                     Detail = new Detail {
                         AlertName = newAlert.Name
@@ -145,9 +147,9 @@ namespace WebInterface.Controllers
 
             if (Extentions.IsEntityChanged(alert, newAlert, s => s.Description))
                 this.SaveAuditLog(new AuditLog {
-                    Event = Type.EventType.AlertDescriptionChanged,
-                    Category = Type.CategoryType.Alert,
-                    Action = Type.ActionType.EditDescription,
+                    Event = Type.EventType.AlertDescriptionEdited,
+                    Category = Type.CategoryType.AlertManagement,
+                    Action = Type.ActionType.EditingDescription,
                     Object = alert.Name,
                     Detail = new Detail {
                         Description = alert.Description ?? string.Empty,
@@ -161,7 +163,7 @@ namespace WebInterface.Controllers
             var alert = alertProvider.GetAlert(id);
             alert.Rules.Add(new AlertRule());
 
-            return this.View(new EditAlertModel(alert, WebInterface.Providers.CustomRoles.IsUserInRole(userProvider, AdminPermission.CanManageAlert)));
+            return this.View(new EditAlertModel(alert, WebInterface.Providers.CustomRoles.IsUserInRole(userProvider, AdminPermission.ClientManagement)));
         }
 
         [HttpPost]
@@ -191,9 +193,9 @@ namespace WebInterface.Controllers
 
             if(currentAlert != null)
             this.SaveAuditLog(new AuditLog {
-                Event = Type.EventType.AlertRulesChanged,
-                Category = Type.CategoryType.Alert,
-                Action = Type.ActionType.Edit,
+                Event = Type.EventType.RulesChanged,
+                Category = Type.CategoryType.AlertManagement,
+                Action = Type.ActionType.EditingRules,
                 Object = currentAlert.Name,
                 Detail = new Detail {
                     Rules = result.DisableRules.Select(x => string.Format(RulesChangedFormat, x.Model.What.GetResourceName(), x.Model.How.GetResourceName(), x.Model.SearchString)).GetText("; ", ""),
@@ -221,8 +223,8 @@ namespace WebInterface.Controllers
 
             var assignedClientIds = assignedClients.Select(x => x.Id).ToList();
             bool canEditSettings = WebInterface.Providers.CustomRoles.IsUserInRole(userProvider, new ClientPermission {
-                Name = ClientPermissionName.ClientManageAlert,
-                Apply = ApplyOperator.InSet,
+                Name = ClientPermissionName.ClientMonitoringSettings,
+                Apply = ApplyOperator.Client,
                 Values = assignedClientIds
             });
 
@@ -269,8 +271,8 @@ namespace WebInterface.Controllers
             var assignedClientIds = assignedClients.Select(x => x.Id).ToList();
 
             bool canEditSettings = WebInterface.Providers.CustomRoles.IsUserInRole(userProvider, new ClientPermission {
-                Name = ClientPermissionName.ClientManageAlert,
-                Apply = ApplyOperator.InSet,
+                Name = ClientPermissionName.ClientMonitoringSettings,
+                Apply = ApplyOperator.Client,
                 Values = assignedClientIds
             });
 
@@ -325,9 +327,9 @@ namespace WebInterface.Controllers
 
                     if (clients != null && clientGroups != null)
                         this.SaveAuditLog(new AuditLog {
-                            Event = Type.EventType.AlertClientsChanged,
-                            Category = Type.CategoryType.Alert,
-                            Action = Type.ActionType.EditClients,
+                            Event = Type.EventType.AsignedClientsChanged,
+                            Category = Type.CategoryType.AlertManagement,
+                            Action = Type.ActionType.AssigningClients,
                             Object = alert.Name,
                             Detail = new Detail {
                                 ClientGroupNames = clientGroups
@@ -391,7 +393,7 @@ namespace WebInterface.Controllers
         {
             var alert = alertProvider.GetAlert(id);
 
-            return this.View(new EditAlertModel(alert, WebInterface.Providers.CustomRoles.IsUserInRole(userProvider, AdminPermission.CanManageAlert)));
+            return this.View(new EditAlertModel(alert, WebInterface.Providers.CustomRoles.IsUserInRole(userProvider, AdminPermission.ClientManagement)));
         }
 
         [HttpPost]
@@ -415,9 +417,9 @@ namespace WebInterface.Controllers
 
             if (Extentions.IsEntityChanged(currentAlert, result.Alert, s => s.SendTray, s => s.Emails))
                 this.SaveAuditLog(new AuditLog {
-                    Event = Type.EventType.AlertOptionsChanged,
-                    Category = Type.CategoryType.Alert,
-                    Action = Type.ActionType.EditOptions,
+                    Event = Type.EventType.NotificationOptionsChanged,
+                    Category = Type.CategoryType.AlertManagement,
+                    Action = Type.ActionType.EditingNotificationsOptions,
                     Object = currentAlert.Name,
                     Detail = new Detail {
                         NewSendEmailsTo = result.Alert.Emails.GetText("; ", ""),
@@ -456,13 +458,13 @@ namespace WebInterface.Controllers
             alertProvider.SetAlertSettings(settings);
             if (Extentions.IsEntityChanged(current, settings, s => s.Interval, s => s.SendMode, s => s.BatchInterval)) {
                 var auditLog = new AuditLog {
-                    Event = Type.EventType.SettingsAlertChanged,
-                    Category = Type.CategoryType.Alert,
-                    Action = Type.ActionType.SettingsChange,
+                    Event = Type.EventType.GlobalAlertSettingsChanged,
+                    Category = Type.CategoryType.AlertManagement,
+                    Action = Type.ActionType.EditingNotificationsSettings,
                     Detail = new Detail {
                         AlertEventsInterval = settings.Interval,
-                        SendNotificationEachAlertEvent = settings.SendMode == SendingMode.Simple,
-                        BathNotificationsInterval = settings.SendMode != SendingMode.Simple ? new Nullable<int>(settings.BatchInterval) : default(int?),
+                        SendNotificationEachAlertEvent = settings.SendMode == SendingMode.Every,
+                        BathNotificationsInterval = settings.SendMode != SendingMode.Every ? new Nullable<int>(settings.BatchInterval) : default(int?),
                         DomainName = settings.ManagementToolDomainName
                     }
                 };
@@ -485,9 +487,9 @@ namespace WebInterface.Controllers
             alertProvider.DeleteAlert(id);
             if (currentAlert != null)
                 this.SaveAuditLog(new AuditLog {
-                    Event = Type.EventType.AlertRemoved,
-                    Category = Type.CategoryType.Alert,
-                    Action = Type.ActionType.Remove,
+                    Event = Type.EventType.AlertDeleted,
+                    Category = Type.CategoryType.AlertManagement,
+                    Action = Type.ActionType.Deleting,
                     Object = currentAlert.Name,
                 });
             return this.RedirectToAction("Index");
