@@ -3,6 +3,7 @@ using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
 using Xunit;
+using static Tests.WebConsoleProcess;
 
 namespace Tests
 {
@@ -19,26 +20,10 @@ namespace Tests
       this.site = site;
     }
 
-    HttpClient SignedIn()
-    {
-      var browser = site.NewClient();
-      var token = WebConsoleProcess.Token(browser.GetStringAsync("Account/LogOn").Result);
-      Post(browser, "Account/LogOn", "__RequestVerificationToken", token, "UserName", "admin", "Password", "admin123");
-      return browser;
-    }
-
-    static HttpResponseMessage Post(HttpClient browser, string url, params string[] pairs)
-    {
-      var values = new List<KeyValuePair<string, string>>();
-      for (var i = 0; i < pairs.Length; i += 2)
-        values.Add(new KeyValuePair<string, string>(pairs[i], pairs[i + 1]));
-      return browser.PostAsync(url, new FormUrlEncodedContent(values)).Result;
-    }
-
     [Fact]
     public void AnAlertMadeInTheWizardReachesTheTrayUntilItIsDisabledOrDeleted()
     {
-      using (var browser = SignedIn())
+      using (var browser = site.SignedIn())
       {
         var id = Regex.Match(browser.GetAsync("Alerts/Add").Result.Headers.Location.OriginalString, @"Edit/(\d+)").Groups[1].Value;
         Post(browser, "Alerts/Edit", "Alert.Id", id, "Alert.Name", "Printer used", "Alert.Enabled", "true", "navigation", "Next");
@@ -67,7 +52,7 @@ namespace Tests
     [Fact]
     public void TheGlobalAlertSettingsAreSavedAndReadBack()
     {
-      using (var browser = SignedIn())
+      using (var browser = site.SignedIn())
       {
         Post(browser, "Alerts/Settings", "returnUrl", "", "Interval", "10", "SendMode", "Batch", "BatchInterval", "30",
           "ManagementToolDomainName", "http://console.example.test/", "navigation", "Finish");

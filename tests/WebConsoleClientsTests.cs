@@ -4,6 +4,7 @@ using System.Net.Http;
 using System.Text.RegularExpressions;
 using Xunit;
 using static Tests.WebResourcesTests;
+using static Tests.WebConsoleProcess;
 
 namespace Tests
 {
@@ -18,29 +19,13 @@ namespace Tests
       this.site = site;
     }
 
-    HttpClient SignedIn()
-    {
-      var browser = site.NewClient();
-      var token = WebConsoleProcess.Token(browser.GetStringAsync("Account/LogOn").Result);
-      Post(browser, "Account/LogOn", "__RequestVerificationToken", token, "UserName", "admin", "Password", "admin123");
-      return browser;
-    }
-
-    static HttpResponseMessage Post(HttpClient browser, string url, params string[] pairs)
-    {
-      var values = new List<KeyValuePair<string, string>>();
-      for (var i = 0; i < pairs.Length; i += 2)
-        values.Add(new KeyValuePair<string, string>(pairs[i], pairs[i + 1]));
-      return browser.PostAsync(url, new FormUrlEncodedContent(values)).Result;
-    }
-
     static string Text(string html) => WebUtility.HtmlDecode(Regex.Replace(html, "<[^>]*>", " "));
 
     [Fact]
     public void ClientsAreListedByGroupAndASettingIsSavedAndReadBack()
     {
       InRequest();
-      using (var browser = SignedIn())
+      using (var browser = site.SignedIn())
       {
         var list = Text(browser.GetStringAsync("Clients/Index").Result);
         Assert.Matches(@"All clients \(\d+\)", list);
@@ -68,7 +53,7 @@ namespace Tests
     public void AClientJoinsAGroupAndAGroupIsRenamedAndDeleted()
     {
       InRequest();
-      using (var browser = SignedIn())
+      using (var browser = site.SignedIn())
       {
         Post(browser, "Clients/EditClientGroupProperties", "ClientGroup.Id", "0", "ClientGroup.Flags", "None", "ClientGroup.Name", "Lab", "navigation", "Finish");
         var groups = browser.GetStringAsync("Clients/ChangeClientGroups/2").Result;
@@ -90,7 +75,7 @@ namespace Tests
     public void PermissionsOnAClientAreGivenToAUserAndAGroup()
     {
       InRequest();
-      using (var browser = SignedIn())
+      using (var browser = site.SignedIn())
       {
         var answer = Post(browser, "Clients/ChangeClientPermissions", "navigation", "Finish", "rawResult",
           "{\"Client\":{\"Id\":2},\"Users\":[{\"Model\":{\"Id\":1},\"AssignedClientPermissions\":[{\"Model\":\"ViewingKeystrokes\",\"Checked\":true}]}]," +
@@ -106,7 +91,7 @@ namespace Tests
     public void ALicenceIsRefusedWithoutOneAndTheUninstallKeyChanges()
     {
       InRequest();
-      using (var browser = SignedIn())
+      using (var browser = site.SignedIn())
       {
         var assign = Post(browser, "Clients/LicenseAssign", "Clients[0].Id", "1", "Clients[0].Checked", "true", "command", "Workstation");
         Assert.Equal(HttpStatusCode.BadRequest, assign.StatusCode);
@@ -120,7 +105,7 @@ namespace Tests
     public void ClientsAreUninstalledAndDeletedAndUsersBlocked()
     {
       InRequest();
-      using (var browser = SignedIn())
+      using (var browser = site.SignedIn())
       {
         Post(browser, "Clients/UninstallClients/AddClientsUninstall", "[0].Model.Id", "2", "[0].Checked", "true");
         Post(browser, "Clients/UninstallClients/Index", "SelectedClients[0].Id", "2");

@@ -7,6 +7,7 @@ using System.Net.Http;
 using System.Text;
 using Xunit;
 using static Tests.WebResourcesTests;
+using static Tests.WebConsoleProcess;
 
 namespace Tests
 {
@@ -21,27 +22,11 @@ namespace Tests
       this.site = site;
     }
 
-    HttpClient SignedIn()
-    {
-      var browser = site.NewClient();
-      var token = WebConsoleProcess.Token(browser.GetStringAsync("Account/LogOn").Result);
-      Post(browser, "Account/LogOn", "__RequestVerificationToken", token, "UserName", "admin", "Password", "admin123");
-      return browser;
-    }
-
-    static HttpResponseMessage Post(HttpClient browser, string url, params string[] pairs)
-    {
-      var values = new List<KeyValuePair<string, string>>();
-      for (var i = 0; i < pairs.Length; i += 2)
-        values.Add(new KeyValuePair<string, string>(pairs[i], pairs[i + 1]));
-      return browser.PostAsync(url, new FormUrlEncodedContent(values)).Result;
-    }
-
     [Fact]
     public void HostsFoundByIPAndByNameAreInstalledAndRemoved()
     {
       InRequest();
-      using (var browser = SignedIn())
+      using (var browser = site.SignedIn())
       {
         Assert.Equal(HttpStatusCode.InternalServerError, Post(browser, "Clients/AddByIP/Index", "FromAddress", "10.9.0.9", "ToAddress", "10.9.0.1").StatusCode);
         Post(browser, "Clients/AddByIP/Index", "FromAddress", "10.9.0.1", "ToAddress", "10.9.0.3");
@@ -76,7 +61,7 @@ namespace Tests
     public void InstallersAreDownloadedAndTheirConfigurationUploadedAgain()
     {
       InRequest();
-      using (var browser = SignedIn())
+      using (var browser = site.SignedIn())
       {
         var exe = browser.GetAsync("Clients/GenerateInstallation").Result;
         Assert.Equal("SellenixClient.exe", exe.Content.Headers.ContentDisposition.FileName);

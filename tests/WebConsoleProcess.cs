@@ -79,6 +79,27 @@ namespace Tests
       }
     }
 
+    /// <summary>Form fields from name, value pairs.</summary>
+    public static FormUrlEncodedContent Form(params string[] pairs)
+    {
+      var values = new List<KeyValuePair<string, string>>();
+      for (var i = 0; i < pairs.Length; i += 2)
+        values.Add(new KeyValuePair<string, string>(pairs[i], pairs[i + 1]));
+      return new FormUrlEncodedContent(values);
+    }
+
+    public static HttpResponseMessage Post(HttpClient browser, string url, params string[] pairs) =>
+      browser.PostAsync(url, Form(pairs)).Result;
+
+    /// <summary>A new browser signed in as the given console user.</summary>
+    public HttpClient SignedIn(string name = "admin", string password = "admin123")
+    {
+      var browser = NewClient();
+      var token = Token(browser.GetStringAsync("Account/LogOn").Result);
+      Post(browser, "Account/LogOn", "__RequestVerificationToken", token, "UserName", name, "Password", password);
+      return browser;
+    }
+
     public static string Token(string page) =>
       Regex.Match(page, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]*)\"").Groups[1].Value;
 

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Net.Http;
 using System.Text.RegularExpressions;
 using Xunit;
+using static Tests.WebConsoleProcess;
 
 namespace Tests
 {
@@ -16,21 +17,11 @@ namespace Tests
       this.site = site;
     }
 
-    static HttpResponseMessage Post(HttpClient browser, string url, params string[] pairs)
-    {
-      var values = new List<KeyValuePair<string, string>>();
-      for (var i = 0; i < pairs.Length; i += 2)
-        values.Add(new KeyValuePair<string, string>(pairs[i], pairs[i + 1]));
-      return browser.PostAsync(url, new FormUrlEncodedContent(values)).Result;
-    }
-
     [Fact]
     public void EmailSettingsAreSavedReadBackAndTestedWithTheirMistakesShown()
     {
-      using (var browser = site.NewClient())
+      using (var browser = site.SignedIn())
       {
-        var token = WebConsoleProcess.Token(browser.GetStringAsync("Account/LogOn").Result);
-        Post(browser, "Account/LogOn", "__RequestVerificationToken", token, "UserName", "admin", "Password", "admin123");
         var oldPass = Regex.Match(browser.GetStringAsync("ConfigurationPage/EmailSettings").Result, @"name=""oldPass"" type=""hidden"" value=""([^""]*)""").Groups[1].Value;
         Post(browser, "ConfigurationPage/EmailSettings", "oldPass", oldPass, "Server", "mail.example.test", "Port", "587", "Protocol", "2",
           "NoAuthentication", "false", "User", "mailer", "Password", "pw1", "navigation", "Finish");
@@ -50,10 +41,8 @@ namespace Tests
     [Fact]
     public void ThePlayerLinkIsSavedAndAnEmptyOneIsMadeFromTheServersTemplate()
     {
-      using (var browser = site.NewClient())
+      using (var browser = site.SignedIn())
       {
-        var token = WebConsoleProcess.Token(browser.GetStringAsync("Account/LogOn").Result);
-        Post(browser, "Account/LogOn", "__RequestVerificationToken", token, "UserName", "admin", "Password", "admin123");
         Post(browser, "ConfigurationPage/PlayerLink", "Interval", "5", "BatchInterval", "60", "SendMode", "Every",
           "ManagementToolDomainName", "http://console.example.test/", "navigation", "Finish");
         Assert.Contains("value=\"http://console.example.test/\"", browser.GetStringAsync("ConfigurationPage/PlayerLink").Result);

@@ -12,6 +12,7 @@ using WebInterface.Attributes;
 using WebInterface.Models;
 using Xunit;
 using static Tests.WebResourcesTests;
+using static Tests.WebConsoleProcess;
 
 namespace WebInterface.Controllers.Clients
 {
@@ -33,21 +34,13 @@ namespace Tests
       this.site = site;
     }
 
-    static FormUrlEncodedContent Form(params string[] pairs)
-    {
-      var values = new List<KeyValuePair<string, string>>();
-      for (var i = 0; i < pairs.Length; i += 2)
-        values.Add(new KeyValuePair<string, string>(pairs[i], pairs[i + 1]));
-      return new FormUrlEncodedContent(values);
-    }
-
     [Fact]
     public void LogOnLandsOnTheDashboardsAndLogOffSignsOut()
     {
       InRequest();
       using (var browser = site.NewClient())
       {
-        var token = WebConsoleProcess.Token(browser.GetStringAsync("Account/LogOn").Result);
+        var token = Token(browser.GetStringAsync("Account/LogOn").Result);
         var wrong = browser.PostAsync("Account/LogOn", Form("__RequestVerificationToken", token, "UserName", "admin", "Password", "bad")).Result;
         Assert.Equal(HttpStatusCode.OK, wrong.StatusCode);
         Assert.Contains(WebResources.Resources.WrongPasswordOrUserName, wrong.Content.ReadAsStringAsync().Result);
@@ -58,7 +51,7 @@ namespace Tests
         var dashboards = browser.GetStringAsync("Dashboards/Index").Result;
         Assert.Contains("Welcome", dashboards);
 
-        var logOff = browser.PostAsync("Account/LogOff", Form("__RequestVerificationToken", WebConsoleProcess.Token(dashboards))).Result;
+        var logOff = browser.PostAsync("Account/LogOff", Form("__RequestVerificationToken", Token(dashboards))).Result;
         Assert.Equal("/Account/LogOn", logOff.Headers.Location.OriginalString);
         var after = browser.GetAsync("Home/Index").Result;
         Assert.Equal(HttpStatusCode.Found, after.StatusCode);

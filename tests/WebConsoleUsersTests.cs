@@ -3,6 +3,7 @@ using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
 using Xunit;
+using static Tests.WebConsoleProcess;
 
 namespace Tests
 {
@@ -17,26 +18,10 @@ namespace Tests
       this.site = site;
     }
 
-    HttpClient SignedIn(string name, string password)
-    {
-      var browser = site.NewClient();
-      var token = WebConsoleProcess.Token(browser.GetStringAsync("Account/LogOn").Result);
-      Post(browser, "Account/LogOn", "__RequestVerificationToken", token, "UserName", name, "Password", password);
-      return browser;
-    }
-
-    static HttpResponseMessage Post(HttpClient browser, string url, params string[] pairs)
-    {
-      var values = new List<KeyValuePair<string, string>>();
-      for (var i = 0; i < pairs.Length; i += 2)
-        values.Add(new KeyValuePair<string, string>(pairs[i], pairs[i + 1]));
-      return browser.PostAsync(url, new FormUrlEncodedContent(values)).Result;
-    }
-
     [Fact]
     public void AnInternalUserIsAddedListedSignsInAndIsDeleted()
     {
-      using (var browser = SignedIn("admin", "admin123"))
+      using (var browser = site.SignedIn("admin", "admin123"))
       {
         var edit = browser.GetAsync("Users/AddUserInternal").Result.Headers.Location.OriginalString;
         var id = Regex.Match(edit, @"EditUserInternal/(\d+)").Groups[1].Value;
@@ -44,7 +29,7 @@ namespace Tests
           "Password", "secret1", "ConfirmPassword", "secret1", "navigation", "Finish");
         Assert.Equal("/Users/Index", saved.Headers.Location.OriginalString);
         Assert.Contains("<td>tester</td>", browser.GetStringAsync("Users/Index").Result);
-        using (var tester = SignedIn("tester", "secret1"))
+        using (var tester = site.SignedIn("tester", "secret1"))
           Assert.Equal(HttpStatusCode.OK, tester.GetAsync("Home/Index").Result.StatusCode);
 
         // A second user of the same name is refused and the first one stays.
@@ -67,7 +52,7 @@ namespace Tests
     [Fact]
     public void AnActiveDirectoryUserIsKeptAsDomainAndLogin()
     {
-      using (var browser = SignedIn("admin", "admin123"))
+      using (var browser = site.SignedIn("admin", "admin123"))
       {
         var edit = browser.GetAsync("Users/AddUserAD").Result.Headers.Location.OriginalString;
         var id = Regex.Match(edit, @"EditUserAD/(\d+)").Groups[1].Value;
@@ -80,7 +65,7 @@ namespace Tests
     [Fact]
     public void AUsersGroupsAndPermissionsDecideWhatTheUserSees()
     {
-      using (var browser = SignedIn("admin", "admin123"))
+      using (var browser = site.SignedIn("admin", "admin123"))
       {
         var id = AddInternalUser(browser, "viewer");
         // The group gives an admin permission that the user page then shows as inherited from it.
@@ -91,11 +76,11 @@ namespace Tests
         // A computer the administrator may uninstall is offered to the user only once the user may view its results.
         var offered = Regex.Match(browser.GetStringAsync("Clients/UninstallClients/AddClientsUninstall").Result, @"Model.Id"" type=""hidden"" value=""(\d+)""[^\n]*/> ([^<]+)</p>");
         Assert.True(offered.Success);
-        using (var viewer = SignedIn("viewer", "secret1"))
+        using (var viewer = site.SignedIn("viewer", "secret1"))
           Assert.DoesNotContain(offered.Groups[2].Value, viewer.GetStringAsync("Clients/UninstallClients/AddClientsUninstall").Result);
         Post(browser, "Users/ChangeUserClientPermissions", "User.Id", id, "Clients[0].Model.Id", offered.Groups[1].Value,
           "Clients[0].AssignedClientPermissions[0].Model", "ResultsView", "Clients[0].AssignedClientPermissions[0].Checked", "true", "navigation", "Finish");
-        using (var viewer = SignedIn("viewer", "secret1"))
+        using (var viewer = site.SignedIn("viewer", "secret1"))
           Assert.Contains(offered.Groups[2].Value, viewer.GetStringAsync("Clients/UninstallClients/AddClientsUninstall").Result);
       }
     }
@@ -103,7 +88,7 @@ namespace Tests
     [Fact]
     public void AGroupIsCreatedNamedAndGivenUsersAndClientPermissions()
     {
-      using (var browser = SignedIn("admin", "admin123"))
+      using (var browser = site.SignedIn("admin", "admin123"))
       {
         var user = AddInternalUser(browser, "member");
         var id = Regex.Match(browser.GetAsync("Users/AddGroup").Result.Headers.Location.OriginalString, @"EditGroup/(\d+)").Groups[1].Value;
