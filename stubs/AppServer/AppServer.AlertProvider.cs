@@ -11,14 +11,30 @@ namespace AppServer
 {
   public partial class AppServer : IAlertProvider
   {
-    Alert FindAlert(int id) =>
-      store.Alerts.FirstOrDefault(a => a.Id == id) ?? throw Fault(GenericFaultStatus.InvalidOperationException, "No alert " + id + ".");
+    /// <summary>Alerts and USB alerts share one list and one run of ids, as the operations common to both (edit, clients, delete) take either.</summary>
+    T FindAlert<T>(int id) where T : AlertBase =>
+      store.Alerts.OfType<T>().FirstOrDefault(a => a.Id == id) ?? throw Fault(GenericFaultStatus.InvalidOperationException, "No alert " + id + ".");
+    AlertBase FindAlert(int id) => FindAlert<AlertBase>(id);
+    int NextAlertId() => store.Alerts.Select(a => a.Id).DefaultIfEmpty().Max() + 1;
 
     /// <summary>Copies keep the store's objects out of the messages; clients and groups are given by id and name.</summary>
     static Alert AlertCopy(Alert a) => new Alert
     {
       Id = a.Id, Name = a.Name, Description = a.Description, Enabled = a.Enabled, Initialized = a.Initialized, SendTray = a.SendTray,
       Emails = a.Emails.ToList(), Rules = a.Rules.ToList(),
+      AppliedClients = a.AppliedClients.Select(c => new SharpDatabase.Models.ClientManagement.Client { Id = c.Id, Name = c.Name }).ToList(),
+      AppliedClientGroups = a.AppliedClientGroups.Select(g => new SharpDatabase.Models.ClientManagement.ClientGroup { Id = g.Id, Name = g.Name }).ToList()
+    };
+
+    static AlertUsb AlertUsbCopy(AlertUsb a) => new AlertUsb
+    {
+      Id = a.Id, Name = a.Name, Description = a.Description, Enabled = a.Enabled, Initialized = a.Initialized, SendTray = a.SendTray,
+      Emails = a.Emails.ToList(), NeedBlockDevice = a.NeedBlockDevice, UseClientTrayMessage = a.UseClientTrayMessage, ClientTrayMessage = a.ClientTrayMessage,
+      Rules = new AlertUsbRule
+      {
+        BlackList = a.Rules.BlackList.Select(b => new BlackItem { Value = b.Value }).ToList(),
+        ExceptionList = a.Rules.ExceptionList.Select(e => new ExceptionItem { Value = e.Value, Description = e.Description }).ToList()
+      },
       AppliedClients = a.AppliedClients.Select(c => new SharpDatabase.Models.ClientManagement.Client { Id = c.Id, Name = c.Name }).ToList(),
       AppliedClientGroups = a.AppliedClientGroups.Select(g => new SharpDatabase.Models.ClientManagement.ClientGroup { Id = g.Id, Name = g.Name }).ToList()
     };
@@ -48,11 +64,18 @@ namespace AppServer
     {
       CurrentUser();
       lock (store.Sync)
-        return store.Alerts.Where(a => string.IsNullOrEmpty(filterName) || a.Name.IndexOf(filterName, StringComparison.OrdinalIgnoreCase) >= 0)
+        return store.Alerts.OfType<Alert>().Where(a => string.IsNullOrEmpty(filterName) || a.Name.IndexOf(filterName, StringComparison.OrdinalIgnoreCase) >= 0)
           .Select(AlertCopy).ToList();
     }
     public System.Threading.Tasks.Task<System.Collections.Generic.List<SharpDatabase.Models.AlertManagement.Alert>> GetAlertsAsync(string filterName) => throw NotHere();
-    public System.Collections.Generic.List<SharpDatabase.Models.AlertManagement.AlertUsb> GetAlertsUsb(string filterName) => throw NotHere();
+    /// <summary>The USB alerts whose name holds the given text (all for none).</summary>
+    public List<AlertUsb> GetAlertsUsb(string filterName)
+    {
+      CurrentUser();
+      lock (store.Sync)
+        return store.Alerts.OfType<AlertUsb>().Where(a => string.IsNullOrEmpty(filterName) || a.Name.IndexOf(filterName, StringComparison.OrdinalIgnoreCase) >= 0)
+          .Select(AlertUsbCopy).ToList();
+    }
     public System.Threading.Tasks.Task<System.Collections.Generic.List<SharpDatabase.Models.AlertManagement.AlertUsb>> GetAlertsUsbAsync(string filterName) => throw NotHere();
     /// <summary>A new, disabled alert with a made-up name and no rules; the console edits it next.</summary>
     public int CreateAlert()
@@ -60,7 +83,7 @@ namespace AppServer
       CurrentUser();
       lock (store.Sync)
       {
-        var id = store.Alerts.Select(a => a.Id).DefaultIfEmpty().Max() + 1;
+        var id = NextAlertId();
         store.Alerts.Add(new Alert
         {
           Id = id, Name = "alert" + id, Rules = new List<AlertRule>(), Emails = new List<string>(),
@@ -70,16 +93,35 @@ namespace AppServer
       }
     }
     public System.Threading.Tasks.Task<int> CreateAlertAsync() => throw NotHere();
-    public int CreateAlertUsb() => throw NotHere();
+    /// <summary>A new, disabled USB alert with a made-up name that blocks no device class yet.</summary>
+    public int CreateAlertUsb()
+    {
+      CurrentUser();
+      lock (store.Sync)
+      {
+        var id = NextAlertId();
+        store.Alerts.Add(new AlertUsb
+        {
+          Id = id, Name = "usb alert" + id, Emails = new List<string>(),
+          AppliedClients = new List<SharpDatabase.Models.ClientManagement.Client>(), AppliedClientGroups = new List<SharpDatabase.Models.ClientManagement.ClientGroup>()
+        });
+        return id;
+      }
+    }
     public System.Threading.Tasks.Task<int> CreateAlertUsbAsync() => throw NotHere();
     public Alert GetAlert(int id)
     {
       CurrentUser();
       lock (store.Sync)
-        return AlertCopy(FindAlert(id));
+        return AlertCopy(FindAlert<Alert>(id));
     }
     public System.Threading.Tasks.Task<SharpDatabase.Models.AlertManagement.Alert> GetAlertAsync(int id) => throw NotHere();
-    public SharpDatabase.Models.AlertManagement.AlertUsb GetAlertUsb(int id) => throw NotHere();
+    public AlertUsb GetAlertUsb(int id)
+    {
+      CurrentUser();
+      lock (store.Sync)
+        return AlertUsbCopy(FindAlert<AlertUsb>(id));
+    }
     public System.Threading.Tasks.Task<SharpDatabase.Models.AlertManagement.AlertUsb> GetAlertUsbAsync(int id) => throw NotHere();
     public void EditAlert(int id, string name, string description, bool enabled)
     {
@@ -90,7 +132,8 @@ namespace AppServer
         if (string.IsNullOrWhiteSpace(name))
           throw Fault(GenericFaultStatus.Generic, "An alert needs a name.");
         if (store.Alerts.Any(a => a.Id != id && string.Equals(a.Name, name, StringComparison.OrdinalIgnoreCase)))
-          throw Fault(GenericFaultStatus.Duplicate, "Alert " + name + " already exists.");
+          // The console reads a duplicate's message as the end of a text key ("Duplicate" + message); none is given, so it shows its general text.
+          throw Fault(GenericFaultStatus.Duplicate, string.Empty);
         alert.Name = name;
         alert.Description = description;
         alert.Enabled = enabled;
@@ -103,12 +146,24 @@ namespace AppServer
     {
       CurrentUser();
       lock (store.Sync)
-        FindAlert(alertId).Rules = (rules ?? new List<AlertRule>()).Where(r => !string.IsNullOrWhiteSpace(r.SearchString)).ToList();
+        FindAlert<Alert>(alertId).Rules = (rules ?? new List<AlertRule>()).Where(r => !string.IsNullOrWhiteSpace(r.SearchString)).ToList();
     }
     public System.Threading.Tasks.Task SetAlertRulesAsync(int alertId, System.Collections.Generic.List<SharpDatabase.Models.AlertManagement.AlertRule> rules) => throw NotHere();
-    public void SetAlertUsbBlackRules(int alertId, System.Collections.Generic.List<SharpDatabase.Models.AlertManagement.BlackItem> blackList) => throw NotHere();
+    /// <summary>The blocked device classes; an item without a value names none and is not kept.</summary>
+    public void SetAlertUsbBlackRules(int alertId, List<BlackItem> blackList)
+    {
+      CurrentUser();
+      lock (store.Sync)
+        FindAlert<AlertUsb>(alertId).Rules.BlackList = (blackList ?? new List<BlackItem>()).Where(b => !string.IsNullOrWhiteSpace(b.Value)).ToList();
+    }
     public System.Threading.Tasks.Task SetAlertUsbBlackRulesAsync(int alertId, System.Collections.Generic.List<SharpDatabase.Models.AlertManagement.BlackItem> blackList) => throw NotHere();
-    public void SetAlertUsbExceptionRules(int alertId, System.Collections.Generic.List<SharpDatabase.Models.AlertManagement.ExceptionItem> exceptionList) => throw NotHere();
+    /// <summary>The devices that stay allowed whatever class they are.</summary>
+    public void SetAlertUsbExceptionRules(int alertId, List<ExceptionItem> exceptionList)
+    {
+      CurrentUser();
+      lock (store.Sync)
+        FindAlert<AlertUsb>(alertId).Rules.ExceptionList = exceptionList ?? new List<ExceptionItem>();
+    }
     public System.Threading.Tasks.Task SetAlertUsbExceptionRulesAsync(int alertId, System.Collections.Generic.List<SharpDatabase.Models.AlertManagement.ExceptionItem> exceptionList) => throw NotHere();
     /// <summary>Gives the alert the clients marked true and takes away those marked false.</summary>
     public void ChangeAlertClients(int alertId, Dictionary<int, bool> clientIds)
@@ -136,13 +191,25 @@ namespace AppServer
       CurrentUser();
       lock (store.Sync)
       {
-        var alert = FindAlert(alertId);
+        var alert = FindAlert<Alert>(alertId);
         alert.Emails = emails ?? new List<string>();
         alert.SendTray = sendTray;
       }
     }
     public System.Threading.Tasks.Task ChangeAlertOptionsAsync(int alertId, System.Collections.Generic.List<string> emails, bool sendTray) => throw NotHere();
-    public void ChangeAlertUsbAction(int alertId, System.Collections.Generic.List<string> emails, bool sendTray, bool needBlockDevice, bool useClientTrayMessage, string clientTrayMessage) => throw NotHere();
+    public void ChangeAlertUsbAction(int alertId, List<string> emails, bool sendTray, bool needBlockDevice, bool useClientTrayMessage, string clientTrayMessage)
+    {
+      CurrentUser();
+      lock (store.Sync)
+      {
+        var alert = FindAlert<AlertUsb>(alertId);
+        alert.Emails = emails ?? new List<string>();
+        alert.SendTray = sendTray;
+        alert.NeedBlockDevice = needBlockDevice;
+        alert.UseClientTrayMessage = useClientTrayMessage;
+        alert.ClientTrayMessage = clientTrayMessage;
+      }
+    }
     public System.Threading.Tasks.Task ChangeAlertUsbActionAsync(int alertId, System.Collections.Generic.List<string> emails, bool sendTray, bool needBlockDevice, bool useClientTrayMessage, string clientTrayMessage) => throw NotHere();
     public void DeleteAlert(int alertId)
     {

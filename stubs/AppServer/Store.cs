@@ -99,7 +99,7 @@ namespace AppServer
     public EmailSettingsModel EmailSettings = new EmailSettingsModel { Port = 25, NoAuthentication = true };
     /// <summary>How alerts are mailed, and the web console's address that they link to (none set yet).</summary>
     public AlertSettings AlertSettings = new AlertSettings { Interval = 5, BatchInterval = 60 };
-    public readonly List<Alert> Alerts = new List<Alert>();
+    public readonly List<AlertBase> Alerts = new List<AlertBase>();
     public string UninstallKey = string.Empty;
     /// <summary>The server's name as the agents know it.</summary>
     public string ServerName;

@@ -10,6 +10,7 @@ using SharpDatabase.Models.ClientManagement;
 using WebInterface.Models;
 using WebInterface.Helpers;
 using SharpDatabase.Models;
+using AuditLogManagement = SharpDatabase.Models.AuditLogManagement;
 
 namespace WebInterface.Controllers
 {
@@ -31,7 +32,7 @@ namespace WebInterface.Controllers
 			ViewBag.PrevFilter = filterName;
 
 			return View(new EditAlertUsbListModel(alertProvider.GetAlertsUsb(filterName),
-				Providers.CustomRoles.IsUserInRole(userProvider, SharpDatabase.Models.UserManagement.AdminPermission.Modify)));
+				Providers.CustomRoles.IsUserInRole(userProvider, SharpDatabase.Models.UserManagement.AdminPermission.ClientManagement)));
 		}
 
 		public ActionResult Add()
@@ -44,7 +45,7 @@ namespace WebInterface.Controllers
 		public ActionResult Edit(int id, bool isNew = false)
 		{
 			var alert = alertProvider.GetAlertUsb(id);
-			return View(new EditAlertUsbModel(alert, Providers.CustomRoles.IsUserInRole(userProvider, SharpDatabase.Models.UserManagement.AdminPermission.Modify)));
+			return View(new EditAlertUsbModel(alert, Providers.CustomRoles.IsUserInRole(userProvider, SharpDatabase.Models.UserManagement.AdminPermission.ClientManagement)));
 		}
 
 		[HttpPost]
@@ -64,11 +65,11 @@ namespace WebInterface.Controllers
 
 			if (isNew)
 			{
-				AddUSBAlertToAuditLog(null, result.Alert);
+				AddUSBAlertToAuditLog(null, (AlertBase)result.Alert);
 			}
 			else
 			{
-				AddUSBAlertToAuditLog(prevAlert, result.Alert);
+				AddUSBAlertToAuditLog(prevAlert, (AlertBase)result.Alert);
 			}
 
 			switch (navigation)
@@ -128,9 +129,9 @@ namespace WebInterface.Controllers
 			{
 				SaveAuditLog(new AuditLogManagement.AuditLog
 				{
-					Event = AuditLogManagement.Type.EventType.Add_AlertUSB,
-					Category = AuditLogManagement.Type.CategoryType.AlertUSB,
-					Action = AuditLogManagement.Type.ActionType.Add,
+					Event = AuditLogManagement.Type.EventType.USBRuleAdd,
+					Category = AuditLogManagement.Type.CategoryType.USBMonitoringManagement,
+					Action = AuditLogManagement.Type.ActionType.Adding,
 					Object = newAlert.Name,
 					Detail = new AuditLogManagement.Detail
 					{
@@ -145,9 +146,9 @@ namespace WebInterface.Controllers
 				{
 					SaveAuditLog(new AuditLogManagement.AuditLog
 					{
-						Event = AuditLogManagement.Type.EventType.Modify_AlertUSB_Status,
-						Category = AuditLogManagement.Type.CategoryType.AlertUSB,
-						Action = AuditLogManagement.Type.ActionType.ChangeStatus,
+						Event = AuditLogManagement.Type.EventType.USBRuleEnabledDisabled,
+						Category = AuditLogManagement.Type.CategoryType.USBMonitoringManagement,
+						Action = AuditLogManagement.Type.ActionType.EnablingDisabling,
 						Object = alert.Name,
 						Detail = new AuditLogManagement.Detail
 						{
@@ -160,9 +161,9 @@ namespace WebInterface.Controllers
 				{
 					SaveAuditLog(new AuditLogManagement.AuditLog
 					{
-						Event = AuditLogManagement.Type.EventType.Modify_AlertUSB_Name,
-						Category = AuditLogManagement.Type.CategoryType.AlertUSB,
-						Action = AuditLogManagement.Type.ActionType.ChangeName,
+						Event = AuditLogManagement.Type.EventType.USBRuleNameEdited,
+						Category = AuditLogManagement.Type.CategoryType.USBMonitoringManagement,
+						Action = AuditLogManagement.Type.ActionType.EditingName,
 						Object = alert.Name,
 						Detail = new AuditLogManagement.Detail
 						{
@@ -175,9 +176,9 @@ namespace WebInterface.Controllers
 				{
 					SaveAuditLog(new AuditLogManagement.AuditLog
 					{
-						Event = AuditLogManagement.Type.EventType.Modify_AlertUSB_Description,
-						Category = AuditLogManagement.Type.CategoryType.AlertUSB,
-						Action = AuditLogManagement.Type.ActionType.ChangeDescription,
+						Event = AuditLogManagement.Type.EventType.USBRuleDescriptionEdited,
+						Category = AuditLogManagement.Type.CategoryType.USBMonitoringManagement,
+						Action = AuditLogManagement.Type.ActionType.EditingDescription,
 						Object = alert.Name,
 						Detail = new AuditLogManagement.Detail
 						{
@@ -248,9 +249,9 @@ namespace WebInterface.Controllers
 			{
 				SaveAuditLog(new AuditLogManagement.AuditLog
 				{
-					Event = AuditLogManagement.Type.EventType.Modify_AlertUSB_DeviceRule,
-					Category = AuditLogManagement.Type.CategoryType.AlertUSB,
-					Action = AuditLogManagement.Type.ActionType.ChangeDeviceRule,
+					Event = AuditLogManagement.Type.EventType.USBRuleCondittionChanged,
+					Category = AuditLogManagement.Type.CategoryType.USBMonitoringManagement,
+					Action = AuditLogManagement.Type.ActionType.EditingRules,
 					Object = newAlert.Name,
 					Detail = new AuditLogManagement.Detail
 					{
@@ -283,9 +284,9 @@ namespace WebInterface.Controllers
 			{
 				SaveAuditLog(new AuditLogManagement.AuditLog
 				{
-					Event = AuditLogManagement.Type.EventType.Modify_AlertUSB_DeviceRule,
-					Category = AuditLogManagement.Type.CategoryType.AlertUSB,
-					Action = AuditLogManagement.Type.ActionType.ChangeDeviceRule,
+					Event = AuditLogManagement.Type.EventType.USBRuleCondittionChanged,
+					Category = AuditLogManagement.Type.CategoryType.USBMonitoringManagement,
+					Action = AuditLogManagement.Type.ActionType.EditingRules,
 					Object = alert.Name,
 					Detail = new AuditLogManagement.Detail
 					{
@@ -308,7 +309,7 @@ namespace WebInterface.Controllers
 
 			alert.Rules.BlackList.Add(new BlackItem());
 
-			return View(new EditAlertUsbModel(alert, Providers.CustomRoles.IsUserInRole(userProvider, SharpDatabase.Models.UserManagement.AdminPermission.Modify)));
+			return View(new EditAlertUsbModel(alert, Providers.CustomRoles.IsUserInRole(userProvider, SharpDatabase.Models.UserManagement.AdminPermission.ClientManagement)));
 		}
 
 		[HttpPost]
@@ -452,7 +453,7 @@ namespace WebInterface.Controllers
 		{
 			var alertProvider = this.alertProvider;
 			var alert = alertProvider.GetAlertUsb(id);
-			return View(new EditAlertUsbModel(alert, Providers.CustomRoles.IsUserInRole(userProvider, SharpDatabase.Models.UserManagement.AdminPermission.Modify)));
+			return View(new EditAlertUsbModel(alert, Providers.CustomRoles.IsUserInRole(userProvider, SharpDatabase.Models.UserManagement.AdminPermission.ClientManagement)));
 		}
 
 		[HttpPost]
@@ -504,9 +505,9 @@ namespace WebInterface.Controllers
 			{
 				SaveAuditLog(new AuditLogManagement.AuditLog
 				{
-					Event = AuditLogManagement.Type.EventType.Modify_AlertUSB_Action,
-					Category = AuditLogManagement.Type.CategoryType.AlertUSB,
-					Action = AuditLogManagement.Type.ActionType.ChangeAction,
+					Event = AuditLogManagement.Type.EventType.USBActionsChanged,
+					Category = AuditLogManagement.Type.CategoryType.USBMonitoringManagement,
+					Action = AuditLogManagement.Type.ActionType.EditingActions,
 					Object = alert.Name,
 					Detail = new AuditLogManagement.Detail
 					{
@@ -535,10 +536,10 @@ namespace WebInterface.Controllers
 
 			bool haspermission = Providers.CustomRoles.IsUserInRole(userProvider, new SharpDatabase.Models.UserManagement.ClientPermission
 			{
-				Name = SharpDatabase.Models.UserManagement.ClientPermissionName.ConfigureAlerts,
-				Apply = SharpDatabase.Models.UserManagement.ApplyOperator.IsOneOf,
+				Name = SharpDatabase.Models.UserManagement.ClientPermissionName.ClientMonitoringSettings,
+				Apply = SharpDatabase.Models.UserManagement.ApplyOperator.Client,
 				Values = ids
-			}) || Providers.CustomRoles.IsUserInRole(userProvider, SharpDatabase.Models.UserManagement.AdminPermission.Modify);
+			}) || Providers.CustomRoles.IsUserInRole(userProvider, SharpDatabase.Models.UserManagement.AdminPermission.ClientManagement);
 
 			var assignedClients = clientsList
 				.Select(x => new CheckedDecorator<Client>(x, alert.AppliedClients.Select(x1 => x1.Id).Contains(x.Id))).ToList();
@@ -613,9 +614,9 @@ namespace WebInterface.Controllers
 					{
 						SaveAuditLog(new AuditLogManagement.AuditLog
 						{
-							Event = AuditLogManagement.Type.EventType.Modify_AlertUSB_Clients,
-							Category = AuditLogManagement.Type.CategoryType.AlertUSB,
-							Action = AuditLogManagement.Type.ActionType.ChangeClients,
+							Event = AuditLogManagement.Type.EventType.USBAsignedCLientsChanged,
+							Category = AuditLogManagement.Type.CategoryType.USBMonitoringManagement,
+							Action = AuditLogManagement.Type.ActionType.AssigningClients,
 							Object = alert.Name,
 							Detail = new AuditLogManagement.Detail
 							{
@@ -650,9 +651,9 @@ namespace WebInterface.Controllers
 			{
 				SaveAuditLog(new AuditLogManagement.AuditLog
 				{
-					Event = AuditLogManagement.Type.EventType.Remove_AlertUSB,
-					Category = AuditLogManagement.Type.CategoryType.AlertUSB,
-					Action = AuditLogManagement.Type.ActionType.Delete,
+					Event = AuditLogManagement.Type.EventType.USBRuleDeleted,
+					Category = AuditLogManagement.Type.CategoryType.USBMonitoringManagement,
+					Action = AuditLogManagement.Type.ActionType.Deleting,
 					Object = prevAlert.Name
 				});
 			}
