@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using SharpDatabase.Settings;
 using SharpDatabase.Models.AlertManagement;
+using SharpDatabase.Models.ScheduleManagement;
 using SharpDatabase.Models.AuditLogManagement;
 using SharpDatabase.Models.ClientManagement;
 using SharpDatabase.Models.UserManagement;
@@ -53,6 +54,8 @@ namespace AppServer
       public int Id { get; set; }
       public int ClientId { get; set; }
       public string UserName { get; set; }
+      public DateTime Start { get; set; }
+      public DateTime End { get; set; }
     }
 
     public class SeedGroup
@@ -100,6 +103,24 @@ namespace AppServer
     /// <summary>How alerts are mailed, and the web console's address that they link to (none set yet).</summary>
     public AlertSettings AlertSettings = new AlertSettings { Interval = 5, BatchInterval = 60 };
     public readonly List<AlertBase> Alerts = new List<AlertBase>();
+    /// <summary>Scheduled report rules, the reports that their runs made, and the forensic exports with their files.</summary>
+    public readonly List<ScheduleEntry> Schedules = new List<ScheduleEntry>();
+    public readonly List<StoredReport> Reports = new List<StoredReport>();
+    public readonly List<StoredExport> Exports = new List<StoredExport>();
+    /// <summary>The public keys of every export file made here, kept after the export is deleted, to verify a file by.</summary>
+    public readonly List<byte[]> ExportKeys = new List<byte[]>();
+
+    public class StoredReport
+    {
+      public GenerateReportTaskInfo Info;
+      public byte[] Content;
+    }
+
+    public class StoredExport
+    {
+      public GenerateForensicExportTaskInfo Info;
+      public byte[] File;
+    }
     public string UninstallKey = string.Empty;
     /// <summary>The server's name as the agents know it.</summary>
     public string ServerName;

@@ -14,16 +14,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 
-namespace DevExpress.Data
-{
-  public enum ColumnSortOrder
-  {
-    None,
-    Ascending,
-    Descending
-  }
-}
-
 namespace DevExpress.Utils
 {
   public enum FormatType

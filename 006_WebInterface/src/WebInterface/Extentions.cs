@@ -20,6 +20,24 @@ namespace WebInterface
     public static class Extentions
     {
         /// <summary>
+        /// A grid's group keys reach an action as request text, an array of strings each; the service takes
+        /// one plain value per key.
+        /// </summary>
+        public static WcfService.Models.DataQuery CastGroupKeys(this WcfService.Models.DataQuery query)
+        {
+            foreach (var key in query.GroupKeys.EmptyIfNull())
+            {
+                var values = key.KeyValue as string[];
+                if (values != null)
+                {
+                    key.KeyValue = values.FirstOrDefault();
+                }
+            }
+
+            return query;
+        }
+
+        /// <summary>
         /// Reads an object of the given type from its JSON text.
         /// </summary>
         public static T Deserialize<T>(this string value)

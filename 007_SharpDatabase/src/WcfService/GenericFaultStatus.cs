@@ -59,6 +59,10 @@ namespace WcfService
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         [Display(Description = "GenericFaultStatusPermissionUnassignObjectNotFound", ResourceType = typeof(Resources))]
-        PermissionUnassignObjectNotFound = 12
+        PermissionUnassignObjectNotFound = 12,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        [Display(Description = "GenericFaultStatusArchivationDateWasNotReached", ResourceType = typeof(Resources))]
+        ArchivationDateWasNotReached = 13
     }
 }

@@ -1745,6 +1745,12 @@ namespace WebResources {
             }
         }
 
+        public static string DayOfWeekTypeNone {
+            get {
+                return ResourceManager.GetString("DayOfWeekTypeNone", resourceCulture);
+            }
+        }
+
         public static string DayOfWeekTypeSaturday {
             get {
                 return ResourceManager.GetString("DayOfWeekTypeSaturday", resourceCulture);
@@ -3509,6 +3515,12 @@ namespace WebResources {
             }
         }
 
+        public static string FrequencyTypeOnline {
+            get {
+                return ResourceManager.GetString("FrequencyTypeOnline", resourceCulture);
+            }
+        }
+
         public static string FrequencyTypeWeekly {
             get {
                 return ResourceManager.GetString("FrequencyTypeWeekly", resourceCulture);
@@ -3674,6 +3686,12 @@ namespace WebResources {
         public static string GenericFaultStatus {
             get {
                 return ResourceManager.GetString("GenericFaultStatus", resourceCulture);
+            }
+        }
+
+        public static string GenericFaultStatusArchivationDateWasNotReached {
+            get {
+                return ResourceManager.GetString("GenericFaultStatusArchivationDateWasNotReached", resourceCulture);
             }
         }
 
@@ -4724,6 +4742,12 @@ namespace WebResources {
         public static string ReportFormatTypePDF {
             get {
                 return ResourceManager.GetString("ReportFormatTypePDF", resourceCulture);
+            }
+        }
+
+        public static string ReportFormatTypePRNX {
+            get {
+                return ResourceManager.GetString("ReportFormatTypePRNX", resourceCulture);
             }
         }
 

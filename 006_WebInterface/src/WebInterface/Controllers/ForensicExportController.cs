@@ -55,7 +55,7 @@ namespace WebInterface.Controllers
 				model = model ?? new ForensicExportModel();
 				model.Tasks = exportProvider.GetForensicExportHistory().OrderByDescending(s => s.ExportDate).ToList();
 				model.ShowProgressMessage =
-					model.Tasks.Where(s => s.ReportState == ExportTaskState.Uploaded).Any();
+					model.Tasks.Where(s => s.ReportState == ExportTaskState.InProgress).Any();
 			}
 			catch (SqlException)
 			{
@@ -173,9 +173,9 @@ namespace WebInterface.Controllers
             {
                 SaveAuditLog(new AuditLog
                 {
-                    Event = EventType.Export,
-                    Category = CategoryType.Export,
-                    Action = ActionType.Download,
+                    Event = EventType.UserDownloadForensicResult,
+                    Category = CategoryType.ForensicExport,
+                    Action = ActionType.Downloading,
                     Object = task.ClientName,
                     Detail = new Detail
                     {
@@ -224,9 +224,9 @@ namespace WebInterface.Controllers
                 {
                     SaveAuditLog(new AuditLog
                         {
-                            Event = EventType.DeleteExport,
-                            Category = CategoryType.Export,
-                            Action = ActionType.Delete,
+                            Event = EventType.UserDeleteForensicExportResult,
+                            Category = CategoryType.ForensicExport,
+                            Action = ActionType.Deleting,
                             Object = task.ClientName,
                             Detail = new Detail
                                 {
@@ -255,9 +255,9 @@ namespace WebInterface.Controllers
 
 			        SaveAuditLog(new AuditLog
 			            {
-			                Event = EventType.DeleteExport,
-			                Category = CategoryType.Export,
-			                Action = ActionType.Delete,
+			                Event = EventType.UserDeleteForensicExportResult,
+			                Category = CategoryType.ForensicExport,
+			                Action = ActionType.Deleting,
 			                Object = task.ClientName,
 			                Detail = new Detail
 			                {

@@ -11,7 +11,6 @@ namespace WebInterface.Controllers
     using DevExpress.Web.Mvc;
     using DevExpress.XtraReports.UI;
     using SharpDatabase.Models.ClientManagement;
-    using SharpDatabase.Models.ReportsManagement;
     using SharpDatabase.Models.ScheduleManagement;
     using SharpDatabase.Models.UserManagement;
     using WcfService;
@@ -302,13 +301,19 @@ namespace WebInterface.Controllers
 
         #region Private methods
 
+        /// <summary>Where report previews are written and read: the ReportsFolder setting, relative to the site's folder or absolute.</summary>
+        private static string ReportsFolder
+        {
+            get { return Path.Combine(HttpRuntime.AppDomainAppPath, System.Configuration.ConfigurationManager.AppSettings["ReportsFolder"]); }
+        }
+
         protected XtraReport LoadReport()
         {
             using (var cookie = ReportsConfig.EnsureModel())
             {
                 var session = cookie.Model;
-                var folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), Common.CompanyPathName, Common.ProductPathName);
-                var reportPath = Path.Combine(folder, "Reports", session.ReportPreviewFileName);
+                var folder = ReportsFolder;
+                var reportPath = Path.Combine(folder, session.ReportPreviewFileName);
 
                 XtraReport rep = new XtraReport();
                 rep.PrintingSystem.LoadDocument(reportPath);
@@ -358,7 +363,7 @@ namespace WebInterface.Controllers
                 UsersStringValue = string.IsNullOrEmpty(strUsers) ? Resources.ReportGeneratorValueNo : strUsers
             };
 
-            var folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), Common.CompanyPathName, Common.ProductPathName, "Reports");
+            var folder = ReportsFolder;
             var reportPath = Path.Combine(folder, session.ReportPreviewFileName);
             if (!Directory.Exists(folder))
             {
@@ -376,9 +381,9 @@ namespace WebInterface.Controllers
 
             SaveAuditLog(new SharpDatabase.Models.AuditLogManagement.AuditLog()
             {
-                Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.Web,
-                Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.Report,
-                Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.Generate,
+                Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.UserGenerateRepportViaReportGenerator,
+                Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.ReportGeneration,
+                Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.Generating,
                 Detail = new SharpDatabase.Models.AuditLogManagement.Detail
                 {
                     ReportType = session.ReportType.GetResourceName(),
@@ -422,7 +427,7 @@ namespace WebInterface.Controllers
             var cs = clientProvider.GetClients(new ClientFilter()).SelectMany(x => x.Clients).DistinctBy(x => x.Id).ToList();
             cs.ForEach(x =>
             {
-                if (WebInterface.Providers.CustomRoles.IsUserInRole(userProvider, new ClientPermission { Name = ClientPermissionName.ClientMonitoring, Apply = ApplyOperator.Inclusive, Values = x.Id.Yield().ToList() }))
+                if (WebInterface.Providers.CustomRoles.IsUserInRole(userProvider, new ClientPermission { Name = ClientPermissionName.ResultsView, Apply = ApplyOperator.Client, Values = x.Id.Yield().ToList() }))
                 {
                     clients.Add(Mapper.Map<Client, ClientLite>(x));
                 }
@@ -437,7 +442,7 @@ namespace WebInterface.Controllers
 
             clientProvider.GetClientGroups("").ForEach(x =>
             {
-                if (WebInterface.Providers.CustomRoles.IsUserInRole(userProvider, new ClientPermission { Name = ClientPermissionName.ClientMonitoring, Apply = ApplyOperator.Supplement, Values = x.Id.Yield().ToList() }))
+                if (WebInterface.Providers.CustomRoles.IsUserInRole(userProvider, new ClientPermission { Name = ClientPermissionName.ResultsView, Apply = ApplyOperator.ClientGroup, Values = x.Id.Yield().ToList() }))
                 {
                     groups.Add(Mapper.Map<ClientGroup, ClientGroupLite>(x));
                 }

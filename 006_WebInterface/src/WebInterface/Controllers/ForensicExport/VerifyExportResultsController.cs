@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using System.Web.UI;
 using WebInterface.Attributes;
-using SharpDatabase.Utils;
 using WcfService;
 using System.Web.Mvc;
 using Mono.Cecil;
@@ -51,9 +50,9 @@ namespace WebInterface.Controllers.ForensicExport
                     var fileVerify = exportService.VerifyForensicExport(publicKey);
                     SaveAuditLog(new AuditLog
                         {
-                            Event = EventType.VerifyFileExport,
-                            Category = CategoryType.Export,
-                            Action = ActionType.Varification,
+                            Event = EventType.UserValidateForensicExport,
+                            Category = CategoryType.ForensicExport,
+                            Action = ActionType.Validating,
                             Detail = new Detail
                                 {
                                     FileName = hpf.FileName,

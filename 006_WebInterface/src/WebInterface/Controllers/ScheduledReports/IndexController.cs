@@ -104,13 +104,13 @@ namespace WebInterface.Controllers.ScheduledReports
                 });
         }
 
-        public ActionResult ChangeRuleProperties(int id, ReportRuleOperationType op)
+        public ActionResult ChangeRuleProperties(int id, ReportRuleOperationType operationType)
         {
             SharpDatabase.Models.ScheduleManagement.ScheduleEntry entry=null;
             
                 entry = scheduleProvider.GetScheduleEntry(id);
 
-            return View(new EditReportRuleModel { Entry = entry, Operation = op });
+            return View(new EditReportRuleModel { Entry = entry, Operation = operationType });
         }
 
         [HttpPost]
@@ -153,9 +153,9 @@ namespace WebInterface.Controllers.ScheduledReports
 	  			{
 				 SaveAuditLog(	new SharpDatabase.Models.AuditLogManagement.AuditLog
 					{
-						Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.EDIT_SCHEDULED_REPORT,
-						Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.Reports,
-						Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.ADD,
+						Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.SheduledRuleAdd,
+						Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.SheduleReportManagement,
+						Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.Adding,
 						Object = newEntry.Name,
 						Detail = new SharpDatabase.Models.AuditLogManagement.Detail
 						{
@@ -169,9 +169,9 @@ namespace WebInterface.Controllers.ScheduledReports
               {
 	   				 SaveAuditLog(	new SharpDatabase.Models.AuditLogManagement.AuditLog
 							{
-								Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.EDIT_SCHEDULED_REPORT_STATE,
-								Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.Reports,
-								Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.CHANGE,
+								Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.SheduledRuleEnabledDisabled,
+								Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.SheduleReportManagement,
+								Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.EnablingDisabling,
 								Object = entry.Name,
 								Detail = new SharpDatabase.Models.AuditLogManagement.Detail
 								{
@@ -184,9 +184,9 @@ namespace WebInterface.Controllers.ScheduledReports
 		        {
 	   				 	SaveAuditLog(new SharpDatabase.Models.AuditLogManagement.AuditLog
 							{
-								Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.EDIT_SCHEDULED_REPORT_NAME,
-								Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.Reports,
-								Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.EDIT,
+								Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.SheduledRuleNameChanged,
+								Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.SheduleReportManagement,
+								Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.EditingName,
 								Object = entry.Name,
 								Detail = new SharpDatabase.Models.AuditLogManagement.Detail
 								{
@@ -199,9 +199,9 @@ namespace WebInterface.Controllers.ScheduledReports
 	  		       {
 	   				 SaveAuditLog(	new SharpDatabase.Models.AuditLogManagement.AuditLog
 							{
-								Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.EDIT_SCHEDULED_REPORT_DESCRIPTION,
-								Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.Reports,
-								Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.EDIT_GENERAL,
+								Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.SheduledRuleDescriptionChanged,
+								Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.SheduleReportManagement,
+								Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.EditingDescription,
 								Object = entry.Name,
 								Detail = new SharpDatabase.Models.AuditLogManagement.Detail
 								{
@@ -223,9 +223,9 @@ namespace WebInterface.Controllers.ScheduledReports
 				{
 					 SaveAuditLog(	new SharpDatabase.Models.AuditLogManagement.AuditLog
 						{
-							Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.EDIT_SCHEDULED_REPORT_TYPE,
-							Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.Reports,
-							Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.EDIT_FORMAT,
+							Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.SheduledReportTypeChanged,
+							Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.SheduleReportManagement,
+							Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.EditingReportOptions,
 							Object = entry.Name,
 							Detail = new SharpDatabase.Models.AuditLogManagement.Detail
 							{
@@ -238,30 +238,30 @@ namespace WebInterface.Controllers.ScheduledReports
 			 {
                 StringBuilder generateDayString = new StringBuilder();
                 generateDayString.Append("::");
-                if (entry.Frequency == SharpDatabase.Models.ScheduleManagement.FrequencyType.WEEKLY)
+                if (entry.Frequency == SharpDatabase.Models.ScheduleManagement.FrequencyType.Weekly)
                 {
                     generateDayString.Append(entry.GenerateOnDayOfWeek.GetResourceName());
                 }
-                else if (entry.Frequency == SharpDatabase.Models.ScheduleManagement.FrequencyType.MONTHLY)
+                else if (entry.Frequency == SharpDatabase.Models.ScheduleManagement.FrequencyType.Monthly)
                 {
                     generateDayString.Append(entry.GenerateOnDay);
                 }
                StringBuilder newGenerateOnDay = new StringBuilder();
 				newGenerateOnDay.Append("::");
-                if (newEntry.Frequency == SharpDatabase.Models.ScheduleManagement.FrequencyType.WEEKLY)
+                if (newEntry.Frequency == SharpDatabase.Models.ScheduleManagement.FrequencyType.Weekly)
                 {
                     newGenerateOnDay.Append(newEntry.GenerateOnDayOfWeek.GetResourceName());
                 }
-                else if (newEntry.Frequency == SharpDatabase.Models.ScheduleManagement.FrequencyType.MONTHLY)
+                else if (newEntry.Frequency == SharpDatabase.Models.ScheduleManagement.FrequencyType.Monthly)
                 {
                     newGenerateOnDay.Append(newEntry.GenerateOnDay);
                 }
 			  	
 				SaveAuditLog(	new SharpDatabase.Models.AuditLogManagement.AuditLog
 					{
-						Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.EDIT_SCHEDULED_REPORT_TIME,
-						Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.Reports,
-						Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.EDIT_FORMAT,
+						Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.SheduledReportFrequencySendingChanged,
+						Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.SheduleReportManagement,
+						Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.EditingReportOptions,
 						Object = entry.Name,
 						Detail = new SharpDatabase.Models.AuditLogManagement.Detail
 						{
@@ -278,9 +278,9 @@ namespace WebInterface.Controllers.ScheduledReports
 			{
 				SaveAuditLog(	new SharpDatabase.Models.AuditLogManagement.AuditLog
 					{
-						Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.EDIT_SCHEDULED_REPORT_FORMAT,
-						Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.Reports,
-						Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.EDIT_FORMAT,
+						Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.SheduledReportFormatChanged,
+						Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.SheduleReportManagement,
+						Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.EditingReportOptions,
 						Object = entry.Name,
 						Detail = new SharpDatabase.Models.AuditLogManagement.Detail
 						{
@@ -296,9 +296,9 @@ namespace WebInterface.Controllers.ScheduledReports
 				{
 					SaveAuditLog(	new SharpDatabase.Models.AuditLogManagement.AuditLog
 						{
-							Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.EDIT_SCHEDULED_REPORT_HEADER,
-							Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.Reports,
-							Action =SharpDatabase.Models.AuditLogManagement.Type.ActionType.EDIT_FORMAT,
+							Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.SheduledReportHeaderFooterChanged,
+							Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.SheduleReportManagement,
+							Action =SharpDatabase.Models.AuditLogManagement.Type.ActionType.EditingReportOptions,
 							Object = entry.Name,
 							Detail = new SharpDatabase.Models.AuditLogManagement.Detail
 							{
@@ -321,9 +321,9 @@ namespace WebInterface.Controllers.ScheduledReports
 				{
 					SaveAuditLog(	new SharpDatabase.Models.AuditLogManagement.AuditLog
 						{
-							Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.EDIT_SCHEDULED_REPORT_EMAILS,
-							Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.Reports,
-							Action =SharpDatabase.Models.AuditLogManagement.Type.ActionType.EDIT_EMAILS,
+							Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.SheduledReportRecipinetsChanged,
+							Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.SheduleReportManagement,
+							Action =SharpDatabase.Models.AuditLogManagement.Type.ActionType.EditingReportOptions,
 							Object = entry.Name,
 							Detail = new SharpDatabase.Models.AuditLogManagement.Detail
 							{
@@ -334,13 +334,13 @@ namespace WebInterface.Controllers.ScheduledReports
 				}
     	}
 	
-        public ActionResult ChangeRuleOptions(int id, ReportRuleOperationType op)
+        public ActionResult ChangeRuleOptions(int id, ReportRuleOperationType operationType)
         {
             SharpDatabase.Models.ScheduleManagement.ScheduleEntry entry =null;
             
                 entry = scheduleProvider.GetScheduleEntry(id);
 
-            return View(new EditReportRuleModel { Entry = entry, Operation = op });
+            return View(new EditReportRuleModel { Entry = entry, Operation = operationType });
         }
 
         [HttpPost]
@@ -376,9 +376,9 @@ namespace WebInterface.Controllers.ScheduledReports
 			     LogManager.GetLogger(GetType()).Error(ex.Message, ex);
 			   }
 
-				if(model.Entry.Frequency == SharpDatabase.Models.ScheduleManagement.FrequencyType.MONTHLY)
+				if(model.Entry.Frequency == SharpDatabase.Models.ScheduleManagement.FrequencyType.Monthly)
 					{
-					model.Entry.GenerateOnDayOfWeek  = SharpDatabase.Models.ScheduleManagement.DayOfWeekType.NONE;
+					model.Entry.GenerateOnDayOfWeek  = SharpDatabase.Models.ScheduleManagement.DayOfWeekType.None;
 					}
 				
 				scheduleProvider.UpdateScheduleEntryOptions(model.Entry.Id, model.Entry.ReportTypes,
@@ -389,7 +389,7 @@ namespace WebInterface.Controllers.ScheduledReports
             return RedirectToLastNavigationResult();
         }
 
-        public ActionResult ChangeRuleClients(int id, ReportRuleOperationType op, string filterName)
+        public ActionResult ChangeRuleClients(int id, ReportRuleOperationType operationType, string filterName)
         {
             SharpDatabase.Models.ScheduleManagement.ScheduleEntry entry =null;
             
@@ -415,7 +415,7 @@ namespace WebInterface.Controllers.ScheduledReports
       
 
             ViewBag.PrevFilter = filterName;
-            return View(new EditReportRuleModel { Entry = entry, Clients = clientsCheckedDecorator, ClientGroups = clientGroupsCheckedDecorator, Operation = op });
+            return View(new EditReportRuleModel { Entry = entry, Clients = clientsCheckedDecorator, ClientGroups = clientGroupsCheckedDecorator, Operation = operationType });
         }
 
         [HttpPost]
@@ -498,9 +498,9 @@ namespace WebInterface.Controllers.ScheduledReports
 				 			{
 									SaveAuditLog(	new SharpDatabase.Models.AuditLogManagement.AuditLog
 										{
-											Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.EDIT_SCHEDULED_REPORT_CLIENTS,
-											Category =  SharpDatabase.Models.AuditLogManagement.Type.CategoryType.Reports,
-											Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.EDIT_MAP,
+											Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.SheduledReportAsignedClientsChanged,
+											Category =  SharpDatabase.Models.AuditLogManagement.Type.CategoryType.SheduleReportManagement,
+											Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.AssigningClients,
 											Object = entry.Name,
 											Detail = new SharpDatabase.Models.AuditLogManagement.Detail
 											{
@@ -514,7 +514,7 @@ namespace WebInterface.Controllers.ScheduledReports
 							}
 				  }
 		}
-        public ActionResult ChangeRuleUsers(int id, ReportRuleOperationType op)
+        public ActionResult ChangeRuleUsers(int id, ReportRuleOperationType operationType)
         {
             var scheduleEntry = scheduleProvider.GetScheduleEntry(id);
             ScheduledReportsSession session;
@@ -531,7 +531,7 @@ namespace WebInterface.Controllers.ScheduledReports
               new CheckedDecorator<string>(x, true)).ToList();
 
             EditReportRuleModel model =
-                new EditReportRuleModel { Entry = scheduleEntry, Operation = op, Users = users, AnyUser = session.AnyUser };
+                new EditReportRuleModel { Entry = scheduleEntry, Operation = operationType, Users = users, AnyUser = session.AnyUser };
 
             return View(model);
         }
@@ -591,9 +591,9 @@ namespace WebInterface.Controllers.ScheduledReports
 	            {
 		                SaveAuditLog(	new SharpDatabase.Models.AuditLogManagement.AuditLog
 							{
-								Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.SAVE_DELETE_SCHEDULED_REPORT_USERS,
-								Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.Reports,
-								Action =SharpDatabase.Models.AuditLogManagement.Type.ActionType.EDIT_FORMAT,
+								Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.SheduledReportMonitoredUsersChanged,
+								Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.SheduleReportManagement,
+								Action =SharpDatabase.Models.AuditLogManagement.Type.ActionType.AddingRemovingUsers,
 								Object = entry.Name,
 								Detail = new SharpDatabase.Models.AuditLogManagement.Detail
 								{
@@ -604,7 +604,7 @@ namespace WebInterface.Controllers.ScheduledReports
 	            }
               }
           }
-        public ActionResult AddUsers(int id, ReportRuleOperationType op)
+        public ActionResult AddUsers(int id, ReportRuleOperationType operationType)
         {
             var users = new List<CheckedDecorator<string>>();
 				List<string>allClientUsers = null;
@@ -616,7 +616,7 @@ namespace WebInterface.Controllers.ScheduledReports
                 users.AddRange(allClientUsers
                                .Select(u => new CheckedDecorator<string>(u, entry.Users.Contains(u))));
 			   }
-            return View(new AddUserModel { Id = id, OperationType = op, Users = users });
+            return View(new AddUserModel { Id = id, OperationType = operationType, Users = users });
         }
 
         [HttpPost]
@@ -650,7 +650,7 @@ namespace WebInterface.Controllers.ScheduledReports
             return RedirectToLastNavigationResult();
         }
 
-        public ActionResult RemoveUser(int id, ReportRuleOperationType op, string user)
+        public ActionResult RemoveUser(int id, ReportRuleOperationType operationType, string user)
         {
             ScheduledReportsSession session;
             using (var cookieModel = scheduledReportsSession.EnsureModel())
@@ -678,9 +678,9 @@ namespace WebInterface.Controllers.ScheduledReports
 				{
 			    SaveAuditLog(	new SharpDatabase.Models.AuditLogManagement.AuditLog
 						{
-							Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.SAVE_DELETE_SCHEDULED_REPORT_USERS,
-							Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.Reports,
-							Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.EDIT_FORMAT,
+							Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.SheduledReportMonitoredUsersChanged,
+							Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.SheduleReportManagement,
+							Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.AddingRemovingUsers,
 							Object = entry.Name,
 							Detail = new SharpDatabase.Models.AuditLogManagement.Detail
 								{
@@ -718,9 +718,9 @@ namespace WebInterface.Controllers.ScheduledReports
             {
 		         SaveAuditLog(	new SharpDatabase.Models.AuditLogManagement.AuditLog
 					{
-						Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.SAVE_DELETE_SCHEDULED_REPORT_USERS,
-						Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.Reports,
-						Action =SharpDatabase.Models.AuditLogManagement.Type.ActionType.EDIT_FORMAT,
+						Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.SheduledReportMonitoredUsersChanged,
+						Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.SheduleReportManagement,
+						Action =SharpDatabase.Models.AuditLogManagement.Type.ActionType.AddingRemovingUsers,
 						Object = entry.Name,
 						Detail = new SharpDatabase.Models.AuditLogManagement.Detail
 							{
@@ -750,9 +750,9 @@ namespace WebInterface.Controllers.ScheduledReports
 			   {
 					SaveAuditLog(	new SharpDatabase.Models.AuditLogManagement.AuditLog
 						{
-							Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.DELETE_SCHEDULED_REPORT,
-							Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.Reports,
-							Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.DELETE,
+							Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.SheduledRuleDeleted,
+							Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.SheduleReportManagement,
+							Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.Deleting,
 							Object = entry.Name
 						});	
 				}
@@ -777,9 +777,9 @@ namespace WebInterface.Controllers.ScheduledReports
 				{
 				SaveAuditLog(new SharpDatabase.Models.AuditLogManagement.AuditLog
 					{
-						Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.GENERATE_REPORTS,
-						Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.ReportLog,
-						Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.CREATE,
+						Event = SharpDatabase.Models.AuditLogManagement.Type.EventType.UserGenerateReportFromSheduleRules,
+						Category = SharpDatabase.Models.AuditLogManagement.Type.CategoryType.ReportGeneration,
+						Action = SharpDatabase.Models.AuditLogManagement.Type.ActionType.Generating,
 						Detail = new SharpDatabase.Models.AuditLogManagement.Detail()
 						{
 							ReportType = entry.ReportFormat.GetResourceName(),
@@ -794,7 +794,7 @@ namespace WebInterface.Controllers.ScheduledReports
 					});
 				}
 				
-            return RedirectToAction("Index", "ViewLog", new { id = id, forced = true });
+            return RedirectToAction("Index", "ViewLog", new { id = id, showmessage = true });
         }
 
         private List<int> GetEntryClients(SharpDatabase.Models.ScheduleManagement.ScheduleEntry entry)

@@ -60,9 +60,9 @@ namespace WebInterface.Controllers.ScheduledReports {
 
             if (task != null) {
                 SaveAuditLog(new AuditLog() {
-                    Event = EventType.DownloadScheduledReport,
-                    Category = CategoryType.ReportManagement,
-                    Action = ActionType.Download,
+                    Event = EventType.UserDownloadGeneratedSheduledReport,
+                    Category = CategoryType.SheduleReportManagement,
+                    Action = ActionType.Downloading,
                     Detail = new Detail() { Start = task.Generated, FileName = report.fileName }
                 });
             }

@@ -39,5 +39,9 @@ namespace SharpDatabase.Models.ScheduleManagement
         [System.Runtime.Serialization.EnumMemberAttribute()]
         [Display(Description = "DayOfWeekTypeSaturday", ResourceType = typeof(Resources))]
         Saturday = 6,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        [Display(Description = "DayOfWeekTypeNone", ResourceType = typeof(Resources))]
+        None = 7
     }
 }

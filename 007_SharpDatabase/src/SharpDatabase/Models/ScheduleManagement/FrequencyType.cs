@@ -23,5 +23,9 @@ namespace SharpDatabase.Models.ScheduleManagement
         [System.Runtime.Serialization.EnumMemberAttribute()]
         [Display(Description = "FrequencyTypeMonthly", ResourceType = typeof(Resources))]
         Monthly = 2,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        [Display(Description = "FrequencyTypeOnline", ResourceType = typeof(Resources))]
+        Online = 3
     }
 }

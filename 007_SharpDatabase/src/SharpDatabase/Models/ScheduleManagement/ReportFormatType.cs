@@ -46,6 +46,10 @@ namespace SharpDatabase.Models.ScheduleManagement
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         [Display(Description = "ReportFormatTypeXLSX", ResourceType = typeof(Resources))]
-        XLSX = 8
+        XLSX = 8,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        [Display(Description = "ReportFormatTypePRNX", ResourceType = typeof(Resources))]
+        PRNX = 9
     }
 }
