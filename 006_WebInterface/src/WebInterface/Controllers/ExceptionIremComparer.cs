@@ -2,16 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using AutoMapper;
-using ChameleonForms.Component.Config;
-using UtilsLib.Attr;
-using UtilsLib.Utils;
-using UtilsLib.Utils.CRUDManagement;
-using WebInterface.Base;
 using WebInterface.Models;
-using WebInterface.Models.ChameleonFormsModels;
 using SharpDatabase.Models;
 using SharpDatabase.Models.AlertManagement;
-using UtilsLib.Linq;
 
 namespace WebInterface.Controllers
 {
