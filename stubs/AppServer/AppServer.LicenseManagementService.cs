@@ -21,7 +21,12 @@ namespace AppServer
       return keys.Distinct().ToDictionary(key => key, key => KeyActivationStatus.InvalidKey);
     }
     public Task<Dictionary<string, KeyActivationStatus>> ActivateKeysAsync(List<string> keys) => Task.FromResult(ActivateKeys(keys));
-    public void DeactivateKeys(List<string> keys) => throw NotHere();
+    /// <summary>The stand-in holds no key, so there is none to deactivate.</summary>
+    public void DeactivateKeys(List<string> keys)
+    {
+      CurrentUser();
+      throw Fault(GenericFaultStatus.InvalidOperationException, "No key " + string.Join(", ", keys) + " is activated here.");
+    }
     public Task DeactivateKeysAsync(List<string> keys) => throw NotHere();
     public OfflineActivationStatus ActivateOffline(string encryptedKeyList)
     {
@@ -37,7 +42,12 @@ namespace AppServer
       throw Fault(GenericFaultStatus.Generic, "The licence server cannot be reached: no trial key.");
     }
     public Task RequestTrialKeyAsync(string firstName, string lastName, string company, string country, string email, string jobTitle, string city) { RequestTrialKey(firstName, lastName, company, country, email, jobTitle, city); return Task.CompletedTask; }
-    public void RefreshLicenseState() => throw NotHere();
+    /// <summary>Refreshing asks the licence server, which cannot be reached from here.</summary>
+    public void RefreshLicenseState()
+    {
+      CurrentUser();
+      throw Fault(GenericFaultStatus.Generic, "The licence server cannot be reached: the licence state was not refreshed.");
+    }
     public Task RefreshLicenseStateAsync() => throw NotHere();
   }
 }

@@ -71,7 +71,16 @@ namespace AppServer
       System.Console.WriteLine(line);
     }
     public Task TestEmailAsync(EmailSettingsModel settings, string subj, string htmlBody) => throw NotHere();
-    public Stream OpenLogFile() => throw NotHere();
+    /// <summary>A copy of the stand-in's own log.</summary>
+    public Stream OpenLogFile()
+    {
+      CurrentUser();
+      var copy = new MemoryStream();
+      using (var log = File.Open(store.LogFile, FileMode.OpenOrCreate, FileAccess.Read, FileShare.ReadWrite))
+        log.CopyTo(copy);
+      copy.Position = 0;
+      return copy;
+    }
     public Task<Stream> OpenLogFileAsync() => throw NotHere();
     public bool HasPendingErrors() => throw NotHere();
     public Task<bool> HasPendingErrorsAsync() => throw NotHere();

@@ -6,6 +6,7 @@
 using System;
 using System.Configuration;
 using System.IO;
+using System.Text;
 using System.Threading;
 
 namespace AppServer
@@ -17,6 +18,8 @@ namespace AppServer
       var settings = ConfigurationManager.AppSettings;
       var seed = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, settings["SeedFile"]);
       var store = Store.Load(seed);
+      store.LogFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, settings["LogFile"]);
+      Console.SetOut(new LogWriter(Console.Out, store.LogFile));
       store.ServerName = settings["Address"];
       var server = new AppServer(store, settings["WebConsoleUrl"]);
       var host = server.Open(settings["Address"], int.Parse(settings["Port"]));
@@ -30,6 +33,31 @@ namespace AppServer
       if (line == null)
         Thread.Sleep(Timeout.Infinite); // no console: serve until killed
       host.Close();
+    }
+  }
+  /// <summary>Writes what the stand-in prints to its console and to its log file too.</summary>
+  class LogWriter : TextWriter
+  {
+    readonly TextWriter console;
+    readonly string path;
+
+    public LogWriter(TextWriter console, string path)
+    {
+      this.console = console;
+      this.path = path;
+    }
+
+    public override Encoding Encoding => console.Encoding;
+
+    public override void Write(char value) => Write(value.ToString());
+
+    public override void Write(string value)
+    {
+      lock (this)
+      {
+        console.Write(value);
+        File.AppendAllText(path, value);
+      }
     }
   }
 }

@@ -122,6 +122,8 @@ namespace AppServer
       public byte[] File;
     }
     public string UninstallKey = string.Empty;
+    /// <summary>The stand-in's own log (what it prints).</summary>
+    public string LogFile;
     /// <summary>The server's name as the agents know it.</summary>
     public string ServerName;
     public readonly List<AuditLog> AuditLogs = new List<AuditLog>();

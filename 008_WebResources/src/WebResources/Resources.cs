@@ -4049,6 +4049,12 @@ namespace WebResources {
             }
         }
 
+        public static string KeyTypeDemo {
+            get {
+                return ResourceManager.GetString("KeyTypeDemo", resourceCulture);
+            }
+        }
+
         public static string KeyTypePermanent {
             get {
                 return ResourceManager.GetString("KeyTypePermanent", resourceCulture);

@@ -7,7 +7,6 @@ using System.Web.Mvc;
 
 using log4net;
 
-using SharpDatabase.Common.CommonLib.Repository;
 using SharpDatabase.Models.AuditLogManagement;
 using SharpDatabase.Models.AuditLogManagement.Type;
 
@@ -54,15 +53,15 @@ namespace WebInterface.Controllers
 		{
 			switch (status)
 			{
-				case KeyActivationStatus.IncorrectKeyFormat:
+				case KeyActivationStatus.InvalidKey:
 					return WebResources.Resources.SerialKeysIncorrectFormatError;
-				case KeyActivationStatus.AlreadyActivatedOnAnotherMachine:
+				case KeyActivationStatus.AlreadyActivatedOnOtherMachine:
 					return WebResources.Resources.SerialKeysAlreadyActivatedOnAnotherMachineError;
 				case KeyActivationStatus.AlreadyActivatedOnThisMachine:
 					return WebResources.Resources.SerialKeysAlreadyActivatedOnThisMachineError;
 				case KeyActivationStatus.AlreadyDeactivated:
 					return WebResources.Resources.SerialKeysAlreadyDeactivatedError;
-				case KeyActivationStatus.Activated:
+				case KeyActivationStatus.Success:
 					return string.Empty;
 				default:
 					throw new Exception("Wrong key activation status");
@@ -80,9 +79,9 @@ namespace WebInterface.Controllers
 				{
 					SaveAuditLog(new AuditLog()
 					{
-						Event = EventType.SerialKeysEntryOnline,
-						Category = CategoryType.ConfigurationManagement,
-						Action = ActionType.Install,
+						Event = EventType.SerialKeyActivetedOnline,
+						Category = CategoryType.SerialKeyManagement,
+						Action = ActionType.ActivatingKeys,
 						Detail = new Detail() { SerialKeys = keys.GetText("; " )}                        
 					});
 				}
@@ -90,7 +89,7 @@ namespace WebInterface.Controllers
 				StringBuilder sb = new StringBuilder();
 				foreach(var status in res)
 				{                    
-					if (status.Value != KeyActivationStatus.Activated)
+					if (status.Value != KeyActivationStatus.Success)
 					{
 						sb.Append(string.Format(GetStatusError(status.Value), BuildKeysForStatus(res, status.Value)));                        
 					}
@@ -125,9 +124,9 @@ namespace WebInterface.Controllers
 					
 				SaveAuditLog(new AuditLog()
 					{
-						Event = EventType.SerialKeysEntryOnline,
-						Category = CategoryType.ConfigurationManagement,
-						Action = ActionType.Install,
+						Event = EventType.SerialKeyActivetedOnline,
+						Category = CategoryType.SerialKeyManagement,
+						Action = ActionType.ActivatingKeys,
 						Detail = new Detail() { SerialKeys = added.Select(s => s.Id).GetText("; ")}
 					});
 				
@@ -154,7 +153,7 @@ namespace WebInterface.Controllers
 			{
 				content = reader.ReadToEnd();
 				var res = licenseProvider.ActivateOffline(content);
-				if (res != OfflineActivationStatus.Ok)
+				if (res != OfflineActivationStatus.Success)
 				{
 					model.Status = res;
 					return View("ActivateKeysOffline", model);
@@ -165,9 +164,9 @@ namespace WebInterface.Controllers
 				var keys = content.Split(new string[] { "\r\n", "\n", ";", " ", "\t" }, StringSplitOptions.RemoveEmptyEntries).ToList();
 				SaveAuditLog(new AuditLog()
 				{
-					Event = EventType.SerialKeysEntryOffline,
-					Category = CategoryType.ConfigurationManagement,
-					Action = ActionType.Install,
+					Event = EventType.SerialKeyActivetedAdd,
+					Category = CategoryType.SerialKeyManagement,
+					Action = ActionType.ActivatingKeys,
 					Detail = new Detail { SerialKeys = keys.GetText("; ") }
 				});
 
@@ -183,9 +182,9 @@ namespace WebInterface.Controllers
 			
 			SaveAuditLog(new AuditLog()
 				{
-					Event = EventType.SerialKeysDeactivate,
-					Category = CategoryType.ConfigurationManagement,
-					Action = ActionType.Uninstall,
+					Event = EventType.SerialKeyDeactiveted,
+					Category = CategoryType.SerialKeyManagement,
+					Action = ActionType.DeactivatingKeys,
 					Detail = new Detail() { SerialKey = key }
 				});
 			return RedirectToAction("Index");

@@ -42,9 +42,9 @@ namespace WebInterface.Controllers.Diagnostic
             {
                 SaveAuditLog(new AuditLog
                     {
-                        Event = EventType.DownloadServerLog,
-                        Category = CategoryType.Diagnostic,
-                        Action = ActionType.Download
+                        Event = EventType.UserDownloadServerLog,
+                        Category = CategoryType.Diagnostics,
+                        Action = ActionType.Downloading
                     });
             }
 
@@ -61,9 +61,9 @@ namespace WebInterface.Controllers.Diagnostic
             {
                 SaveAuditLog(new AuditLog
                     {
-                        Event = EventType.DownloadWebLog,
-                        Category = CategoryType.Diagnostic,
-                        Action = ActionType.Download
+                        Event = EventType.UserDownlaodMTLog,
+                        Category = CategoryType.Diagnostics,
+                        Action = ActionType.Downloading
                     });
             }
 

@@ -27,20 +27,20 @@ namespace WebInterface.Models.License
         {
             switch (key.Type)
             {
-                case KeyType.Regular:
+                case KeyType.Permanent:
                     {
-                        if (key.State == KeyState.Active)
+                        if (key.State == KeyState.Activated)
                         {
                             return Resources.KeyStateActivatedAdd;
                         }
                     } break;
                 case KeyType.Subscription:
                     {
-                        if (key.State == KeyState.Active)
+                        if (key.State == KeyState.Activated)
                         {
                             return Resources.KeyStateSubscriptionActivatedAdd;
                         }
-                        if (key.State == KeyState.Disabled)
+                        if (key.State == KeyState.Deactivated)
                         {
                             return Resources.KeyStateSubscriptionDeactivatedAdd;
                         }
@@ -48,7 +48,7 @@ namespace WebInterface.Models.License
                 case KeyType.Trial:
                 case KeyType.Demo:
                     {
-                        if (key.State == KeyState.Active)
+                        if (key.State == KeyState.Activated)
                         {
                             // Trial and demo keys show an expiry date; an active key of these
                             // types must have SubscriptionEndDate set, or Value throws.
@@ -64,7 +64,7 @@ namespace WebInterface.Models.License
         {
             // With no active subscription key, or with a real end date, the date is shown; only an
             // active subscription ending at DateTime.MaxValue reads as never ending.
-            if (!CurrentLicenseState.Keys.Any(x => (x.Type == KeyType.Subscription) && (x.State == KeyState.Active)) || 
+            if (!CurrentLicenseState.Keys.Any(x => (x.Type == KeyType.Subscription) && (x.State == KeyState.Activated)) || 
                 (CurrentLicenseState.SubscriptionEnd != DateTime.MaxValue))
             {
                 return CurrentLicenseState.SubscriptionEnd.ToString("d");

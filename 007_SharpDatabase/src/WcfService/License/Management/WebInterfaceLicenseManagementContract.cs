@@ -77,6 +77,10 @@ namespace WcfService.License.Management
         [EnumMember]
         [Display(ResourceType = typeof(WebResources.Resources), Description = "KeyTypeTrial")]
         Trial = 4,
+
+        [EnumMember]
+        [Display(ResourceType = typeof(WebResources.Resources), Description = "KeyTypeDemo")]
+        Demo = 5,
     }
 
     [System.CodeDom.Compiler.GeneratedCode("System.Runtime.Serialization", "4.0.0.0")]
