@@ -20,7 +20,7 @@ namespace AppServer
     {
       typeof(IUserProvider), typeof(IServerProvider), typeof(IUserAuditLogProvider), typeof(INotificationService),
       typeof(ILicenseManagementService), typeof(IClientProvider), typeof(IScheduleProvider),
-      typeof(IUserBlockingProvider), typeof(IInstallationProvider), typeof(IAlertProvider), typeof(IExportService)
+      typeof(IUserBlockingProvider), typeof(IInstallationProvider), typeof(IAlertProvider), typeof(IExportService), typeof(IDatabaseProvider)
     };
 
     readonly Store store;

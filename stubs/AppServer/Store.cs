@@ -122,6 +122,12 @@ namespace AppServer
       public byte[] File;
     }
     public string UninstallKey = string.Empty;
+    /// <summary>The database options: timeouts, the automatic cleanup with its excluded clients and groups, and how many sessions cleanups deleted.</summary>
+    public TimeoutSettingsModel Timeouts = new TimeoutSettingsModel { CommandTimeout = TimeSpan.FromSeconds(30), ConnectionTimeout = TimeSpan.FromSeconds(15), ReconnectionAttempts = 3 };
+    public DbCleanupSettingsModel Cleanup = new DbCleanupSettingsModel { CleanupStart = TimeSpan.FromHours(2), SessionAge = 90 };
+    public readonly HashSet<int> ExcludedClients = new HashSet<int>();
+    public readonly HashSet<int> ExcludedGroups = new HashSet<int>();
+    public int CleanedUpSessions;
     /// <summary>The stand-in's own log (what it prints).</summary>
     public string LogFile;
     /// <summary>The server's name as the agents know it.</summary>

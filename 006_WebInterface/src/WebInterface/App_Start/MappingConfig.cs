@@ -12,6 +12,8 @@ namespace WebInterface
                 config.CreateMap<SharpDatabase.Models.ClientManagement.Client, Models.Users.ViewModel.ClientLite>();
                 config.CreateMap<SharpDatabase.Models.ClientManagement.ClientGroup, Models.Users.ViewModel.ClientGroupLite>();
                 config.CreateMap<SharpDatabase.Models.UserManagement.User, Models.Users.ViewModel.UserLite>();
+                config.CreateMap<SharpDatabase.Models.ClientManagement.Client, SharpDatabase.Models.ClientManagement.Client>();
+                config.CreateMap<SharpDatabase.Models.ClientManagement.ClientGroup, SharpDatabase.Models.ClientManagement.ClientGroup>();
             });
         }
     }

@@ -110,9 +110,9 @@ namespace WebInterface.Controllers.Database
             databaseProvider.UpdateStatistic();
             this.SaveAuditLog(new AuditLog
             {
-                Event = Type.EventType.DatabaseShrinkInitialized,
+                Event = Type.EventType.DataBaseStatisticUpdated,
                 Category = Type.CategoryType.DatabaseManagement,
-                Action = Type.ActionType.Initialized
+                Action = Type.ActionType.DBStatisticUpdating
             });
 
             return RedirectToLastNavigationResult();
@@ -133,12 +133,12 @@ namespace WebInterface.Controllers.Database
                 case NavigationButton.Change:
                     this.lastNavigationResult = RedirectToAction("Index");
                     databaseProvider.UpdateStatistic();
-                    this.SaveAuditLog(new AuditLog { Event = Type.EventType.DatabaseShrinkInitialized, Category = Type.CategoryType.DatabaseManagement, Action = Type.ActionType.Initialized });
+                    this.SaveAuditLog(new AuditLog { Event = Type.EventType.DataBaseStatisticUpdated, Category = Type.CategoryType.DatabaseManagement, Action = Type.ActionType.DBStatisticUpdating });
                     break;
                 case NavigationButton.Finish:
                     this.lastNavigationResult = RedirectToAction("Index");
                     databaseProvider.ShrinkDatabase();
-                    this.SaveAuditLog(new AuditLog { Event = Type.EventType.DatabaseShrinkCompleted, Category = Type.CategoryType.DatabaseManagement, Action = Type.ActionType.Completed });
+                    this.SaveAuditLog(new AuditLog { Event = Type.EventType.DataBaseShrunk, Category = Type.CategoryType.DatabaseManagement, Action = Type.ActionType.DBShrinking });
                     break;
                 case NavigationButton.Next:
                     this.lastNavigationResult = RedirectToAction("ManualCleanup");
@@ -168,7 +168,7 @@ namespace WebInterface.Controllers.Database
             // Start and End go to the provider unchanged; no range check is made here.
             databaseProvider.StartManualCleanup(result.Start, result.End);
             // Records the signed-in user as the object of the cleanup event.
-            this.SaveAuditLog(new AuditLog { Event = Type.EventType.DatabasePersonalClean, Category = Type.CategoryType.Database, Action = Type.ActionType.UnderProcess, Object = User.Identity.Name });
+            this.SaveAuditLog(new AuditLog { Event = Type.EventType.DataBaseClientDeleted, Category = Type.CategoryType.DatabaseCleanup, Action = Type.ActionType.ManualCleanup, Object = User.Identity.Name });
 
             return RedirectToLastNavigationResult();
         }
@@ -225,9 +225,9 @@ namespace WebInterface.Controllers.Database
 
                     this.SaveAuditLog(new AuditLog
                     {
-                        Event = Type.EventType.DatabaseAutoCleanLogChanged,
+                        Event = Type.EventType.AutomaticCleanupCettingsAreChanged,
                         Category = Type.CategoryType.DatabaseManagement,
-                        Action = Type.ActionType.PropertiesChanged,
+                        Action = Type.ActionType.AutomaticCleanup,
                         Detail = new Detail
                         {
                             AutomaticServerDatabaseCleanupState = model.Settings.Enabled,
