@@ -128,7 +128,12 @@ namespace WebInterface
 
         protected override Type GetControllerType(RequestContext requestContext, string controllerName)
         {
-            return addressing.ControllerType(controllerName);
+            // A child action (Html.Action) names its controller as code does, e.g. "~~Log.Grid"; its
+            // route then takes the controller's path, which the views are found by.
+            var path = addressing.ControllerType(controllerName) != null ? controllerName : addressing.Resolve(controllerName, null);
+            if (path != null)
+                requestContext.RouteData.Values["controller"] = path;
+            return addressing.ControllerType(path);
         }
     }
 }

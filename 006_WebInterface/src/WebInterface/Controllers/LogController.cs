@@ -5,7 +5,6 @@ using System.ServiceModel;
 using WcfService.Models;
 using System;
 using System.Web;
-using WcfService.ConstantEntity;
 using WebResources.Helper;
 
 namespace WebInterface.Controllers

@@ -3,7 +3,6 @@ using System.Linq;
 using DevExpress.Data;
 using DevExpress.Web.Mvc;
 using WcfService.Models;
-using FilterUtil = SharpDatabase.FilterUtil;
 
 namespace WebInterface.GridView {
     /// <summary>
