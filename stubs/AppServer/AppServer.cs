@@ -20,7 +20,9 @@ namespace AppServer
     {
       typeof(IUserProvider), typeof(IServerProvider), typeof(IUserAuditLogProvider), typeof(INotificationService),
       typeof(ILicenseManagementService), typeof(IClientProvider), typeof(IScheduleProvider),
-      typeof(IUserBlockingProvider), typeof(IInstallationProvider), typeof(IAlertProvider), typeof(IExportService), typeof(IDatabaseProvider)
+      typeof(IUserBlockingProvider), typeof(IInstallationProvider), typeof(IAlertProvider), typeof(IExportService), typeof(IDatabaseProvider),
+      typeof(IDashboardClientsProvider), typeof(IDashboardLicensesProvider), typeof(IDashboardDatabaseProvider), typeof(ILatestLiveSessionsProvider),
+      typeof(IRecentAlertsProvider), typeof(IDashboardRarelyUsedComputersProvider), typeof(IDashboardRarelyUsedLoginsProvider), typeof(IDashboardCompUsedOutOfWorkHoursProvider)
     };
 
     readonly Store store;
@@ -98,6 +100,8 @@ namespace AppServer
         ActivityTime = DateTime.Now,
         URL = url
       };
+      lock (store.Sync)
+        store.RaisedAlerts.Add(item);
       return "alert sent to " + Push(new List<TrayActivityItem> { item }) + " subscriber(s)";
     }
   }

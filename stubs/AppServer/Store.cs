@@ -128,6 +128,8 @@ namespace AppServer
     public readonly HashSet<int> ExcludedClients = new HashSet<int>();
     public readonly HashSet<int> ExcludedGroups = new HashSet<int>();
     public int CleanedUpSessions;
+    /// <summary>The alerts that the console's "alert" line raised.</summary>
+    public readonly List<WcfService.Alerts.Notification.TrayActivityItem> RaisedAlerts = new List<WcfService.Alerts.Notification.TrayActivityItem>();
     /// <summary>The stand-in's own log (what it prints).</summary>
     public string LogFile;
     /// <summary>The server's name as the agents know it.</summary>

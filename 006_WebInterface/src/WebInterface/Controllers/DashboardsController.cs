@@ -11,11 +11,12 @@ namespace WebInterface.Controllers
     /// <summary>
     /// The page that sign-in lands on; its widgets are served by the controllers under Dashboards.
     /// </summary>
-    public class DashboardsController : Controller
+    public class DashboardsController : Dashboards.BaseController
     {
         private readonly ILicenseManagementService licenseProvider;
 
-        public DashboardsController(ILicenseManagementService licenseProvider)
+        public DashboardsController(ILicenseManagementService licenseProvider, IUserProvider userProvider)
+            : base(userProvider)
         {
             this.licenseProvider = licenseProvider;
         }
@@ -32,6 +33,13 @@ namespace WebInterface.Controllers
                 .Sum(x => x.AllowedLicenses);
             var needWelcome = allowedLicenses == 0 &&
                 !licenseState.Keys.Any(x => x.State == KeyState.Activated || x.State == KeyState.Deactivated);
+
+            // The widgets of App_Data/Dashboards.xml that the user may see; the page asks each for its figures.
+            ViewBag.Widgets = GetAccessedDashboards().OrderBy(d => d.DefaultOrder).Select(d => new DashboardTypeClientModel
+            {
+                Id = d.Name, Name = d.Name, Controller = d.ControllerName, ClientModule = d.ClientModuleName,
+                Version = d.Version, DefaultOrder = d.DefaultOrder, Settings = d.Settings
+            }).ToList();
 
             return View(new DashboardPageModel
             {

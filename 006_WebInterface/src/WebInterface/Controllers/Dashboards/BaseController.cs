@@ -89,7 +89,7 @@ namespace WebInterface.Controllers.Dashboards
             }
             catch (System.ServiceModel.FaultException<GenericFault> fe)
             {
-                session_expired = fe.Detail.Status == GenericFaultStatus.SessionDoesntExist || fe.Detail.Status == GenericFaultStatus.NeedRelogin;
+                session_expired = fe.Detail.Status == GenericFaultStatus.Unauthorized || fe.Detail.Status == GenericFaultStatus.Expired;
                 messageError = fe.Message;
             }
             catch (Exception e)

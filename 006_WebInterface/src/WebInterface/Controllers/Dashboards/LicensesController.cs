@@ -1,5 +1,4 @@
 using System.Web.Mvc;
-using SharpDatabase.Models.Dashboards.Licenses;
 using WcfService;
 using WcfService.DashboardManagement.Dashboards;
 using WcfService.Models;
