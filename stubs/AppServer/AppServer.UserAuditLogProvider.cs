@@ -13,7 +13,7 @@ namespace AppServer
 {
   public partial class AppServer : IUserAuditLogProvider
   {
-    static readonly Regex Condition = new Regex(@"^\s*(?:\[(?<field>\w+)\]\s*=\s*'(?<value>(?:[^']|'')*)'|(?<op>Contains|StartsWith)\(\[(?<field>\w+)\],\s*'(?<value>(?:[^']|'')*)'\))\s*$",
+    static readonly Regex Condition = new Regex(@"^\s*(?:\[(?<field>\w+)\]\s*=\s*'?(?<value>(?:[^']|'')*?)'?|(?<op>Contains|StartsWith)\(\[(?<field>\w+)\],\s*'(?<value>(?:[^']|'')*)'\))\s*$",
       RegexOptions.IgnoreCase);
 
     static AuditLogInfo Info(AuditLog log) => new AuditLogInfo
@@ -25,20 +25,19 @@ namespace AppServer
     };
 
     /// <summary>A column's value as text; an unknown column is refused.</summary>
-    static string Field(AuditLogInfo row, string field) =>
-      Convert.ToString((typeof(AuditLogInfo).GetProperty(field) ?? throw Fault(GenericFaultStatus.Generic, "The audit log has no column " + field + ".")).GetValue(row));
+    static string Field<T>(T row, string field) =>
+      Convert.ToString((typeof(T).GetProperty(field) ?? throw Fault(GenericFaultStatus.Generic, "There is no column " + field + ".")).GetValue(row));
 
     /// <summary>
-    /// The entries that the query asks for: those holding the search text in a column, meeting the filter
-    /// (conditions "[Column] = 'text'", "Contains([Column], 'text')" or "StartsWith([Column], 'text')" joined
-    /// by "And"), inside the given groups, sorted by the given columns (else newest first).
+    /// The rows that a grid's query asks for: those holding the search text in one of their texts, meeting the
+    /// filter (conditions "[Column] = 'text'" (quotes optional), "Contains([Column], 'text')" or
+    /// "StartsWith([Column], 'text')" joined by "And"), inside the given groups, sorted by the given columns (else
+    /// in the given default order). Paging is left to the caller.
     /// </summary>
-    IEnumerable<AuditLogInfo> Entries(DataQuery query)
+    static IEnumerable<T> Queried<T>(IEnumerable<T> rows, DataQuery query, Func<T, string[]> texts, Func<IEnumerable<T>, IEnumerable<T>> defaultOrder)
     {
-      IEnumerable<AuditLogInfo> rows = store.AuditLogs.Select(Info).ToList();
       if (!string.IsNullOrEmpty(query?.SearchString))
-        rows = rows.Where(r => new[] { r.UserName, r.ClientName, r.Details, r.Event.ToString(), r.Category.ToString(), r.Action.ToString() }
-          .Any(t => t != null && t.IndexOf(query.SearchString, StringComparison.OrdinalIgnoreCase) >= 0));
+        rows = rows.Where(r => texts(r).Any(t => t != null && t.IndexOf(query.SearchString, StringComparison.OrdinalIgnoreCase) >= 0));
       if (!string.IsNullOrWhiteSpace(query?.Filter))
         foreach (var part in Regex.Split(query.Filter, @"\s+And\s+", RegexOptions.IgnoreCase))
         {
@@ -56,17 +55,29 @@ namespace AppServer
         rows = rows.Where(r => Field(r, group.FieldName) == Convert.ToString(group.KeyValue));
       var sorts = query?.SortFields ?? new List<SortItem>();
       if (sorts.Count == 0)
-        return rows.OrderByDescending(r => r.Id);
-      IOrderedEnumerable<AuditLogInfo> sorted = null;
+        return defaultOrder(rows);
+      IOrderedEnumerable<T> sorted = null;
       foreach (var sort in sorts)
       {
-        var column = typeof(AuditLogInfo).GetProperty(sort.FieldName) ?? throw Fault(GenericFaultStatus.Generic, "The audit log has no column " + sort.FieldName + ".");
-        Func<AuditLogInfo, object> key = r => column.GetValue(r) is IComparable value ? value : Field(r, sort.FieldName);
+        var column = typeof(T).GetProperty(sort.FieldName) ?? throw Fault(GenericFaultStatus.Generic, "There is no column " + sort.FieldName + ".");
+        Func<T, object> key = r => column.GetValue(r) is IComparable value ? value : Field(r, sort.FieldName);
         var descending = string.Equals(sort.Direction, "Descending", StringComparison.OrdinalIgnoreCase);
         sorted = sorted == null ? (descending ? rows.OrderByDescending(key) : rows.OrderBy(key)) : (descending ? sorted.ThenByDescending(key) : sorted.ThenBy(key));
       }
       return sorted;
     }
+
+    /// <summary>The groups of a column's values among the rows, with their counts.</summary>
+    static List<GroupItem> Grouped<T>(IEnumerable<T> rows, string fieldName, bool ascDirection)
+    {
+      var groups = rows.GroupBy(r => Field(r, fieldName)).Select(g => new GroupItem { FieldName = fieldName, KeyValue = g.Key, DataRowCount = g.Count() });
+      return (ascDirection ? groups.OrderBy(g => (string)g.KeyValue) : groups.OrderByDescending(g => (string)g.KeyValue)).ToList();
+    }
+
+    /// <summary>The audit entries that the query asks for, newest first by default.</summary>
+    IEnumerable<AuditLogInfo> Entries(DataQuery query) =>
+      Queried(store.AuditLogs.Select(Info).ToList(), query, r => new[] { r.UserName, r.ClientName, r.Details, r.Event.ToString(), r.Category.ToString(), r.Action.ToString() },
+        rows => rows.OrderByDescending(r => r.Id));
 
     public int GetLogCount(DataQuery query)
     {
@@ -87,10 +98,7 @@ namespace AppServer
     {
       CurrentUser();
       lock (store.Sync)
-      {
-        var groups = Entries(query).GroupBy(r => Field(r, fieldName)).Select(g => new GroupItem { FieldName = fieldName, KeyValue = g.Key, DataRowCount = g.Count() });
-        return (ascDirection ? groups.OrderBy(g => (string)g.KeyValue) : groups.OrderByDescending(g => (string)g.KeyValue)).ToList();
-      }
+        return Grouped(Entries(query), fieldName, ascDirection);
     }
     public Task<List<GroupItem>> GetGroupingLogsAsync(DataQuery query, string fieldName, bool ascDirection) => throw NotHere();
     /// <summary>The entries from the query's row offset (PageIndex), at most PageSize of them.</summary>

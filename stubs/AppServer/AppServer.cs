@@ -22,7 +22,8 @@ namespace AppServer
       typeof(ILicenseManagementService), typeof(IClientProvider), typeof(IScheduleProvider),
       typeof(IUserBlockingProvider), typeof(IInstallationProvider), typeof(IAlertProvider), typeof(IExportService), typeof(IDatabaseProvider),
       typeof(IDashboardClientsProvider), typeof(IDashboardLicensesProvider), typeof(IDashboardDatabaseProvider), typeof(ILatestLiveSessionsProvider),
-      typeof(IRecentAlertsProvider), typeof(IDashboardRarelyUsedComputersProvider), typeof(IDashboardRarelyUsedLoginsProvider), typeof(IDashboardCompUsedOutOfWorkHoursProvider)
+      typeof(IRecentAlertsProvider), typeof(IDashboardRarelyUsedComputersProvider), typeof(IDashboardRarelyUsedLoginsProvider), typeof(IDashboardCompUsedOutOfWorkHoursProvider),
+      typeof(ISessionsProvider), typeof(ITerminalDataProvider)
     };
 
     readonly Store store;

@@ -56,6 +56,19 @@ namespace AppServer
       public string UserName { get; set; }
       public DateTime Start { get; set; }
       public DateTime End { get; set; }
+      /// <summary>A terminal session's recording: what the screen showed from each moment, and the command run then if any.</summary>
+      public List<SeedFrame> Frames { get; set; } = new List<SeedFrame>();
+    }
+
+    public class SeedFrame
+    {
+      public DateTime Time { get; set; }
+      public List<string> Output { get; set; }
+      public string Command { get; set; }
+      public string Function { get; set; }
+      public string Arguments { get; set; }
+      public int Rows { get; set; } = 24;
+      public int Columns { get; set; } = 80;
     }
 
     public class SeedGroup

@@ -44,7 +44,7 @@ namespace DevExpress.Web.Mvc
 
     public void ApplyFilteringState(GridViewFilteringState filteringState)
     {
-      FilterExpression = filteringState.FilterExpression;
+      FilterExpression = filteringState.IsFilterApplied ? filteringState.FilterExpression : null;
       Pager.PageIndex = 0;
     }
 
@@ -124,6 +124,8 @@ namespace DevExpress.Web.Mvc
   public class GridViewFilteringState
   {
     public string FilterExpression { get; set; }
+    /// <summary>A filter that is not applied leaves the grid unfiltered.</summary>
+    public bool IsFilterApplied { get; set; } = true;
   }
 
   public class GridViewGroupInfo

@@ -16,5 +16,9 @@ namespace WebInterface
         public const string DemoModeCookieName = "DemoMode";
 
         public const string DateFormat = "yyyy-MM-dd HH:mm:ss";
+        /// <summary>Whether the session player starts playing when it opens.</summary>
+        public const bool Play = false;
+        /// <summary>Whether a terminal session's command grid starts with executed commands only.</summary>
+        public const bool LXGridOnlyExecCmdsOnCreate = true;
     }
 }

@@ -63,6 +63,10 @@ namespace WcfService
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         [Display(Description = "GenericFaultStatusArchivationDateWasNotReached", ResourceType = typeof(Resources))]
-        ArchivationDateWasNotReached = 13
+        ArchivationDateWasNotReached = 13,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        [Display(Description = "GenericFaultStatusNonExistentSession", ResourceType = typeof(Resources))]
+        NonExistentSession = 14
     }
 }

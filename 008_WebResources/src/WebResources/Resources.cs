@@ -3761,6 +3761,12 @@ namespace WebResources {
             }
         }
 
+        public static string GenericFaultStatusNonExistentSession {
+            get {
+                return ResourceManager.GetString("GenericFaultStatusNonExistentSession", resourceCulture);
+            }
+        }
+
         public static string GenericFaultStatusPermissionUnassignObjectNotFound {
             get {
                 return ResourceManager.GetString("GenericFaultStatusPermissionUnassignObjectNotFound", resourceCulture);

@@ -83,7 +83,7 @@ namespace WebInterface.Controllers
             }
 
             /* "Live" session definition */
-            bool isLiveSession = sessionInfo.Status == SessionStatus.Active;
+            bool isLiveSession = sessionInfo.Status == SessionStatus.Live;
             ViewData[IsLiveSessionName] = isLiveSession;
 
             ViewData[FrameFolderName] = Url.Action((GetFrameActionName), FrameControllerName);
@@ -156,9 +156,9 @@ namespace WebInterface.Controllers
             // Save player startup into the AuditLog
             SaveAuditLog(new AuditLog()
             {
-                Event = EventType.OpenSession,
-                Category = CategoryType.UserVision,
-                Action = ActionType.Open,
+                Event = EventType.UserOpenSessionPlayer,
+                Category = CategoryType.SessionViewing,
+                Action = ActionType.Viewing,
                 Object = sessionInfo.ClientName,
                 Detail = new Detail() { 
                     UserName = sessionInfo.UserName, 

@@ -148,5 +148,14 @@ namespace WebResources.Helper
 
             return format;
         }
+    
+        /// <summary>
+        /// The date as the client's culture writes it: its short date and long time patterns.
+        /// </summary>
+        public static string DateTimeToClientFormatString(this System.DateTime date, string culture)
+        {
+            var cultureInfo = CultureInfo.CreateSpecificCulture(GetValidCulture(culture));
+            return date.ToString(cultureInfo.DateTimeFormat.ShortDatePattern + " " + cultureInfo.DateTimeFormat.LongTimePattern, cultureInfo);
+        }
     }
 }
