@@ -55,7 +55,8 @@ namespace AppServer
         return new SessionInfo
         {
           Id = session.Id, ClientId = session.ClientId, ClientName = client?.Name, OperatingSystem = client?.OperatingSystem ?? OSType.None, UserName = session.UserName,
-          Start = session.Start, Finish = session.End, LastActivity = session.End, Status = SessionStatus.Finished
+          Start = session.Start, Finish = session.End == default(DateTime) ? (DateTime?)null : session.End, LastActivity = session.End == default(DateTime) ? (DateTime?)null : session.End,
+          Status = session.End == default(DateTime) ? SessionStatus.Live : SessionStatus.Finished
         };
       }
     }

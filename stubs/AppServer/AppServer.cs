@@ -23,7 +23,7 @@ namespace AppServer
       typeof(IUserBlockingProvider), typeof(IInstallationProvider), typeof(IAlertProvider), typeof(IExportService), typeof(IDatabaseProvider),
       typeof(IDashboardClientsProvider), typeof(IDashboardLicensesProvider), typeof(IDashboardDatabaseProvider), typeof(ILatestLiveSessionsProvider),
       typeof(IRecentAlertsProvider), typeof(IDashboardRarelyUsedComputersProvider), typeof(IDashboardRarelyUsedLoginsProvider), typeof(IDashboardCompUsedOutOfWorkHoursProvider),
-      typeof(ISessionsProvider), typeof(ITerminalDataProvider)
+      typeof(ISessionsProvider), typeof(ITerminalDataProvider), typeof(ILiveSessionTrackerService)
     };
 
     readonly Store store;

@@ -141,6 +141,8 @@ namespace AppServer
     public readonly HashSet<int> ExcludedClients = new HashSet<int>();
     public readonly HashSet<int> ExcludedGroups = new HashSet<int>();
     public int CleanedUpSessions;
+    /// <summary>Who watches a live session (by the page's connection id), to stop sending to them.</summary>
+    public readonly Dictionary<string, System.Threading.CancellationTokenSource> LiveWatchers = new Dictionary<string, System.Threading.CancellationTokenSource>();
     /// <summary>The alerts that the console's "alert" line raised.</summary>
     public readonly List<WcfService.Alerts.Notification.TrayActivityItem> RaisedAlerts = new List<WcfService.Alerts.Notification.TrayActivityItem>();
     /// <summary>The stand-in's own log (what it prints).</summary>

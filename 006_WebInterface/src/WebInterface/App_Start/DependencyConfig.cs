@@ -24,6 +24,11 @@ namespace WebInterface
                 .InstancePerRequest()
                 .OnRelease(Abort);
             builder.RegisterType<Providers.UserProvider2>().As<IUserProvider2>().InstancePerRequest().OnRelease(Abort);
+            // Live sessions: a duplex client for each hub, whose callbacks carry the page's connection id. It stays
+            // open after the request for the session's callbacks; under Mono a request on a duplex channel that
+            // has had callbacks times out, so none is used twice.
+            builder.Register(c => new LiveSessionTrackerServiceClient(new InstanceContext(new Hubs.LiveSessionCallback()))).As<ILiveSessionTrackerService>().ExternallyOwned();
+            builder.RegisterType<Hubs.LiveSessionHub>().InstancePerRequest();
             DependencyResolver.SetResolver(new AutofacDependencyResolver(builder.Build()));
         }
 
