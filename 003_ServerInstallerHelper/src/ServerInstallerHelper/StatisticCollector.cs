@@ -34,7 +34,8 @@ namespace ServerInstallerHelper
 				if (ProductInformationProvider.IsSellenixSystemProduct())
 				{
 					var binding = new BasicHttpBinding();
-					var endpointAddress = new EndpointAddress("http://partners.vendor.example/xmlrpc/TrackAction/");
+					// The vendor's address unless the application's "TrackingServiceAddress" setting names another.
+					var endpointAddress = new EndpointAddress(System.Configuration.ConfigurationManager.AppSettings["TrackingServiceAddress"] ?? "http://partners.vendor.example/xmlrpc/TrackAction/");
 
 					using (var client = new SellenixTrackActionPortTypeClient(binding, endpointAddress))
 					{

@@ -20,7 +20,17 @@ namespace WcfService.License.Management
 
 	    public static string GetFriendlyOSName()
         {
-            var data = from ManagementObject objOS in new ManagementObjectSearcher("SELECT Caption FROM Win32_OperatingSystem").Get().OfType<ManagementObject>()
+            ManagementObjectCollection found;
+            try
+            {
+                found = new ManagementObjectSearcher("SELECT Caption FROM Win32_OperatingSystem").Get();
+            }
+            catch (NotImplementedException)
+            {
+                // Mono has no WMI: the system is as unknown as with an empty result.
+                return UnknownCaption;
+            }
+            var data = from ManagementObject objOS in found.OfType<ManagementObject>()
                        select objOS.GetPropertyValue("Caption");
             // An empty WMI result falls back to "Unknown".
             var caption = data.FirstOrDefault();
