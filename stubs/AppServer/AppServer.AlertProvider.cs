@@ -22,8 +22,8 @@ namespace AppServer
     {
       Id = a.Id, Name = a.Name, Description = a.Description, Enabled = a.Enabled, Initialized = a.Initialized, SendTray = a.SendTray,
       Emails = a.Emails.ToList(), Rules = a.Rules.ToList(),
-      AppliedClients = a.AppliedClients.Select(c => new SharpDatabase.Models.ClientManagement.Client { Id = c.Id, Name = c.Name }).ToList(),
-      AppliedClientGroups = a.AppliedClientGroups.Select(g => new SharpDatabase.Models.ClientManagement.ClientGroup { Id = g.Id, Name = g.Name }).ToList()
+      AppliedClients = Refs(a.AppliedClients),
+      AppliedClientGroups = Refs(a.AppliedClientGroups)
     };
 
     static AlertUsb AlertUsbCopy(AlertUsb a) => new AlertUsb
@@ -35,8 +35,8 @@ namespace AppServer
         BlackList = a.Rules.BlackList.Select(b => new BlackItem { Value = b.Value }).ToList(),
         ExceptionList = a.Rules.ExceptionList.Select(e => new ExceptionItem { Value = e.Value, Description = e.Description }).ToList()
       },
-      AppliedClients = a.AppliedClients.Select(c => new SharpDatabase.Models.ClientManagement.Client { Id = c.Id, Name = c.Name }).ToList(),
-      AppliedClientGroups = a.AppliedClientGroups.Select(g => new SharpDatabase.Models.ClientManagement.ClientGroup { Id = g.Id, Name = g.Name }).ToList()
+      AppliedClients = Refs(a.AppliedClients),
+      AppliedClientGroups = Refs(a.AppliedClientGroups)
     };
 
     public AlertSettings GetAlertSettings()

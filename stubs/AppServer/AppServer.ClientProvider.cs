@@ -19,6 +19,11 @@ namespace AppServer
     Client Find(int id) =>
       store.Clients.FirstOrDefault(c => c.Id == id) ?? throw Fault(GenericFaultStatus.InvalidOperationException, "No client " + id + ".");
 
+    /// <summary>Clients and groups as a message names them: by id and name (and a group's flags).</summary>
+    static List<Client> Refs(IEnumerable<Client> clients) => clients.Select(c => new Client { Id = c.Id, Name = c.Name }).ToList();
+
+    static List<ClientGroup> Refs(IEnumerable<ClientGroup> groups) => groups.Select(g => new ClientGroup { Id = g.Id, Name = g.Name, Flags = g.Flags }).ToList();
+
     ClientGroup FindGroup(int id) =>
       store.ClientGroups.FirstOrDefault(g => g.Id == id) ?? throw Fault(GenericFaultStatus.InvalidOperationException, "No client group " + id + ".");
 

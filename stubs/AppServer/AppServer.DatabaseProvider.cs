@@ -59,8 +59,7 @@ namespace AppServer
       CurrentUser();
       lock (store.Sync)
         return new GetCleanupExclusionsResponse(
-          store.Clients.Where(c => store.ExcludedClients.Contains(c.Id)).Select(c => new Client { Id = c.Id, Name = c.Name }).ToList(),
-          store.ClientGroups.Where(g => store.ExcludedGroups.Contains(g.Id)).Select(g => new ClientGroup { Id = g.Id, Name = g.Name, Flags = g.Flags }).ToList());
+          Refs(store.Clients.Where(c => store.ExcludedClients.Contains(c.Id))), Refs(store.ClientGroups.Where(g => store.ExcludedGroups.Contains(g.Id))));
     }
     public Task<GetCleanupExclusionsResponse> GetCleanupExclusionsAsync(GetCleanupExclusionsRequest request) => throw NotHere();
     /// <summary>Excludes the clients and groups marked true from the automatic cleanup, and includes again those marked false.</summary>

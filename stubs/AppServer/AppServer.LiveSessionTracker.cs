@@ -14,20 +14,6 @@ namespace AppServer
 {
   public partial class AppServer : ILiveSessionTrackerService
   {
-    static void Callback(Action send) => Task.Run(() =>
-    {
-      try
-      {
-        send();
-      }
-      catch (TimeoutException)
-      {
-      }
-      catch (CommunicationException)
-      {
-      }
-    });
-
     public void StartLiveSession(int idSession, string connectionId)
     {
       CurrentUser();

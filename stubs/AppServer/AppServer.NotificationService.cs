@@ -24,23 +24,32 @@ namespace AppServer
         subscribers = new List<INotificationServiceCallback>(store.Subscribers);
       }
       foreach (var subscriber in subscribers)
-        Task.Run(() =>
+        Callback(() => subscriber.SendToViewerTray(items), () =>
         {
-          try
-          {
-            subscriber.SendToViewerTray(items);
-          }
-          catch (TimeoutException)
-          {
-          }
-          catch (CommunicationException)
-          {
-            lock (store.Sync)
-              store.Subscribers.Remove(subscriber);
-          }
+          lock (store.Sync)
+            store.Subscribers.Remove(subscriber);
         });
       return subscribers.Count;
     }
+
+    /// <summary>
+    /// Sends a callback on its own; a timeout is how Mono ends a send that reached the client, and a broken
+    /// channel calls broken (if given).
+    /// </summary>
+    static void Callback(Action send, Action broken = null) => Task.Run(() =>
+    {
+      try
+      {
+        send();
+      }
+      catch (TimeoutException)
+      {
+      }
+      catch (CommunicationException)
+      {
+        broken?.Invoke();
+      }
+    });
 
     public void Subscribe(string ticket)
     {

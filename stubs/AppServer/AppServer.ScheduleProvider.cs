@@ -27,8 +27,8 @@ namespace AppServer
       OwnerUser = e.OwnerUser, ForceStart = e.ForceStart, LastStarted = e.LastStarted, ReportTypes = e.ReportTypes.ToList(), ReportFormat = e.ReportFormat,
       Frequency = e.Frequency, GenerateOnTime = e.GenerateOnTime, GenerateOnDay = e.GenerateOnDay, GenerateOnDayOfWeek = e.GenerateOnDayOfWeek,
       HeaderText = e.HeaderText, FooterText = e.FooterText, Emails = e.Emails, AnyUser = e.AnyUser, Users = e.Users.ToList(),
-      Clients = e.Clients.Select(c => new SharpDatabase.Models.ClientManagement.Client { Id = c.Id, Name = c.Name }).ToList(),
-      ClientGroups = e.ClientGroups.Select(g => new SharpDatabase.Models.ClientManagement.ClientGroup { Id = g.Id, Name = g.Name, Flags = g.Flags }).ToList()
+      Clients = Refs(e.Clients),
+      ClientGroups = Refs(e.ClientGroups)
     };
 
     /// <summary>A new rule, not yet initialized (the console's wizard finishes it), for the signed-in user.</summary>
