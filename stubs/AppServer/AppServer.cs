@@ -4,6 +4,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
 using SharpDatabase.Models.UserManagement;
 using WcfService;
 using WcfService.Alerts.Notification;
@@ -37,12 +39,15 @@ namespace AppServer
 
     /// <summary>
     /// Serves each contract at net.tcp://address:port/Name (the contract's name without the leading I).
-    /// Mono listens once per port only when every endpoint shares one binding object.
+    /// Mono listens once per port only when every endpoint shares one binding object, and its default
+    /// throttle takes ten connections at a time over all of them (trays and live sessions hold theirs).
     /// </summary>
     public ServiceHost Open(string address, int port)
     {
       var host = new ServiceHost(this, new Uri("net.tcp://" + address + ":" + port + "/"));
-      var binding = new NetTcpBinding(SecurityMode.None) { MaxReceivedMessageSize = int.MaxValue, SendTimeout = TimeSpan.FromSeconds(10) };
+      var binding = new CustomBinding(new NetTcpBinding(SecurityMode.None) { MaxReceivedMessageSize = int.MaxValue, SendTimeout = TimeSpan.FromSeconds(10) });
+      binding.Elements.Insert(binding.Elements.Count - 1, new RetryingAccept());
+      host.Description.Behaviors.Add(new ServiceThrottlingBehavior { MaxConcurrentCalls = 1000, MaxConcurrentSessions = 1000 });
       foreach (var contract in Contracts)
       {
         var endpoint = host.AddServiceEndpoint(contract, binding, contract.Name.Substring(1));
