@@ -32,7 +32,8 @@ namespace Tests
           "DisableRules[1].Model.SearchString", "", "navigation", "Next");
         // The rule without text is dropped; the page adds one empty row to the one kept.
         Assert.Equal(2, Regex.Matches(browser.GetStringAsync("Alerts/ChangeAlertRules/" + id).Result, @"Model\.SearchString""").Count);
-        Post(browser, "Alerts/ChangeAlertClients", "Alert.Id", id, "AssignedClientGroups[0].Model.Id", "2", "AssignedClientGroups[0].Checked", "true", "navigation", "Next");
+        Assert.EndsWith("ChangeAlertOptions/" + id, Post(browser, "Alerts/ChangeAlertClients", "Alert.Id", id, "AssignedClientGroups[0].Model.Id", "2",
+          "AssignedClientGroups[0].Checked", "true", "AssignedClients[0].Model.Id", "3", "AssignedClients[0].Checked", "false", "navigation", "Next").Headers.Location.OriginalString);
         Assert.Matches(@"checked=""checked""[^>]*/><input[^>]*/> Office", browser.GetStringAsync("Alerts/ChangeAlertClients/" + id).Result);
         Assert.StartsWith("no enabled alert", server.Type("alert Printer used; PC-1; bob"));
 
