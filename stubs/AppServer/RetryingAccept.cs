@@ -49,8 +49,13 @@ namespace AppServer
         return null;
       }
 
-      protected override IAsyncResult OnBeginAcceptChannel(TimeSpan timeout, AsyncCallback callback, object state) =>
-        Begin(Task.Factory.StartNew(_ => OnAcceptChannel(timeout), state), callback);
+      protected override IAsyncResult OnBeginAcceptChannel(TimeSpan timeout, AsyncCallback callback, object state)
+      {
+        var accept = Task.Factory.StartNew(_ => OnAcceptChannel(timeout), state);
+        if (callback != null)
+          accept.ContinueWith(t => callback(t));
+        return accept;
+      }
 
       protected override TChannel OnEndAcceptChannel(IAsyncResult result) => ((Task<TChannel>)result).GetAwaiter().GetResult();
 
@@ -74,13 +79,6 @@ namespace AppServer
       protected override void OnEndClose(IAsyncResult result) => inner.EndClose(result);
 
       protected override void OnAbort() => inner.Abort();
-
-      static IAsyncResult Begin(Task<TChannel> task, AsyncCallback callback)
-      {
-        if (callback != null)
-          task.ContinueWith(t => callback(t));
-        return task;
-      }
     }
   }
 }
