@@ -168,8 +168,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         RefreshData();
     }
 
-    /// <summary>The data item of the selected row, or null.</summary>
-    public object GetFocusedRow() => grid?.Table.CurrentRow?.Tag;
+    /// <summary>The data item of the selected row while the data source still holds it, or null.</summary>
+    public object GetFocusedRow()
+    {
+      var row = grid?.Table.CurrentRow?.Tag;
+      return row != null && grid.Rows.Contains(row) ? row : null;
+    }
 
     /// <summary>Shows the visible columns in VisibleIndex order and the rows sorted as SortInfo says.</summary>
     internal void RefreshData()

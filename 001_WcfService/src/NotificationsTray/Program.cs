@@ -33,7 +33,8 @@ namespace NotificationsTray
             menu.Items.Add(Strings.Login, null, (s, e) => forms.ShowLoginForm(false));
             menu.Items.Add(Strings.Settings, null, (s, e) => forms.ShowSettingsForm());
             menu.Items.Add(Strings.About, null, (s, e) => forms.ShowAboutForm());
-            menu.Items.Add(Strings.Exit, null, (s, e) => Application.Exit());
+            // Closing the journal ends its dialog's loop; the exit is posted so that the main loop, not that one, runs it.
+            menu.Items.Add(Strings.Exit, null, (s, e) => { forms.CloseJournalForm(); SynchronizationContext.Current.Post(state => Application.Exit(), null); });
 
             using (var icon = new NotifyIcon { Icon = Icons.NotificationTray, Text = GenGeneralNames.ProductName, ContextMenuStrip = menu, Visible = true })
             {
