@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
@@ -111,9 +112,14 @@ namespace Tests
         Post(browser, "Clients/UninstallClients/Index", "SelectedClients[0].Id", "2");
         Assert.Contains("Started", browser.GetStringAsync("Clients/UninstallClients/UninstallClientsResult").Result);
 
-        Post(browser, "Clients/DeleteClients/AddClientsDelete", "[0].Model.Id", "3", "[0].Checked", "true");
-        Post(browser, "Clients/DeleteClients/Index", "SelectedClients[0].Id", "3");
-        Assert.DoesNotContain("build-server", browser.GetStringAsync("Clients/Index").Result);
+        // The picker offers the computers that may be deleted; the one ticked is listed by name and deleted.
+        var picker = browser.GetStringAsync("Clients/DeleteClients/AddClientsDelete").Result;
+        Assert.DoesNotContain("PC-ACCOUNTING", picker);
+        Post(browser, "Clients/DeleteClients/AddClientsDelete", new[] { "[0].Checked", "true" }.Concat(FormAsShown(picker)).ToArray());
+        var picked = browser.GetStringAsync("Clients/DeleteClients/Index").Result;
+        Assert.Contains("PC-ARCHIVE", Text(picked));
+        Post(browser, "Clients/DeleteClients/Index", FormAsShown(picked));
+        Assert.DoesNotContain("PC-ARCHIVE", browser.GetStringAsync("Clients/Index").Result);
 
         var blocked = Post(browser, "Clients/BlockedUsers/BlockSession", "sid", "1", "message", "", "timeout", "0", "blockOnAll", "false", "isLive", "false");
         Assert.Contains("\"State\":true", blocked.Content.ReadAsStringAsync().Result);

@@ -43,8 +43,9 @@ namespace Tests
         Assert.Contains("10.9.0.2", hosts);
         Assert.Contains("WS-77", hosts);
 
-        Post(browser, "Clients/ClientInstallationConfiguration", "Config.ServerName", "127.0.0.1", "Platform", "Windows", "Config.ColorDepth", "Bits8",
-          "Config.LogFile.State", "false", "Config.Filter.State", "Disabled", "Config.UserFilter.State", "Disabled", "navigation", "Finish");
+        // The configuration form of a new visit, submitted as shown.
+        var shown = FormAsShown(browser.GetStringAsync("Clients/ClientInstallationConfiguration").Result);
+        Post(browser, "Clients/ClientInstallationConfiguration", shown.Concat(new[] { "navigation", "Finish" }).ToArray());
         Assert.Equal("/Clients/InstallationResult",
           Post(browser, "Clients/ClientInstallationCredentials", "Domain", "OFFICE", "UserLogin", "setup", "Password", "pw").Headers.Location.OriginalString);
         var result = browser.GetStringAsync("Clients/InstallationResult").Result;

@@ -100,6 +100,37 @@ namespace Tests
       return browser;
     }
 
+    /// <summary>
+    /// The name, value pairs that a browser posts for the last form of a page as it is shown: its inputs
+    /// (a checkbox when ticked), each list's selected option (else its first) and its text areas.
+    /// </summary>
+    public static string[] FormAsShown(string page)
+    {
+      var pairs = new List<string>();
+      var form = page.Substring(page.LastIndexOf("<form", StringComparison.Ordinal));
+      foreach (Match field in Regex.Matches(form, "<input [^>]*>|<select [^>]*>.*?</select>|<textarea [^>]*>[^<]*</textarea>", RegexOptions.Singleline))
+      {
+        var tag = field.Value;
+        var name = Attribute(tag, "name");
+        var type = Attribute(tag, "type");
+        if (name.Length == 0 || type == "submit" || (type == "checkbox" && !tag.Contains("checked=")))
+          continue;
+        var value = Attribute(tag, "value");
+        if (tag.StartsWith("<select"))
+        {
+          var options = Regex.Matches(tag, "<option[^>]*>").Cast<Match>().ToList();
+          value = Attribute((options.FirstOrDefault(o => o.Value.Contains("selected=")) ?? options.First()).Value, "value");
+        }
+        else if (tag.StartsWith("<textarea"))
+          value = WebUtility.HtmlDecode(Regex.Match(tag, ">\r?\n?([^<]*)<").Groups[1].Value);
+        pairs.Add(name);
+        pairs.Add(value);
+      }
+      return pairs.ToArray();
+    }
+
+    static string Attribute(string tag, string name) => WebUtility.HtmlDecode(Regex.Match(tag, " " + name + "=\"([^\"]*)\"").Groups[1].Value);
+
     public static string Token(string page) =>
       Regex.Match(page, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]*)\"").Groups[1].Value;
 

@@ -82,23 +82,32 @@ namespace AppServer
       Groups = store.ClientGroups.Where(g => ClientsIn(g).Contains(c)).Select(g => GroupCopy(g, new List<Client>())).ToList()
     };
 
-    ClientGroup GroupCopy(ClientGroup g, IEnumerable<Client> clients) => new ClientGroup
+    /// <summary>
+    /// Within one answer a client is one object (Client's data contract is IsReference): groups copied
+    /// for the same answer share the copies made so far.
+    /// </summary>
+    ClientGroup GroupCopy(ClientGroup g, IEnumerable<Client> clients, Dictionary<int, Client> copies = null)
     {
-      Id = g.Id, Name = g.Name, Description = g.Description, Flags = g.Flags, Initialized = g.Initialized,
-      Clients = clients.Select(c => new Client
+      copies = copies ?? new Dictionary<int, Client>();
+      return new ClientGroup
       {
-        Id = c.Id, Name = c.Name, Description = c.Description, Domain = c.Domain, Guid = c.Guid, IP4 = c.IP4, IP6 = c.IP6,
-        IsServerOS = c.IsServerOS, IsUninstalled = c.IsUninstalled, License = c.License, OperatingSystem = c.OperatingSystem,
-        Status = c.Status, Version = c.Version, Groups = new List<ClientGroup>()
-      }).ToList()
-    };
+        Id = g.Id, Name = g.Name, Description = g.Description, Flags = g.Flags, Initialized = g.Initialized,
+        Clients = clients.Select(c => copies.TryGetValue(c.Id, out var copy) ? copy : copies[c.Id] = new Client
+        {
+          Id = c.Id, Name = c.Name, Description = c.Description, Domain = c.Domain, Guid = c.Guid, IP4 = c.IP4, IP6 = c.IP6,
+          IsServerOS = c.IsServerOS, IsUninstalled = c.IsUninstalled, License = c.License, OperatingSystem = c.OperatingSystem,
+          Status = c.Status, Version = c.Version, Groups = new List<ClientGroup>()
+        }).ToList()
+      };
+    }
 
     public List<ClientGroup> GetClients(ClientFilter filter)
     {
       CurrentUser();
+      var copies = new Dictionary<int, Client>();
       lock (store.Sync)
         return Page(GroupsOf(filter), filter.GroupSkipCount, filter.GroupTakeCount)
-          .Select(g => GroupCopy(g, Page(Sorted(Matching(ClientsIn(g), filter), filter.ClientSort), filter.ClientSkipCount, filter.ClientTakeCount)))
+          .Select(g => GroupCopy(g, Page(Sorted(Matching(ClientsIn(g), filter), filter.ClientSort), filter.ClientSkipCount, filter.ClientTakeCount), copies))
           .ToList();
     }
     public Task<List<ClientGroup>> GetClientsAsync(ClientFilter filter) => Task.FromResult(GetClients(filter));
@@ -157,8 +166,9 @@ namespace AppServer
     public List<ClientGroup> GetClientGroups(string search)
     {
       CurrentUser();
+      var copies = new Dictionary<int, Client>();
       lock (store.Sync)
-        return Named(search).Select(g => GroupCopy(g, ClientsIn(g))).ToList();
+        return Named(search).Select(g => GroupCopy(g, ClientsIn(g), copies)).ToList();
     }
     public Task<List<ClientGroup>> GetClientGroupsAsync(string search) => Task.FromResult(GetClientGroups(search));
     public List<Client> GetClientsByCondition(ClientFilter filter)

@@ -12,8 +12,13 @@ namespace SharpDatabase.Models.ClientManagement
     /// </summary>
     public partial class Configuration
     {
+        /// <summary>
+        /// No settings but the colour depth: its zero is no member, which a form shows blank and a
+        /// message cannot carry. The default is Configuration(string)'s.
+        /// </summary>
         public Configuration()
         {
+            ColorDepth = ColorQuality.Bits8;
         }
 
         public Configuration(string serverName)
