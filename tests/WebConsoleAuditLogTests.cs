@@ -41,8 +41,12 @@ namespace Tests
         var sorted = Regex.Matches(Callback("Log/Grid/AdvancedCustomBindingSortingAction?FieldName=ClientName&SortOrder=Descending&reset=True"),
           @"<tr><td>\w+</td><td>\w+</td><td>([^<]*)</td>").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
         Assert.Equal(sorted.OrderByDescending(c => c).ToArray(), sorted);
-        Assert.Matches(@"<p>\d+, 2 / \d+", Callback("Log/Grid/AdvancedCustomBindingPagingAction?PageIndex=1&PageSize=1"));
-        Assert.Single(Categories(Callback("Log/Grid/AdvancedCustomBindingPagingAction?PageIndex=1&PageSize=1")));
+        // The page's own paging button names the page alone: the grid keeps its page size (one row here).
+        state = state.Replace("\"PageSize\":100", "\"PageSize\":1");
+        var second = Callback("Log/Grid/AdvancedCustomBindingPagingAction?PageIndex=1");
+        var pager = Regex.Match(second, @"<p>(\d+), 2 / (\d+)");
+        Assert.Equal(pager.Groups[1].Value, pager.Groups[2].Value);
+        Assert.Single(Categories(second));
 
         var bad = Post(browser, "Log/Grid/AdvancedCustomBindingFilteringAction", "UserAuditLogGridView", state, "FilterExpression", "[Category] > 3");
         Assert.Equal(HttpStatusCode.BadRequest, bad.StatusCode);

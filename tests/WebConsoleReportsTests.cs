@@ -23,7 +23,7 @@ namespace Tests
     {
       using (var browser = site.SignedIn())
       {
-        string[] Options(string navigation) => new[] { "ReportType", "1", "From", "2026-12-01 00:00", "To", "2026-12-03 23:00", "HeaderText", "Checked",
+        string[] Options(string navigation, string type = "1", string header = "Checked") => new[] { "ReportType", type, "From", "2026-12-01 00:00", "To", "2026-12-03 23:00", "HeaderText", header,
           "FooterText", "End", "AnyUser", "false", "navigation", navigation };
         Post(browser, "ReportsGenerator/Index", Options("Add"));
         Post(browser, "ReportsGenerator/AddClients", "Clients[0].Model.Id", "1", "Clients[0].Checked", "true", "Clients[1].Model.Id", "2", "Clients[1].Checked", "true", "navigation", "Add");
@@ -37,10 +37,13 @@ namespace Tests
         Assert.Contains("2\tcarol\t", pages.Single(p => p.Contains("PC-RECEPTION\n")));
         Assert.Equal(string.Join("\f", pages), browser.GetStringAsync("ReportsGenerator/ExportDocumentViewer").Result);
 
-        // Finish makes a rule of the same choice.
-        var rule = Post(browser, "ReportsGenerator/Index", Options("Finish")).Headers.Location.OriginalString;
-        Assert.Matches(@"ScheduledReports/Index/EditReportRule/\d+$", rule);
+        // Finish makes a rule of the choice as posted with it (another report type and header), then the choice starts again.
+        var rule = Post(browser, "ReportsGenerator/Index", Options("Finish", "5", "Rule")).Headers.Location.OriginalString;
         Assert.Contains("PC-ACCOUNTING; PC-RECEPTION", browser.GetStringAsync("ScheduledReports/Index/Index").Result);
+        var options = browser.GetStringAsync("ScheduledReports/Index/ChangeRuleOptions/" + Regex.Match(rule, @"EditReportRule/(\d+)$").Groups[1].Value + "?operationType=Edit").Result;
+        Assert.Contains("name=\"Entry.HeaderText\" type=\"text\" value=\"Rule\"", options);
+        Assert.Contains("value=\"GenerateUrlSummaryReport\" checked", options);
+        Assert.Contains("name=\"HeaderText\" type=\"text\" value=\"\"", browser.GetStringAsync("ReportsGenerator/Index").Result);
       }
     }
 

@@ -29,12 +29,14 @@ namespace Tests
           "Password", "secret1", "ConfirmPassword", "secret1", "navigation", "Finish");
         Assert.Equal("/Users/Index", saved.Headers.Location.OriginalString);
         Assert.Contains("<td>tester</td>", browser.GetStringAsync("Users/Index").Result);
+        Assert.Matches("<td>tester</td>(<td>[^<]*</td>){3}<td>InternalUserAdd</td>", browser.GetStringAsync("Log/Index").Result);
         using (var tester = site.SignedIn("tester", "secret1"))
           Assert.Equal(HttpStatusCode.OK, tester.GetAsync("Home/Index").Result.StatusCode);
 
         // A second user of the same name is refused and the first one stays.
         var duplicate = Post(browser, "Users/EditUserInternal", "Id", id, "guid", "", "Name", "admin", "navigation", "Finish");
         Assert.Equal(HttpStatusCode.BadRequest, duplicate.StatusCode);
+        Assert.Contains("Generic fault status duplicate", duplicate.Content.ReadAsStringAsync().Result);
 
         browser.GetAsync("Users/DeleteUser/" + id).Wait();
         Assert.DoesNotContain("<td>tester</td>", browser.GetStringAsync("Users/Index").Result);
@@ -98,7 +100,8 @@ namespace Tests
           "ClientGroups[0].AssignedClientPermissions[0].Model", "ResultsView", "ClientGroups[0].AssignedClientPermissions[0].Checked", "true", "navigation", "Finish");
         var list = browser.GetStringAsync("Users/Index").Result;
         Assert.Matches(@"<h3>Auditors[\s\S]*?<td>member</td>", list);
-        Assert.Single(Regex.Matches(browser.GetStringAsync("Users/ChangeGroupClientPermissions/" + id).Result, "checked=\"checked\""));
+        // The permission on the client group Office, which also reaches its two computers.
+        Assert.Equal(3, Regex.Matches(browser.GetStringAsync("Users/ChangeGroupClientPermissions/" + id).Result, "checked=\"checked\"").Count);
 
         // A second group of the same name is refused.
         var other = Regex.Match(browser.GetAsync("Users/AddGroup").Result.Headers.Location.OriginalString, @"EditGroup/(\d+)").Groups[1].Value;

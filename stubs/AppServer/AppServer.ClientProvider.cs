@@ -78,9 +78,11 @@ namespace AppServer
     {
       Id = c.Id, Name = c.Name, Description = c.Description, Domain = c.Domain, Guid = c.Guid, IP4 = c.IP4, IP6 = c.IP6,
       IsServerOS = c.IsServerOS, IsUninstalled = c.IsUninstalled, License = c.License, OperatingSystem = c.OperatingSystem,
-      Status = c.Status, Version = c.Version, Configuration = store.Configuration(c.Id),
-      Groups = store.ClientGroups.Where(g => ClientsIn(g).Contains(c)).Select(g => GroupCopy(g, new List<Client>())).ToList()
+      Status = c.Status, Version = c.Version, Configuration = store.Configuration(c.Id), Groups = GroupsHolding(c)
     };
+
+    /// <summary>The groups that hold a client, without their clients.</summary>
+    List<ClientGroup> GroupsHolding(Client c) => store.ClientGroups.Where(g => ClientsIn(g).Contains(c)).Select(g => GroupCopy(g, new List<Client>())).ToList();
 
     /// <summary>
     /// Within one answer a client is one object (Client's data contract is IsReference): groups copied
@@ -96,7 +98,7 @@ namespace AppServer
         {
           Id = c.Id, Name = c.Name, Description = c.Description, Domain = c.Domain, Guid = c.Guid, IP4 = c.IP4, IP6 = c.IP6,
           IsServerOS = c.IsServerOS, IsUninstalled = c.IsUninstalled, License = c.License, OperatingSystem = c.OperatingSystem,
-          Status = c.Status, Version = c.Version, Groups = new List<ClientGroup>()
+          Status = c.Status, Version = c.Version, Groups = GroupsHolding(c)
         }).ToList()
       };
     }

@@ -131,7 +131,7 @@ namespace AppServer
         FindUser(userId).ClientPermissions = newPermissions ?? new List<ClientPermission>();
     }
     public Task BindClientPermissionsToUserAsync(int userId, List<ClientPermission> newPermissions) { BindClientPermissionsToUser(userId, newPermissions); return Task.CompletedTask; }
-    /// <summary>A new, empty console user group with a made-up name; the console edits it next.</summary>
+    /// <summary>A new, empty console user group with no name yet; the console edits it next and audits that first save as its creation.</summary>
     public int CreateGroup()
     {
       CurrentUser();
@@ -140,7 +140,7 @@ namespace AppServer
         var id = store.UserGroups.Select(g => g.Id).DefaultIfEmpty().Max() + 1;
         store.UserGroups.Add(new UserGroup
         {
-          Id = id, Name = "group" + id, Flags = UserGroupFlag.None, Initialized = false,
+          Id = id, Name = string.Empty, Flags = UserGroupFlag.None, Initialized = false,
           AdminPermissions = new List<AdminPermission>(), ClientPermissions = new List<ClientPermission>()
         });
         store.UserMembers[id] = new HashSet<int>();
@@ -155,7 +155,8 @@ namespace AppServer
       {
         var group = FindUserGroup(id);
         if (store.UserGroups.Any(g => g.Id != id && string.Equals(g.Name, name, StringComparison.OrdinalIgnoreCase)))
-          throw Fault(GenericFaultStatus.Duplicate, "User group " + name + " already exists.");
+          // As for alerts: the console reads the message as the end of a text key, so none is given.
+          throw Fault(GenericFaultStatus.Duplicate, string.Empty);
         group.Name = name;
         group.Description = description;
         group.Initialized = true;
@@ -183,7 +184,7 @@ namespace AppServer
         FindUserGroup(groupId).ClientPermissions = newPermissions ?? new List<ClientPermission>();
     }
     public Task BindClientPermissionsToGroupAsync(int groupId, List<ClientPermission> newPermissions) { BindClientPermissionsToGroup(groupId, newPermissions); return Task.CompletedTask; }
-    /// <summary>A new internal user with a made-up name and no password yet; the console edits it next.</summary>
+    /// <summary>A new user with no name and no password yet; the console edits it next and audits that first save as the user's addition.</summary>
     public int CreateUser(UserType userType)
     {
       CurrentUser();
@@ -192,7 +193,7 @@ namespace AppServer
         var id = store.Users.Select(u => u.Id).DefaultIfEmpty().Max() + 1;
         store.Users.Add(new InternalUser
         {
-          Id = id, Name = (userType == UserType.AD ? "\\user" : "user") + id, Type = userType, Role = UserRole.Administrator, Initialized = false,
+          Id = id, Name = string.Empty, Type = userType, Role = UserRole.Administrator, Initialized = false,
           AdminPermissions = new List<AdminPermission>(), ClientPermissions = new List<ClientPermission>(), Groups = new List<UserGroup>()
         });
         return id;
@@ -207,7 +208,8 @@ namespace AppServer
       {
         var user = FindUser(id);
         if (store.Users.Any(u => u.Id != id && string.Equals(u.Name, username, StringComparison.OrdinalIgnoreCase)))
-          throw Fault(GenericFaultStatus.Duplicate, "User " + username + " already exists.");
+          // As for alerts: the console reads the message as the end of a text key, so none is given.
+          throw Fault(GenericFaultStatus.Duplicate, string.Empty);
         user.Name = username;
         user.Description = description;
         user.FirstName = first;

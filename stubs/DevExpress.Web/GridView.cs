@@ -20,7 +20,7 @@ namespace DevExpress.Web.Mvc
   {
     public string KeyFieldName { get; set; }
     public GridViewColumnStateCollection Columns { get; } = new GridViewColumnStateCollection();
-    public GridViewPagerState Pager { get; } = new GridViewPagerState();
+    public GridViewPagerState Pager { get; } = new GridViewPagerState { PageSize = 10 };
     public string FilterExpression { get; set; }
 
     [JsonIgnore] public string AppliedFilterExpression => FilterExpression;
@@ -115,10 +115,11 @@ namespace DevExpress.Web.Mvc
     public int GroupIndex { get; set; } = -1;
   }
 
+  /// <summary>A paging callback's page; one that names no page size (0) keeps the grid's.</summary>
   public class GridViewPagerState
   {
     public int PageIndex { get; set; }
-    public int PageSize { get; set; } = 10;
+    public int PageSize { get; set; }
   }
 
   public class GridViewFilteringState

@@ -109,7 +109,7 @@ namespace WebInterface.Controllers
                         break;
                     case NavigationButton.Finish:
                         lastNavigationResult = RedirectToAction("Index", "~ScheduledReports.Index");
-                        var ruleId = CreateSchedulerRule();
+                        var ruleId = CreateSchedulerRule(session);
 
                         if(ruleId>=0)
                         {
@@ -122,7 +122,10 @@ namespace WebInterface.Controllers
                         break;
                 }
             }
-            
+
+            // Once the rule is made the choice starts again: cleaned after the using block, whose end saves it.
+            if (navigation == NavigationButton.Finish)
+                ReportsConfig.Clean();
             return RedirectToLastNavigationResult();
         }
 
@@ -396,26 +399,18 @@ namespace WebInterface.Controllers
             });
         }
 
-        protected int CreateSchedulerRule()
+        /// <summary>A rule made from the choice as posted (the cookie still holds the previous request's).</summary>
+        protected int CreateSchedulerRule(GenerateReportsSession session)
         {
-            var ruleId = -1;
-
-            using (var cookie = ReportsConfig.EnsureModel())
-            {
-                var session = cookie.Model;
-
-                ruleId = scheduleProvider.CreateScheduleEntry(true, Resources.ReportGeneratorAutoName,
-                    Resources.ReportGeneratorAutoDescription, new List<ReportType>() { session.ReportType },
-                    ReportFormatType.PRNX, FrequencyType.Online, TimeSpan.Zero, 0,
-                    DayOfWeekType.Sunday, session.HeaderText, session.FooterText,
-                    string.Empty,
-                    session.Clients.EmptyIfNull().ToDictionary(x => x.Id, x => true),
-                    session.ClientGroups.EmptyIfNull().ToDictionary(x => x.Id, x => true),
-                    session.Users.EmptyIfNull().ToDictionary(x => x, x => true)
-                    , session.AnyUser);
-            }
-
-            ReportsConfig.Clean();
+            var ruleId = scheduleProvider.CreateScheduleEntry(true, Resources.ReportGeneratorAutoName,
+                Resources.ReportGeneratorAutoDescription, new List<ReportType>() { session.ReportType },
+                ReportFormatType.PRNX, FrequencyType.Online, TimeSpan.Zero, 0,
+                DayOfWeekType.Sunday, session.HeaderText, session.FooterText,
+                string.Empty,
+                session.Clients.EmptyIfNull().ToDictionary(x => x.Id, x => true),
+                session.ClientGroups.EmptyIfNull().ToDictionary(x => x.Id, x => true),
+                session.Users.EmptyIfNull().ToDictionary(x => x, x => true)
+                , session.AnyUser);
 
             return ruleId;
         }
