@@ -3,10 +3,8 @@ using System.Linq;
 using DevExpress.Data;
 using DevExpress.Web.Mvc;
 using WcfService;
-using WcfService.Diagnostics;
 using WcfService.Models;
 using WebInterface.Controllers;
-using FilterUtil = SharpDatabase.FilterUtil;
 
 namespace WebInterface.GridView {
     /// <summary>
