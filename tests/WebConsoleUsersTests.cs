@@ -76,7 +76,7 @@ namespace Tests
         Assert.Matches(@"LicenseManagement</label>\s*<span>\(Administrators\)", browser.GetStringAsync("Users/ChangeUserAdminPermissions/" + id).Result);
         Post(browser, "Users/ChangeUserGroups", "User.Id", id, "Items[0].Model.Id", "2", "Items[0].Model.Name", "Administrators", "Items[0].Checked", "false", "navigation", "Finish");
         // A computer the administrator may uninstall is offered to the user only once the user may view its results.
-        var offered = Regex.Match(browser.GetStringAsync("Clients/UninstallClients/AddClientsUninstall").Result, @"Model.Id"" type=""hidden"" value=""(\d+)""[^\n]*/> ([^<]+)</p>");
+        var offered = Regex.Match(browser.GetStringAsync("Clients/UninstallClients/AddClientsUninstall").Result, @"Model.Id"" value=""(\d+)"" />\s*<input type=""hidden"" name=""[^""]*"" value=""([^""]+)""");
         Assert.True(offered.Success);
         using (var viewer = site.SignedIn("viewer", "secret1"))
           Assert.DoesNotContain(offered.Groups[2].Value, viewer.GetStringAsync("Clients/UninstallClients/AddClientsUninstall").Result);
