@@ -15,12 +15,12 @@ namespace System.Linq
         /// </summary>
         public DisposableCollectionWrapper(IEnumerable<D> disposables)
         {
-            this.disposables = disposables;
+            this.disposables = disposables?.ToList();
         }
 
         /// <summary>
-        /// Each pass re-enumerates the source, so a lazy query such as the one from
-        /// UserContext.Groups disposes freshly created items, not the ones the caller enumerated.
+        /// The source is enumerated once at construction, so a lazy query such as the one from
+        /// UserContext.Groups disposes the same items the caller enumerated.
         /// </summary>
         public void Dispose()
         {
