@@ -128,7 +128,7 @@ namespace System.Linq
             return UnionAll(source.AsEnumerable());
         }
         /// <summary>
-        /// Union removes duplicates across the queries; an empty source throws because there is no
+        /// Concat keeps duplicates across the queries; an empty source throws because there is no
         /// first query to build on.
         /// </summary>
         public static IQueryable<T> UnionAll<T>(IEnumerable<IQueryable<T>> source)
@@ -137,7 +137,7 @@ namespace System.Linq
             if (all == null)
                 throw new InvalidOperationException();
             foreach (var q in source.Skip(1))
-                all = all.Union(q);
+                all = all.Concat(q);
             return all;
         }
         /// <summary>
