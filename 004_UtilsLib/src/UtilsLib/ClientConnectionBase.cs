@@ -140,13 +140,16 @@ namespace UtilsLib
         }
 
         /// <summary>
-        /// Reads the shared list without taking the lock.
+        /// Reads the shared list while holding the lock.
         /// </summary>
         public static List<TInfo> ConnectedClients
         {
             get
             {
-                return m_Clients.Select(clientConnection => clientConnection.Info).ToList();
+                lock (m_Clients)
+                {
+                    return m_Clients.Select(clientConnection => clientConnection.Info).ToList();
+                }
             }
         }
 
