@@ -32,9 +32,9 @@ namespace UtilsLib
                     ini[line.Trim('[', ']')] = section;
                     continue;
                 }
-                // Only the text between the first and second "=" is kept as the value; a line with
+                // All text after the first "=" is kept as the value; a line with
                 // no "=" stores an empty value.
-                var keyvalue = line.Split('=');
+                var keyvalue = line.Split(new[] { '=' }, 2);
                 section[keyvalue[0].Trim()] = keyvalue.Length == 1 ? string.Empty : keyvalue[1].Trim();
             }
         }
