@@ -9,7 +9,7 @@ namespace UtilsLib
   {
     public static string GetSafeFilename(string filename)
     {
-      return Path.GetFileName(string.Join("_", filename.Split(Path.GetInvalidPathChars())));
+      return Path.GetFileName(string.Join("_", filename.Split(Path.GetInvalidFileNameChars())));
     }
   }
 }
