@@ -12,6 +12,7 @@ namespace UtilsLib
     ILog log;
     Task task;
     CancellationToken stopToken;
+    CancellationTokenSource stopSource;
 
     protected PeriodicThread(TimeSpan timeout, CancellationToken stopToken)
     {
@@ -19,7 +20,7 @@ namespace UtilsLib
       this.log = LogManager.GetLogger(GetType());
       this.stopToken = stopToken;
 
-      this.stopToken.Register(Stop);
+      this.stopToken.Register(() => { if (task != null) Stop(); });
     }
 
     protected abstract void Execute();
@@ -27,6 +28,7 @@ namespace UtilsLib
     public void Start()
     {
       OnStart();
+      stopSource = new CancellationTokenSource();
       task = Task.Factory.StartNew(PeriodicProcess, TaskCreationOptions.LongRunning);
     }
 
@@ -36,6 +38,7 @@ namespace UtilsLib
         throw new InvalidOperationException("Not started");
 
       OnStop();
+      stopSource.Cancel();
       task.Wait();
     }
 
@@ -57,7 +60,7 @@ namespace UtilsLib
     {
       while (true)
       {
-        if (stopToken.WaitHandle.WaitOne(timeout))
+        if (WaitHandle.WaitAny(new[] { stopToken.WaitHandle, stopSource.Token.WaitHandle }, timeout) != WaitHandle.WaitTimeout)
           return;
 
         try
