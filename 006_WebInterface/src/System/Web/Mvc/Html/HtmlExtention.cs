@@ -22,7 +22,7 @@ namespace System.Web.Mvc.Html
                     { "type", "hidden" },
                     { "name", html.NameFor(expression).ToString()},
                     {"id", html.IdFor(expression).ToString()},
-                    {"value", expression.Compile().Invoke(html.ViewData.Model).ToString()},
+                    {"value", Convert.ToString(expression.Compile().Invoke(html.ViewData.Model))},
                 },
             }.ToString());
         }
