@@ -253,7 +253,7 @@ namespace WebInterface.Controllers
 
             AddAlertClientsAuditLog(alert, model);
 
-            var clientCounts = clientProvider.GetClientCounts(new ClientFilter());
+            var clientCounts = clientProvider.GetClientCounts(new ClientFilter { Filter = filterName });
             var assignedAllClientGroups = clientProvider.GetClientGroupsNoClients(filterName);
             model.PagingClients.Count = clientCounts.Sum(s => s.Value);
 
