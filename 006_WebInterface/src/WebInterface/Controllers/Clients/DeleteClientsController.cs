@@ -124,7 +124,7 @@ namespace WebInterface.Controllers.Clients
                 {
                     if (id != null)
                     {
-                        model.SelectedClients.Remove(model.SelectedClients.Where(x => x.Id == id.Value).Single());
+                        model.SelectedClients.RemoveAll(x => x.Id == id.Value);
                     }
                     else
                     {
