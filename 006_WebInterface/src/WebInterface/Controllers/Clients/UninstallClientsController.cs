@@ -66,6 +66,8 @@ namespace WebInterface.Controllers.Clients
             {
                 var resultModel = uninstallClientsResultModel.Model;
 
+                resultModel.Results.Clear();
+
                 resultsClients.ForEach(x =>
                 {
                     var newClientInfo = new UninstallClientInfo
