@@ -228,8 +228,10 @@ namespace WebInterface.Controllers
       // several groups.
       var users = groups.Select(x => x.Users).SelectMany(x => x).DistinctBy(x => x.Id).ToList();
 
-      // If userId is not among them, usersModel is null and building the model below throws.
+      // If userId is not among them, usersModel is null and the dialog is answered with Not Found.
       var usersModel = users.FirstOrDefault(x => x.Id == userId);
+      if (usersModel == null)
+        return this.HttpNotFound();
 
       ViewBag.ClientId = clientId;
       UserModel model = new UserModel(usersModel, usersModel.HasAnyPermissionForClient(client), possiblePermissions.Select(x1 => new ClientPermissionNameWithParents(x1, usersModel.GetClientPermWithParentNamesForClient(client, x1))).ToList(), possiblePermissions.Select(x1 => new HumanizedClientPermissionDecorator(x1, usersModel.HasAssignedPermissionForClient(client, x1))).ToList());
