@@ -265,8 +265,8 @@ namespace WebInterface.Controllers
                 // Runs after the default text is filled in, so the default is cut to the limit
                 // too. Example: with a limit of 500, a 620-character message keeps its first 500
                 // characters. If notifications are off and the message is empty or null, it is not
-                // replaced, and a null message fails at this length check.
-                if (result.Configuration.AdditionalMessage.Length > int.Parse(WbResources.MaxNotificationLength))
+                // replaced, and a null message is left as it is.
+                if (result.Configuration.AdditionalMessage != null && result.Configuration.AdditionalMessage.Length > int.Parse(WbResources.MaxNotificationLength))
                 {
                     result.Configuration.AdditionalMessage = result.Configuration.AdditionalMessage.Substring(0, int.Parse(WbResources.MaxNotificationLength));
                 }
