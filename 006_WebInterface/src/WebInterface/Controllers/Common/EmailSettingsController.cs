@@ -61,7 +61,7 @@ namespace WebInterface.Controllers.Common
 			Session[ErrorMessage] = null;
 			Session[WasError] = null;
 
-			if (Session[OldPass].ToString() == settings.Password)
+			if (Session[OldPass] == null || Session[OldPass].ToString() == settings.Password)
 			{
 				settings.Password = null;
 			}
