@@ -105,17 +105,23 @@ namespace WebInterface.Controllers.Dashboards
             });
         }
 
+        private static readonly XmlSerializer dashboardsSerializer = CreateDashboardsSerializer();
+
+        private static XmlSerializer CreateDashboardsSerializer()
+        {
+            var rootAttr = new XmlRootAttribute();
+            rootAttr.ElementName = "Dashboards";
+            rootAttr.IsNullable = true;
+
+            return new XmlSerializer(typeof(List<DashboardTypeModel>), rootAttr);
+        }
+
         private List<DashboardTypeModel> GetAllDashboards()
         {
             var path = Server.MapPath("~/App_Data/Dashboards.xml");
             using (var stream = new FileStream(path, FileMode.Open, FileAccess.Read))
             {
-                var rootAttr = new XmlRootAttribute();
-                rootAttr.ElementName = "Dashboards";
-                rootAttr.IsNullable = true;
-                
-                var serializer = new XmlSerializer(typeof(List<DashboardTypeModel>), rootAttr);
-                return (List<DashboardTypeModel>)serializer.Deserialize(stream);
+                return (List<DashboardTypeModel>)dashboardsSerializer.Deserialize(stream);
             }
         }
 
