@@ -25,9 +25,9 @@ namespace WebInterface.Controllers.Dashboards
                 var model = Provider.GetRecentAlertsForDashboard(hours);
 
                 if (string.IsNullOrEmpty(sort) || sort.Equals("Desc", System.StringComparison.InvariantCultureIgnoreCase))
-                    model.Alerts =  model.Alerts.OrderBy(s => s.AlertName).ToList();
+                    model.Alerts =  model.Alerts.OrderByDescending(s => s.AlertName).ToList();
                 else
-                    model.Alerts = model.Alerts.OrderByDescending(s => s.AlertName).ToList();
+                    model.Alerts = model.Alerts.OrderBy(s => s.AlertName).ToList();
 
                 return Json(model);
             });
