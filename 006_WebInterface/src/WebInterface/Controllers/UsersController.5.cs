@@ -212,7 +212,7 @@ namespace WebInterface.Controllers
             if (userGroup != null)
             {
                 var auditLogUserEqualityComparer = new AuditLogUserEqualityComparer();
-                var removedUsers = userGroup.Users.LeftDifferent(result.Items.Where(x => x.Checked).Select(s => s.Model), auditLogUserEqualityComparer);
+                var removedUsers = userGroup.Users.Where(u => result.Items.Any(x => x.Model.Id == u.Id)).LeftDifferent(result.Items.Where(x => x.Checked).Select(s => s.Model), auditLogUserEqualityComparer);
                 var newUsers = result.Items.Where(x => x.Checked).Select(s => s.Model).LeftDifferent(userGroup.Users, auditLogUserEqualityComparer);
 
                 if (removedUsers.Any() || newUsers.Any())
