@@ -134,9 +134,9 @@ namespace WebInterface.Controllers
                 {
                     var user = _userProvider.GetUser(currentId, isGroup);
 
-                    // A missing user is handled here only for a group binding. The list then shows
+                    // A missing user is handled here for either binding. The list then shows
                     // all user groups unchecked.
-                    if (user == null && isGroup)
+                    if (user == null)
                     {
                         //!!! user может быль равен null, если произошло изменение данных в таблице, редактируемые клиенты - CG0001 deleted!!!
                         return PartialView("GroupGridView", permissionSettings.GetSourceByPermission(_userProvider.SelectAllUserGroups().Select(c => new CheckedDecorator<SharpDatabase.Models.UserManagement.UserGroup>(c)).ToList()).AsQueryable());
