@@ -138,11 +138,14 @@ namespace WebInterface.Models.AlertsUsb.ViewModel
 
 		private void ValidateQuickSelection()
 		{
-			// Appending "&REV_*" keeps the stored value in the same VID/PID/REV shape the edit
-			// constructor parses.
+			// Inserting "&REV_*" before any serial part keeps the stored value in the same
+			// VID/PID/REV shape the edit constructor parses.
 			if (DeviceHardvareID.ToLower().IndexOf("rev_") == -1)
 			{
-				DeviceHardvareID += "&REV_*";
+				var serialIndex = DeviceHardvareID.IndexOf('\\');
+				DeviceHardvareID = serialIndex == -1
+					? DeviceHardvareID + "&REV_*"
+					: DeviceHardvareID.Insert(serialIndex, "&REV_*");
 			}
 			if (!Regex.IsMatch(DeviceHardvareID, PatternDeviceHardwareId))
 			{
