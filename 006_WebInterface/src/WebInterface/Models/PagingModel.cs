@@ -20,8 +20,8 @@ namespace WebInterface.Models
             set
             {
                 count = value;
-                if (ActivePage * CountPerPage > count)
-                    ActivePage = Extentions.RoundToMax((float)count / CountPerPage) - 1;
+                if (ActivePage * CountPerPage >= count)
+                    ActivePage = count == 0 ? 0 : Extentions.RoundToMax((float)count / CountPerPage) - 1;
             }
         }
 
