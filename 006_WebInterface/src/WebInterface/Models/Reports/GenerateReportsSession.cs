@@ -67,12 +67,11 @@ namespace WebInterface.Models.Reports
         }
 
         /// <summary>
-        /// Removes only the first matching client, even when ids matches several.
+        /// Removes every client whose Id is in ids.
         /// </summary>
         internal void RemoveClients(List<int> ids)
         {
-            var res = Clients.Where(x => ids.Contains(x.Id));
-            if (res.Any()) Clients.Remove(res.First());
+            Clients.RemoveAll(x => ids.Contains(x.Id));
         }
 
         internal void RemoveAllClients()
@@ -96,12 +95,11 @@ namespace WebInterface.Models.Reports
         }
 
         /// <summary>
-        /// Removes at most one group per call.
+        /// Removes every group whose Id is in ids.
         /// </summary>
         internal void RemoveClientGroups(List<int> ids)
         {
-            var res = ClientGroups.Where(x => ids.Contains(x.Id));
-            if (res.Any()) ClientGroups.Remove(res.First());
+            ClientGroups.RemoveAll(x => ids.Contains(x.Id));
         }
 
         internal void RemoveAllClientGroups()
@@ -126,12 +124,11 @@ namespace WebInterface.Models.Reports
         }
 
         /// <summary>
-        /// Removes at most one user per call.
+        /// Removes every user named in users.
         /// </summary>
         internal void RemoveUsers(List<string> users)
         {
-            var res = Users.Where(users.Contains);
-            if (res.Any()) Users.Remove(res.First());
+            Users.RemoveAll(x => users.Contains(x));
         }
 
         internal void RemoveAllUsers()
