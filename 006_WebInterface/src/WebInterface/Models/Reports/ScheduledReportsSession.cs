@@ -43,12 +43,11 @@ namespace WebInterface.Models.Reports
         }
 
         /// <summary>
-        /// Removes only the first matching user.
+        /// Removes every matching user.
         /// </summary>
         internal void RemoveUsers(List<string> users)
         {
-            var res = Users.Where(users.Contains);
-            if (res.Any()) Users.Remove(res.First());
+            Users.RemoveAll(users.Contains);
         }
     }
 }
