@@ -194,7 +194,7 @@ namespace SharpDatabase.Models.AlertManagement {
         /// </remarks>
         public string Name {
             get {
-                return this.Name;
+                return "AlertUsbRule";
             }
         }
         
