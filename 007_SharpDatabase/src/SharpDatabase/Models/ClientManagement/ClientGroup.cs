@@ -132,11 +132,11 @@ namespace SharpDatabase.Models.ClientManagement
         /// Compares to.
         /// </summary>
         /// <param name="other">The other.</param>
-        /// <returns>-1 if this is the all-clients group, 1 if the other is, otherwise the comparison of the localized names</returns>
+        /// <returns>0 if both are the all-clients group, -1 if only this is, 1 if only the other is, otherwise the comparison of the localized names</returns>
         public int CompareTo(ClientGroup other)
         {
             if (this.Name == "CommonResources_AllClientsName")
-                return -1;
+                return other.Name == "CommonResources_AllClientsName" ? 0 : -1;
 
             if (other.Name == "CommonResources_AllClientsName")
                 return 1;
