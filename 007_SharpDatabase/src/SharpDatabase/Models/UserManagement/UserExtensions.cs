@@ -287,7 +287,8 @@ namespace SharpDatabase.Models.UserManagement {
 
         /// <summary>
         /// True if any of the client's groups yields a non-empty parent list for permName, or an
-        /// inherited Client permission lists this client's Id for permName.
+        /// inherited permission for permName applies to all, lists this client's Id, or lists one
+        /// of its groups' Ids.
         /// </summary>
         public static bool HasPermissionForClient(this User user, Client client, ClientPermissionName permName) {
             if(user == null) {
@@ -298,16 +299,17 @@ namespace SharpDatabase.Models.UserManagement {
                 throw new ArgumentNullException(nameof(client));
             }
 
-            // The group test depends only on the user's groups granting permName, so the user's
-            // own group-level permissions do not count on this path.
+            // The group test counts only the user's groups granting permName; the user's own All
+            // and group-level permissions are checked below with the inherited ones.
             if(client.Groups.Any(x => user.GetParentsPermissionForClientGroup(x, permName).Any() == true)) {
                 return true;
             }
 
             var inheritedPersAll = user.ClientPermissionsInherited;
 
-            if(inheritedPersAll.Any(x => x.Apply == ApplyOperator.Client
-                && x.Values.Contains(client.Id) && x.Name == permName)) {
+            if(inheritedPersAll.Any(x => x.Name == permName && (x.Apply == ApplyOperator.All
+                || (x.Apply == ApplyOperator.Client && x.Values.Contains(client.Id))
+                || (x.Apply == ApplyOperator.ClientGroup && client.Groups.Any(g => x.Values.Contains(g.Id)))))) {
                 return true;
             }
 
