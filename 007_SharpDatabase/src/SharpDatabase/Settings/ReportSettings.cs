@@ -8,7 +8,7 @@ namespace SharpDatabase.Settings {
     /// </summary>
     [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
     [MetadataType(typeof(Metadata))]
-    public class ReportSettings {
+    public partial class ReportSettings {
         public ReportSettings() {
         }
 
