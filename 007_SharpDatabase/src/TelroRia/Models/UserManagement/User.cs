@@ -381,7 +381,7 @@ namespace SharpDatabase.Models.UserManagement {
                 if (string.IsNullOrEmpty(this.Name)) {
                     return string.Empty;
                 }
-                return this.Name.Split('\\').Skip(1).First();
+                return this.Name.Split('\\').Skip(1).FirstOrDefault() ?? string.Empty;
             }
             set {
                 this.Name = this.Domain + "\\" + value;
