@@ -217,11 +217,11 @@ namespace WebInterface.Controllers.Clients
 
                 if (model != null)
                 {
-                    // With an id, exactly one selected computer must have it, or Single throws;
+                    // With an id, the selected computer with it is removed, if still there;
                     // with no id, the whole selection is cleared.
                     if (id.HasValue)
                     {
-                        model.SelectedClients.Remove(model.SelectedClients.Where(x => x.Id == id.Value).Single());
+                        model.SelectedClients.RemoveAll(x => x.Id == id.Value);
                     }
                     else
                     {
