@@ -87,7 +87,7 @@ namespace WebInterface.Controllers
 
                 //После внесения изменений в свойства пользователя, Н.пр. в его группы, в свойство Groups передаются изменённые группы. Есл. пользователь не выбран в группе, в свойство передается пустой список. Таким образом идет сравнение с получившимся списком групп пользователя и списком сохраненных в БД групп пользователя, до внесения изменений.
                 //Группы, из которых исключается пользователь.
-                IEnumerable<UserGroup> differentGroups = userBeforeChange.Groups
+                IEnumerable<UserGroup> differentGroups = userBeforeChange.Groups.Where(g => result.Items.Any(x => x.Model.Id == g.Id))
                                                             .LeftDifferent(result.Items
                                                                 .Where(x => x.Checked)
                                                                 .Select(s => s.Model), comparer: iEqualityComparer);
