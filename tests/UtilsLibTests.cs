@@ -37,12 +37,13 @@ namespace Tests
     [Fact]
     public void IniReaderReadsSectionsIgnoringCaseAndComments()
     {
-      var ini = new IniReader("top=1\r\n; comment=no\r\n[Server]\r\nName = host \r\nFlag\r\n[other]\r\nName=2\n");
+      var ini = new IniReader("top=1\r\n; comment=no\r\n[Server]\r\nName = host \r\nFlag\r\n[other]\r\nName=2\nConn=a=b\n");
       Assert.Equal("1", ini.GetValue("TOP"));
       Assert.Equal("host", ini.GetValue("name", "server"));
       Assert.Equal(string.Empty, ini.GetValue("Flag", "Server", "d"));
       Assert.Equal("d", ini.GetValue("missing", "Server", "d"));
       Assert.Equal("d", ini.GetValue("Name", "nosection", "d"));
+      Assert.Equal("a=b", ini.GetValue("Conn", "other"));
       Assert.Equal(new[] { "Server", "other" }, ini.GetSections());
       Assert.Empty(ini.GetKeys(";"));
     }

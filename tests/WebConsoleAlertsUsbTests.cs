@@ -63,11 +63,13 @@ namespace Tests
           "Description", "mouse", "navigation", "Add");
         Post(browser, "AlertsUsb/ChangeAlertUsbExceptionRule", "Alert.Id", id, "IsQuickSelection", "False", "Vid", "0781", "Pid", "5567", "Serial", "ABC1",
           "Description", "backup", "navigation", "Add");
+        Post(browser, "AlertsUsb/ChangeAlertUsbExceptionRule", "Alert.Id", id, "IsQuickSelection", "True", "DeviceHardvareID", "VID_0951&PID_1666\\SN9",
+          "Description", "stick", "navigation", "Add");
         var bad = Post(browser, "AlertsUsb/ChangeAlertUsbExceptionRule", "Alert.Id", id, "IsQuickSelection", "True", "DeviceHardvareID", "VID_12&PID_ZZ",
           "navigation", "Add");
         Assert.Equal(HttpStatusCode.InternalServerError, bad.StatusCode);
         Assert.Contains("Alert usb exception rule hardware id error", bad.Content.ReadAsStringAsync().Result);
-        Assert.Matches(@"<td>VID_046D&amp;PID_C52B&amp;REV_\*</td>\s*<td>mouse</td>[\s\S]*<td>VID_0781&amp;PID_5567&amp;REV_\*\\ABC1</td>", Conditions());
+        Assert.Matches(@"<td>VID_046D&amp;PID_C52B&amp;REV_\*</td>\s*<td>mouse</td>[\s\S]*<td>VID_0781&amp;PID_5567&amp;REV_\*\\ABC1</td>[\s\S]*<td>VID_0951&amp;PID_1666&amp;REV_\*\\SN9</td>", Conditions());
 
         // An edited exception replaces the one it was made from; deleting the other one leaves it alone.
         Post(browser, "AlertsUsb/ChangeAlertUsbExceptionRule", "Alert.Id", id, "OriginalRule.Value", "VID_046D&PID_C52B&REV_*", "OriginalRule.Description", "mouse",

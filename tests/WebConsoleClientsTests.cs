@@ -42,6 +42,10 @@ namespace Tests
         var edit = browser.GetStringAsync("Clients/EditClient/1").Result;
         Assert.Contains("name=\"Configuration.Timer\" type=\"text\" value=\"45\"", edit);
         Assert.Contains("notepad.exe;", edit);
+        // Saved as shown with the message cleared: with notifications off, the message stays empty.
+        var shown = FormAsShown(edit);
+        shown[System.Array.IndexOf(shown, "Configuration.AdditionalMessage") + 1] = "";
+        Assert.Equal("/Clients/Index", Post(browser, "Clients/EditClient", shown.Concat(new[] { "navigation", "Finish" }).ToArray()).Headers.Location?.OriginalString);
 
         var users = browser.GetStringAsync("Clients/AddUsersToFilter/1").Result;
         Assert.Contains("alice", users);
@@ -111,6 +115,10 @@ namespace Tests
         Post(browser, "Clients/UninstallClients/AddClientsUninstall", "[0].Model.Id", "2", "[0].Checked", "true");
         Post(browser, "Clients/UninstallClients/Index", "SelectedClients[0].Id", "2");
         Assert.Contains("Started", browser.GetStringAsync("Clients/UninstallClients/UninstallClientsResult").Result);
+        // A second uninstall in the same session; a remove link for a computer no longer selected.
+        Post(browser, "Clients/UninstallClients/Index", "SelectedClients[0].Id", "2");
+        Assert.Contains("Started", browser.GetStringAsync("Clients/UninstallClients/UninstallClientsResult").Result);
+        Assert.Equal(HttpStatusCode.Redirect, browser.GetAsync("Clients/UninstallClients/RemoveClientsUninstall/2").Result.StatusCode);
 
         // The picker offers the computers that may be deleted; the one ticked is listed by name and deleted.
         var picker = browser.GetStringAsync("Clients/DeleteClients/AddClientsDelete").Result;
@@ -120,6 +128,9 @@ namespace Tests
         Assert.Contains("PC-ARCHIVE", Text(picked));
         Post(browser, "Clients/DeleteClients/Index", FormAsShown(picked));
         Assert.DoesNotContain("PC-ARCHIVE", browser.GetStringAsync("Clients/Index").Result);
+        // A remove link clicked twice.
+        browser.GetAsync("Clients/DeleteClients/RemoveClientsDelete/4").Wait();
+        Assert.Equal(HttpStatusCode.Redirect, browser.GetAsync("Clients/DeleteClients/RemoveClientsDelete/4").Result.StatusCode);
 
         var blocked = Post(browser, "Clients/BlockedUsers/BlockSession", "sid", "1", "message", "", "timeout", "0", "blockOnAll", "false", "isLive", "false");
         Assert.Contains("\"State\":true", blocked.Content.ReadAsStringAsync().Result);
