@@ -4,8 +4,8 @@ namespace WebResources {
 
     /// <summary>
     ///   The generated header of the strongly-typed resource class (its getters stand in
-    ///   Resources.Designer.cs and Resources.2.Designer.cs), and the getters that the code and its
-    ///   Display and validation attributes call
+    ///   Resources.Designer.cs and Resources.UserToWrongPassword.Designer.cs), and the getters that
+    ///   the code and its Display and validation attributes call
     ///   and neither designer half holds. The texts are in Resources.resx.
     /// </summary>
     public partial class Resources {
