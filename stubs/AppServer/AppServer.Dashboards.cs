@@ -163,7 +163,7 @@ namespace AppServer
 
     /// <summary>A session starts out of work hours when it starts on a day off or outside the start and end times of day.</summary>
     static bool OutOfWorkHours(Store.SeedSession s, DateTime startTime, DateTime endTime, List<DayWeek> workDays) =>
-      !(workDays ?? new List<DayWeek>()).Contains((DayWeek)(int)s.Start.DayOfWeek) || s.Start.TimeOfDay < startTime.TimeOfDay || s.Start.TimeOfDay > endTime.TimeOfDay;
+      !(workDays ?? new List<DayWeek>()).Contains((DayWeek)s.Start.DayOfWeek) || s.Start.TimeOfDay < startTime.TimeOfDay || s.Start.TimeOfDay > endTime.TimeOfDay;
 
     /// <summary>For each day of the last hours, how many computers were used out of work hours.</summary>
     public List<CompUsedOutOfWorkHoursModel> GetDashboardCompUsedOutOfWorkHoursInfo(int hours, DateTime startTime, DateTime endTime, List<DayWeek> workDays)

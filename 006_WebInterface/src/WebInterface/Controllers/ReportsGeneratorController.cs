@@ -315,8 +315,7 @@ namespace WebInterface.Controllers
             using (var cookie = ReportsConfig.EnsureModel())
             {
                 var session = cookie.Model;
-                var folder = ReportsFolder;
-                var reportPath = Path.Combine(folder, session.ReportPreviewFileName);
+                var reportPath = Path.Combine(ReportsFolder, session.ReportPreviewFileName);
 
                 XtraReport rep = new XtraReport();
                 rep.PrintingSystem.LoadDocument(reportPath);
