@@ -11,8 +11,8 @@ namespace WebResources
     [ExcludeFromCodeCoverage]
     public class ResourceManagerOverride : ResourceManager
     {
-        public ResourceManagerOverride(string baseName, Assembly ass)
-            : base(baseName, ass)
+        public ResourceManagerOverride(string baseName, Assembly assembly)
+            : base(baseName, assembly)
         {
         }
 

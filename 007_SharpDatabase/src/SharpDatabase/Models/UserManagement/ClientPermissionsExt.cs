@@ -25,18 +25,18 @@ namespace SharpDatabase.Models.UserManagement {
             // (A,All):[1,2], (B,Client):[3].
             List<string> common = firstByName.Keys.Intersect(secondByName.Keys).ToList();
             common.ForEach(x => {
-                var wh = JsonSerialize.Deserialize<Tuple<ClientPermissionName, ApplyOperator>>(x);
-                ret.Add(new ClientPermission() { Name = wh.Item1, Apply = wh.Item2, Values = firstByName[x].SelectMany(x1 => x1.Values.EmptyIfNull()).Concat(secondByName[x].SelectMany(x1 => x1.Values.EmptyIfNull())).ToList() });
+                var pair = JsonSerialize.Deserialize<Tuple<ClientPermissionName, ApplyOperator>>(x);
+                ret.Add(new ClientPermission() { Name = pair.Item1, Apply = pair.Item2, Values = firstByName[x].SelectMany(x1 => x1.Values.EmptyIfNull()).Concat(secondByName[x].SelectMany(x1 => x1.Values.EmptyIfNull())).ToList() });
             });
             var onlyFirst = firstByName.Keys.Where(x => !common.Contains(x)).ToList();
             onlyFirst.ForEach(x => {
-                var wh = JsonSerialize.Deserialize<Tuple<ClientPermissionName, ApplyOperator>>(x);
-                ret.Add(new ClientPermission() { Name = wh.Item1, Apply = wh.Item2, Values = firstByName[x].SelectMany(x1 => x1.Values.EmptyIfNull()).ToList() });
+                var pair = JsonSerialize.Deserialize<Tuple<ClientPermissionName, ApplyOperator>>(x);
+                ret.Add(new ClientPermission() { Name = pair.Item1, Apply = pair.Item2, Values = firstByName[x].SelectMany(x1 => x1.Values.EmptyIfNull()).ToList() });
             });
             var onlySecond = secondByName.Keys.Where(x => !common.Contains(x)).ToList();
             onlySecond.ForEach(x => {
-                var wh = JsonSerialize.Deserialize<Tuple<ClientPermissionName, ApplyOperator>>(x);
-                ret.Add(new ClientPermission() { Name = wh.Item1, Apply = wh.Item2, Values = secondByName[x].SelectMany(x1 => x1.Values.EmptyIfNull()).ToList() });
+                var pair = JsonSerialize.Deserialize<Tuple<ClientPermissionName, ApplyOperator>>(x);
+                ret.Add(new ClientPermission() { Name = pair.Item1, Apply = pair.Item2, Values = secondByName[x].SelectMany(x1 => x1.Values.EmptyIfNull()).ToList() });
             });
             return ret;
         }
