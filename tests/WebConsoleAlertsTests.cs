@@ -32,6 +32,8 @@ namespace Tests
           "DisableRules[1].Model.SearchString", "", "navigation", "Next");
         // The rule without text is dropped; the page adds one empty row to the one kept.
         Assert.Equal(2, Regex.Matches(browser.GetStringAsync("Alerts/ChangeAlertRules/" + id).Result, @"Model\.SearchString""").Count);
+        // Saved with no computer listed (a filter that matches none).
+        Assert.EndsWith("ChangeAlertOptions/" + id, Post(browser, "Alerts/ChangeAlertClients", "Alert.Id", id, "navigation", "Next").Headers.Location?.OriginalString);
         Assert.EndsWith("ChangeAlertOptions/" + id, Post(browser, "Alerts/ChangeAlertClients", "Alert.Id", id, "AssignedClientGroups[0].Model.Id", "2",
           "AssignedClientGroups[0].Checked", "true", "AssignedClients[0].Model.Id", "3", "AssignedClients[0].Checked", "false", "navigation", "Next").Headers.Location.OriginalString);
         Assert.Matches(@"checked=""checked""[^>]*/><input[^>]*/> Office", browser.GetStringAsync("Alerts/ChangeAlertClients/" + id).Result);
@@ -45,7 +47,11 @@ namespace Tests
         Assert.Equal(HttpStatusCode.BadRequest, Post(browser, "Alerts/Edit", "Alert.Id", id, "Alert.Name", "Game started", "navigation", "Finish").StatusCode);
         Post(browser, "Alerts/Edit", "Alert.Id", id, "Alert.Name", "Printer used", "Alert.Enabled", "false", "navigation", "Finish");
         Assert.StartsWith("no enabled alert", server.Type("alert Printer used; PC-1; bob"));
+        // Deleting is a form with its anti-forgery token: a plain address deletes nothing.
         browser.GetAsync("Alerts/Delete/" + id).Wait();
+        var list = browser.GetStringAsync("Alerts/Index").Result;
+        Assert.Contains("Printer used", list);
+        Post(browser, "Alerts/Delete/" + id, "__RequestVerificationToken", Token(list));
         Assert.DoesNotContain("Printer used", browser.GetStringAsync("Alerts/Index").Result);
       }
     }

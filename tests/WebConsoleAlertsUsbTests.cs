@@ -35,6 +35,8 @@ namespace Tests
         var action = browser.GetStringAsync("AlertsUsb/ChangeAlertUsbAction/" + id).Result;
         Assert.Contains("value=\"a@example.test;b@example.test\"", action);
         Assert.Contains("Sticks are blocked</textarea>", action);
+        // Saved with no computer listed (a filter that matches none).
+        Assert.Equal(HttpStatusCode.Redirect, Post(browser, "AlertsUsb/ChangeAlertUsbClients", "Alert.Id", id).StatusCode);
         Post(browser, "AlertsUsb/ChangeAlertUsbClients", "Alert.Id", id, "AssignedClientGroups[0].Model.Id", "2", "AssignedClientGroups[0].Checked", "true",
           "AssignedClients[0].Model.Id", "3", "AssignedClients[0].Checked", "true");
         Assert.Equal(2, Regex.Matches(browser.GetStringAsync("AlertsUsb/ChangeAlertUsbClients/" + id).Result, "checked=\"checked\"").Count);
@@ -43,6 +45,9 @@ namespace Tests
         Assert.StartsWith("alert sent to", server.Type("alert Sticks; PC-1; bob"));
 
         browser.GetAsync("AlertsUsb/Delete/" + id).Wait();
+        var list = browser.GetStringAsync("AlertsUsb/Index").Result;
+        Assert.Contains("Sticks", list);
+        Post(browser, "AlertsUsb/Delete/" + id, "__RequestVerificationToken", Token(list));
         Assert.DoesNotContain("Sticks", browser.GetStringAsync("AlertsUsb/Index").Result);
         Assert.StartsWith("no enabled alert", server.Type("alert Sticks; PC-1; bob"));
       }

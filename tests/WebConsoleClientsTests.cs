@@ -89,6 +89,11 @@ namespace Tests
         var page = browser.GetStringAsync("Clients/ChangeClientPermissions/2").Result;
         Assert.Contains("value=\"ViewingKeystrokes\" checked", page);
         Assert.Contains("value=\"ResultsView\" checked", page);
+
+        // Back leads to the computer's groups, or the group's computers.
+        var back = Regex.Match(Post(browser, "Clients/ChangeClientPermissions", "navigation", "Back", "rawResult", "{\"Client\":{\"Id\":2},\"Users\":[],\"UserGroups\":[]}").Content.ReadAsStringAsync().Result, "\"Result\":\"([^\"]*)\"").Groups[1].Value;
+        Assert.Equal(HttpStatusCode.OK, browser.GetAsync(back.TrimStart('/')).Result.StatusCode);
+        Assert.Contains("\"Result\":\"/Clients/EditClientGroupClients/2\"", Post(browser, "Clients/ChangeClientGroupPermissions", "navigation", "Back", "rawResult", "{\"ClientGroup\":{\"Id\":2},\"Users\":[],\"UserGroups\":[]}").Content.ReadAsStringAsync().Result);
       }
     }
 

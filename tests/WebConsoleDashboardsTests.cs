@@ -39,6 +39,14 @@ namespace Tests
         // A widget that the file does not name is refused, and a drill-down into an unknown alert reports the fault.
         Assert.Equal("{\"NoAccess\":true}", Post(browser, "Dashboards/Clients/GetClientsInfo", "type", "NoSuchWidget").Content.ReadAsStringAsync().Result);
         Assert.Contains("\"Message\":\"No alert 99.\"", Post(browser, "Dashboards/RecentAlerts/GetAlertSessions", "alertId", "99", "hours", "24").Content.ReadAsStringAsync().Result);
+
+        // A user with the licence management right alone gets the alerts neither under its own widget's name nor as an alert's sessions.
+        Post(browser, "Users/ChangeUserAdminPermissions", "User.Id", WebConsoleUsersTests.AddInternalUser(browser, "licensee"), "Permissions", "LicenseManagement", "navigation", "Finish");
+        using (var licensee = site.SignedIn("licensee", "secret1"))
+        {
+          Assert.Equal("{\"NoAccess\":true}", Post(licensee, "Dashboards/RecentAlerts/GetRecentAlertsInfo", "type", "DashboardLicensesType", "hours", "24").Content.ReadAsStringAsync().Result);
+          Assert.Equal("{\"NoAccess\":true}", Post(licensee, "Dashboards/RecentAlerts/GetAlertSessions", "alertId", "1", "hours", "24").Content.ReadAsStringAsync().Result);
+        }
       }
     }
   }

@@ -106,6 +106,10 @@ namespace Tests
         }
         Assert.Contains("is an export made by this server", Verify(file));
         Assert.Contains("is not an export made by this server", Verify(File.ReadAllBytes(typeof(UtilsLib.JsonSerialize).Assembly.Location)));
+        // A copy whose record was altered keeps the export's key, not its signature.
+        var altered = (byte[])file.Clone();
+        altered[System.Text.Encoding.ASCII.GetString(file).IndexOf("Session 4")] = (byte)'s';
+        Assert.Contains("is not an export made by this server", Verify(altered));
 
         browser.GetAsync("ForensicExport/DeleteExport/" + export.Groups[2].Value).Wait();
         Assert.DoesNotContain(export.Groups[1].Value, browser.GetStringAsync("ForensicExport/Export").Result);

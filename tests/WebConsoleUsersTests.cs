@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
@@ -38,13 +39,17 @@ namespace Tests
         Assert.Equal(HttpStatusCode.BadRequest, duplicate.StatusCode);
         Assert.Contains("Generic fault status duplicate", duplicate.Content.ReadAsStringAsync().Result);
 
+        // Deleting is a form with its anti-forgery token: a plain address deletes nothing.
         browser.GetAsync("Users/DeleteUser/" + id).Wait();
+        var list = browser.GetStringAsync("Users/Index").Result;
+        Assert.Contains("<td>tester</td>", list);
+        Post(browser, "Users/DeleteUser/" + id, "__RequestVerificationToken", Token(list));
         Assert.DoesNotContain("<td>tester</td>", browser.GetStringAsync("Users/Index").Result);
       }
     }
 
     /// <summary>Adds an internal user through the console and returns its id.</summary>
-    static string AddInternalUser(HttpClient browser, string name)
+    internal static string AddInternalUser(HttpClient browser, string name)
     {
       var id = Regex.Match(browser.GetAsync("Users/AddUserInternal").Result.Headers.Location.OriginalString, @"/(\d+)").Groups[1].Value;
       Post(browser, "Users/EditUserInternal", "Id", id, "guid", "", "Name", name, "Password", "secret1", "ConfirmPassword", "secret1", "navigation", "Finish");
@@ -84,6 +89,20 @@ namespace Tests
           "Clients[0].AssignedClientPermissions[0].Model", "ResultsView", "Clients[0].AssignedClientPermissions[0].Checked", "true", "navigation", "Finish");
         using (var viewer = site.SignedIn("viewer", "secret1"))
           Assert.Contains(offered.Groups[2].Value, viewer.GetStringAsync("Clients/UninstallClients/AddClientsUninstall").Result);
+
+        // A computer's settings are saved by a user with the monitoring settings right on it, not by one with the uninstall right alone.
+        foreach (var (name, right) in new[] { ("editor", "ClientMonitoringSettings"), ("remover", "ClientUninstallation") })
+        {
+          Post(browser, "Users/ChangeUserClientPermissions", "User.Id", AddInternalUser(browser, name), "Clients[0].Model.Id", "1",
+            "Clients[0].AssignedClientPermissions[0].Model", right, "Clients[0].AssignedClientPermissions[0].Checked", "true", "navigation", "Finish");
+          using (var user = site.SignedIn(name, "secret1"))
+          {
+            var shown = FormAsShown(user.GetStringAsync("Clients/EditClient/1").Result);
+            shown[System.Array.IndexOf(shown, "Client.Description") + 1] = "by " + name;
+            Post(user, "Clients/EditClient", shown.Concat(new[] { "navigation", "Finish" }).ToArray());
+          }
+        }
+        Assert.Contains("value=\"by editor\"", browser.GetStringAsync("Clients/EditClient/1").Result);
       }
     }
 

@@ -1,10 +1,11 @@
 // Part of the STAND-IN application server (see Program.cs): IExportService, forensic exports of recorded
-// sessions. An export file is a .NET assembly whose name carries a public key made for that export, with the
-// session's record as a resource; a file is verified by that key, which the stand-in keeps.
+// sessions. An export file is a .NET assembly strong-name signed with a key made for that export, with the
+// session's record as a resource; a file is verified by that key's public half, which the stand-in keeps.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading.Tasks;
@@ -38,14 +39,14 @@ namespace AppServer
         var client = store.Clients.First(c => c.Id == session.ClientId).Name;
         var record = "Session " + session.Id + " of " + session.UserName + " on " + client + ", " + session.Start.ToString("s") + " - " + session.End.ToString("s") +
           "\nFrames from " + fragmentStartFrameNumber + ", " + requestedFragmentLength + " requested\nFilter: " + filter?.SearchString + " " + filter?.Filter + "\nExported by " + user.Name + "\n";
-        byte[] key;
+        byte[] keyPair;
         using (var rsa = new RSACryptoServiceProvider(1024))
-          key = rsa.ExportCspBlob(false);
-        var assembly = AssemblyDefinition.CreateAssembly(new AssemblyNameDefinition("ForensicExport" + id, new Version(1, 0)) { PublicKey = key }, "ForensicExport" + id, ModuleKind.Dll);
+          keyPair = rsa.ExportCspBlob(true);
+        var assembly = AssemblyDefinition.CreateAssembly(new AssemblyNameDefinition("ForensicExport" + id, new Version(1, 0)), "ForensicExport" + id, ModuleKind.Dll);
         assembly.MainModule.Resources.Add(new EmbeddedResource("session.txt", ManifestResourceAttributes.Public, Encoding.UTF8.GetBytes(record)));
         var file = new MemoryStream();
-        assembly.Write(file);
-        store.ExportKeys.Add(key);
+        assembly.Write(file, new WriterParameters { StrongNameKeyPair = new StrongNameKeyPair(keyPair) });
+        store.ExportKeys.Add(assembly.Name.PublicKey);
         store.Exports.Add(new Store.StoredExport
         {
           File = file.ToArray(),

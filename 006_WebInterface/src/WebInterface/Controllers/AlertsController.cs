@@ -291,8 +291,8 @@ namespace WebInterface.Controllers
             if (alert != null) {
                 AuditLogClientEqualityComparer comparer = new AuditLogClientEqualityComparer();
 
-                var leftClient = alert.AppliedClients.Intersect(model.AssignedClients.Select(s => s.Model), comparer);
-                var rightClient = model.AssignedClients
+                var leftClient = alert.AppliedClients.Intersect(model.AssignedClients.EmptyIfNull().Select(s => s.Model), comparer);
+                var rightClient = model.AssignedClients.EmptyIfNull()
                                        .Where(s => s.Checked)
                                        .Select(s => s.Model);
                 var removedClients = leftClient.LeftDifferent(rightClient, comparer);
@@ -475,6 +475,8 @@ namespace WebInterface.Controllers
             return this.RedirectToAction("Index");
         }
 
+        [HttpPost]
+        [ValidateAntiForgeryToken]
         public ActionResult Delete(int id)
         {
             Alert currentAlert = null;

@@ -582,8 +582,8 @@ namespace WebInterface.Controllers
 			if (alert != null)
 			{
 				var clientEqComparer = new AuditLogClientEqualityComparer();
-				var excludeClients = alert.AppliedClients.Intersect(model.AssignedClients.Select(s => s.Model), clientEqComparer);
-				var addingClients = model.AssignedClients.Where(s => s.Checked).Select(s => s.Model);
+				var excludeClients = alert.AppliedClients.Intersect(model.AssignedClients.EmptyIfNull().Select(s => s.Model), clientEqComparer);
+				var addingClients = model.AssignedClients.EmptyIfNull().Where(s => s.Checked).Select(s => s.Model);
 				var deleteFromExcludeIntoAdd = excludeClients.LeftDifferent(addingClients, clientEqComparer);
 				var deleteFromAddIntoExclude = addingClients.LeftDifferent(excludeClients, clientEqComparer);
 
@@ -631,6 +631,8 @@ namespace WebInterface.Controllers
 			}
 		}
 
+		[HttpPost]
+		[ValidateAntiForgeryToken]
 		public ActionResult Delete(int id)
 		{
 			var alertProvider = this.alertProvider;

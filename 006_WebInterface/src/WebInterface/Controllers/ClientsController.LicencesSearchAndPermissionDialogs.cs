@@ -253,7 +253,7 @@ namespace WebInterface.Controllers
         this.ChangeClientPermissions(obj);
         if (navigation == NavigationButton.Back)
         {
-          result.Result = this.Url.Action("ChangeClientGroups", new { clientId = obj.Client.Id });
+          result.Result = this.Url.Action("ChangeClientGroups", new { id = obj.Client.Id });
         }
         else if (navigation == NavigationButton.Finish)
         {
@@ -295,7 +295,7 @@ namespace WebInterface.Controllers
         this.ChangeClientGroupPermissions(obj);
         if (navigation == NavigationButton.Back)
         {
-          result.Result = this.Url.Action("ChangeClientGroups", new { clientId = obj.ClientGroup.Id });
+          result.Result = this.Url.Action("EditClientGroupClients", new { id = obj.ClientGroup.Id });
         }
         else if (navigation == NavigationButton.Finish)
         {

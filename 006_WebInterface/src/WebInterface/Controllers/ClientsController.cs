@@ -224,8 +224,8 @@ namespace WebInterface.Controllers
         public ActionResult EditClient(EditClientModel result, NavigationButton navigation)
         {
             // The redirect is chosen first and stored, and the final return uses it whatever the
-            // permission outcome, so a user without the Remove permission is still redirected
-            // without any change being saved.
+            // permission outcome, so a user without the monitoring settings permission is still
+            // redirected without any change being saved.
             switch (navigation)
             {
                 case NavigationButton.Next:
@@ -239,7 +239,7 @@ namespace WebInterface.Controllers
                     break;
             }
 
-            var hasPermition = CustomRoles.IsUserInRole(userProvider, new SharpDatabase.Models.UserManagement.ClientPermission { Name = SharpDatabase.Models.UserManagement.ClientPermissionName.ClientUninstallation, Apply = ApplyOperator.Client, Values = result.Client.Id.Yield().ToList() });
+            var hasPermition = CustomRoles.IsUserInRole(userProvider, new SharpDatabase.Models.UserManagement.ClientPermission { Name = SharpDatabase.Models.UserManagement.ClientPermissionName.ClientMonitoringSettings, Apply = ApplyOperator.Client, Values = result.Client.Id.Yield().ToList() });
             // The permission check above already reads result.Client.Id, so a null result or
             // Client fails there before this guard is reached. Configuration is required only when
             // the user may apply it, since it is read only inside the hasPermition block.

@@ -32,6 +32,8 @@ namespace WebInterface.Controllers
     {
         #region Other
 
+        [HttpPost]
+        [ValidateAntiForgeryToken]
         public ActionResult DeleteUser(int id)
         {
             User user = null;

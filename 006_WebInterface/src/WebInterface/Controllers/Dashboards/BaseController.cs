@@ -127,7 +127,7 @@ namespace WebInterface.Controllers.Dashboards
 
         protected bool HasAccessToDashboard(string name)
         {
-            var dashboard = Dashboards.FirstOrDefault(d => d.Name == name);
+            var dashboard = Dashboards.FirstOrDefault(d => d.Name == name && d.ControllerName + "Controller" == GetType().Name);
             if (null == dashboard)
             {
                 return false;

@@ -36,7 +36,7 @@ namespace WebInterface.Controllers.Dashboards
         [AjaxIgnoreExpiratedDate]
         public JsonResult GetAlertSessions(int alertId, int hours, DataQuery query)
         {
-            return TryJson(() =>
+            return TryJsonCheckPermissions("DashboardRecentAlertsType", () =>
             {
                 var model = Provider.GetAlertSessionsForDashboard(alertId, hours, query);
 

@@ -47,7 +47,8 @@ namespace WebInterface.Controllers.ForensicExport
                 {
                     var def = AssemblyDefinition.ReadAssembly(hpf.InputStream);
                     var publicKey = def.Name.PublicKey;
-                    var fileVerify = exportService.VerifyForensicExport(publicKey);
+                    hpf.InputStream.Position = 0;
+                    var fileVerify = exportService.VerifyForensicExport(publicKey) && new Mono.Security.StrongName(publicKey).Verify(hpf.InputStream);
                     SaveAuditLog(new AuditLog
                         {
                             Event = EventType.UserValidateForensicExport,
